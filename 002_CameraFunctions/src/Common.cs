@@ -18,9 +18,9 @@ namespace CameraFunctions
         /// <summary>
         /// Depth values other than 8, 10 and 12 are ignored, and nothing is sent.
         /// </summary>
-        public static void set_bit_depth(int depth)
+        public static int bit_depth { set
         {
-            switch (depth)
+            switch (value)
             {
                 case 8:
                     strings.WriteCamera("04", "0d", "0002", "Set 8 bit Readout");
@@ -34,7 +34,7 @@ namespace CameraFunctions
                 default:
                     break;
             }
-        }
+        } }
 
         
         /// <summary>
@@ -255,11 +255,11 @@ namespace CameraFunctions
             }
         }
 
-        public static long get_camera_output()
+        public static long camera_output { get
         {
 			string output = strings.ReadCamera("04", "00", "0000", "Read Tap Readout");
             return long.Parse(output, NumberStyles.HexNumber);
-        }
+        } }
 
         /// <summary>
         /// Unknown pattern names send nothing.
@@ -287,10 +287,10 @@ namespace CameraFunctions
             return strings.Send("{r07000004fc}", true, "Read FPGA Major Rev");
         }
 
-        public static long get_serial_number()
+        public static long serial_number { get
         {
                 return long.Parse(strings.Send("{r07000002fe}", true, "Read Serial Number"), NumberStyles.HexNumber);
-        }
+        } }
 
         /// <summary>
         /// Returns the text after the first chStart, up to but not including the next chEnd. With
@@ -548,7 +548,7 @@ namespace CameraFunctions
         /// that set sType to "" or "NONE" keep their own sSpecific9, because the second switch has
         /// no matching entry for them. A type with no entry keeps "Unknown".
         /// </summary>
-        public static string get_camera_name()
+        public static string camera_name { get
         {
             string  sType, sProd, sSpecific9, sFPGA, sSpeed;
             long sChecker;
@@ -780,27 +780,27 @@ namespace CameraFunctions
          }
 
             return sProd + sSpecific9 + sSpeed;
-        }
+        } }
 
-        public static string get_FPGA_major_rev()
+        public static string FPGA_major_rev { get
         {
             return strings.ReadCamera("07", "00", "0004", "Read FPGA Major Rev");
-        }
+        } }
 
-        public static string get_FPGA_minor_rev()
+        public static string FPGA_minor_rev { get
         {
             return strings.ReadCamera("07", "00", "0007", "Read FPGA Minor Rev");
-        }
+        } }
 
-        public static string get_microcontroller_major_rev()
+        public static string microcontroller_major_rev { get
         {
             return strings.ReadCamera("07", "00", "0003", "Read uCTLR Major Rev");
-        }
+        } }
 
-        public static string get_microcontroller_minor_rev()
+        public static string microcontroller_minor_rev { get
         {
             return strings.ReadCamera("07", "00", "0008", "Read uCTLR Minor Rev");
-        }
+        } }
 
         public static string dummy_read()
         {

@@ -11,7 +11,7 @@ namespace Global
     /// per-instance, so every form and test reads and writes the same values and a later write
     /// overwrites an earlier one.
     /// </summary>
-    public class CameraState
+    public class @var
     {
 	    public static bool Manufacture_flag;
 	    public static bool Expert_flag;

@@ -206,6 +206,14 @@ namespace SerialFunctions
 
     }
 
+    /// <summary>
+    /// The name the program's callers use for CameraLinkSerial.
+    /// </summary>
+    public class cl : CameraLinkSerial
+    {
+        public const int CL_ERR_NO_ERR = 0;
+    }
+
     public class strings
     {
         /// <summary>
@@ -548,6 +556,10 @@ namespace SerialFunctions
             return outstring;
         }
 
+        static public string Make_4(string instring) { return PadOrTrimToFour(instring); }
+        static public string Make_3(string instring) { return PadOrTrimToThree(instring); }
+        static public string Make_2(string instring) { return LastTwoChars(instring); }
+
         /// <summary>
         /// Longer input keeps its leftmost three chars, unlike PadOrTrimToFour.
         /// </summary>
@@ -849,9 +861,9 @@ namespace SerialFunctions
             return (strings.Send("{r" + target + strings.LastTwoChars(index) + strings.PadOrTrimToFour(command) + strings.checksum(strings.PadOrTrimToFour(command)) + "}", true,descrip));
         }
 
-        static public void WriteCamera(string target, string index, string command, string descrip)
+        static public string WriteCamera(string target, string index, string command, string descrip)
         {
-            strings.Send("{w" + target + strings.LastTwoChars(index) + strings.PadOrTrimToFour(command) + strings.checksum(strings.PadOrTrimToFour(command)) + "}", true,descrip);
+            return strings.Send("{w" + target + strings.LastTwoChars(index) + strings.PadOrTrimToFour(command) + strings.checksum(strings.PadOrTrimToFour(command)) + "}", true,descrip);
         }
         /// <summary>
         /// Returns the raw 4-hex-digit reply as a number, with no scaling.
