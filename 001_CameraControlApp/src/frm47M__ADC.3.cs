@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 using Global;
 using CameraFunctions;
 using SerialFunctions;

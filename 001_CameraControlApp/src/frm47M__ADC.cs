@@ -1,7 +1,6 @@
 namespace CameraControlApp {
 	using System;
 	using System.Windows.Forms;
-	using Microsoft.VisualBasic.PowerPacks;
 
 // Start of VB project level imports
 using strings = SerialFunctions.strings;

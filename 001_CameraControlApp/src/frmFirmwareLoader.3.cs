@@ -53,14 +53,14 @@ namespace CameraControlApp
             // clock. The .fca, .fcb and .zip files therefore differ only in extension.
             CRC = @var.CameraName + " Sn-" + @var.CameraSerlNum + " Sub" + @var.CameraSubVoltage + " Mhz" + a;
             Fcbfile = @var.CameraName + " Sn-" + @var.CameraSerlNum + " Sub" + @var.CameraSubVoltage + " Mhz" + a;
-            var Zipfile = @var.CameraName + " Sn-" + @var.CameraSerlNum + " Sub" + @var.CameraSubVoltage + " Mhz" + a;
+            string Zipfile = @var.CameraName + " Sn-" + @var.CameraSerlNum + " Sub" + @var.CameraSubVoltage + " Mhz" + a;
             CRC = CRC + " Fpga" + @var.FPGARevison + " Micro" + @var.MicroRevison + ".fca";
             saveFileDialog1.FileName = CRC;
 
             s = "";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var foldername = Path.GetDirectoryName(saveFileDialog1.FileName);
+                string foldername = Path.GetDirectoryName(saveFileDialog1.FileName);
                 // The .fcb and .zip paths are built from the stem, not from the name typed in the
                 // dialog. Only the chosen folder is taken from the user.
                 Fcbfile = foldername + "\\" + Fcbfile + " Fpga" + @var.FPGARevison + " Micro" + @var.MicroRevison + ".fcb";

@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using CamCon022;
 using Chilkat;
-using ssm;
 using System.Threading;
 
 namespace CameraControlApp

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft;
 using System.Globalization;
-using CameraControlApp.My.Resources;
 
 
 namespace CameraControlApp

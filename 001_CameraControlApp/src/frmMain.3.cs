@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 using System.ComponentModel;
 using Global;
 using SerialFunctions;
@@ -13,72 +11,6 @@ namespace CameraControlApp
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-		#region Button Controls - See Designer for menu design
-
-        #region Files Menu
-        private System.Windows.Forms.ToolStripMenuItem filesToolStripMenuItem;
-        #endregion
-
-        #region Comm Menu
-        private System.Windows.Forms.ToolStripMenuItem commToolStripMenuItem;
-        #endregion
-
-        #region Modes Menu
-        private System.Windows.Forms.ToolStripMenuItem modesToolStripMenuItem;
-        #endregion
-
-        #region Info Menu
-        private System.Windows.Forms.ToolStripMenuItem infoToolStripMenuItem;
-        #endregion
-
-        #region State Menu
-        private System.Windows.Forms.ToolStripMenuItem stateToolStripMenuItem;
-        #endregion
-
-        #region Image Corrections Menu
-        private System.Windows.Forms.ToolStripMenuItem imageCorrectionsToolStripMenuItem;
-		#endregion
-
-		#region Manufacturing Menu
-		private System.Windows.Forms.ToolStripMenuItem manufacturingToolStripMenuItem;
-		#endregion
-		#endregion
-
-        private System.Windows.Forms.TextBox txtFormat;
-        private System.Windows.Forms.TextBox txtResponse;
-        private System.Windows.Forms.TextBox txtChecksum;
-        private System.Windows.Forms.TextBox txtCommand;
-        private System.Windows.Forms.TextBox txtIndex;
-        private System.Windows.Forms.TextBox txtTarget;
-        private System.Windows.Forms.Label lblFPGAMinor;
-        private System.Windows.Forms.Label lblFPGAMajor;
-        private System.Windows.Forms.Label lbluCMinor;
-        private System.Windows.Forms.Label lbluCMajor;
-        private System.Windows.Forms.ToolStripMenuItem sensorDataToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem statusRegistersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem modeRegistersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem readTemperatureToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem loggingToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem readDetectorsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem autoExposureToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem softRebootToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem pIORegistersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem eEPROMToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aDCsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem recoverFromEEPROMToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tuningParametersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem lookUpTablesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem flatFieldCorrectionToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem fPGASerdesToolStripMenuItem;
-        private System.Windows.Forms.Label lblClockRate;
-        private System.Windows.Forms.Label lblType;
-        private System.Windows.Forms.CheckBox chkWrResponseEnable;
-        private System.Windows.Forms.ToolStripMenuItem iBITTestingToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tECParametersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem photoToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem flashToolToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sensorParametersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem powerUpSettingsToolStripMenuItem;
 		public static bool recce_enabled;
 
         /// <summary>

@@ -17,8 +17,6 @@ namespace CameraControlApp
 {
     public partial class frmMain : Form
     {
-        public static ushort num_forms;
-        public static string[] OpenedForms;
 
         private void saveCameraToFileToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {

@@ -15,8 +15,6 @@ namespace CameraControlApp
         /// its name at OpenedForms[num_forms] and then increments num_forms, so the array must be
         /// allocated before any dialog opens.
         /// </summary>
-        public static ushort num_forms;
-        public static string[] OpenedForms;
         /// <summary>
         /// While true, the handlers that check this flag capture the dialog they have just opened
         /// to a bitmap file, and SaveAsBitmap then disposes it.

@@ -33,7 +33,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmReleaseNotes = new frmReleaseNotes();
+				frmReleaseNotes = new CameraControlApp.frmReleaseNotes();
 					OpenedForms[num_forms++] = "frmReleaseNotes";
 
 				
@@ -162,18 +162,18 @@ namespace CameraControlApp
 			// The copy can take far longer than a normal command, so the global serial timeout is
 			// raised to 30 s and restored afterwards. An exception in between leaves the 30 s
 			// value in place.
-			int saveTimeout = global.var.timeout;
-			global.var.timeout = 30000;
+			int saveTimeout = Global.var.timeout;
+			Global.var.timeout = 30000;
 
 			// Argument "0000" selects the user settings; "0001" and "0002" below select the flat
 			// field and PDC tables.
 			strings.WriteCamera("03", "03", "0000", "Cpy Usr to Fact");
-			if (global.var.CameraType == "00F0" || global.var.CameraType == "00F4")
+			if (Global.var.CameraType == "00F0" || Global.var.CameraType == "00F4")
 			{
 				// The last two characters of the micro revision are read as hex; at 0x50 (80) or
 				// above the camera also holds factory copies of the flat field and pixel defect
 				// tables. A non-hex value throws FormatException.
-				string temp = strings.right(global.var.MicroRevison, 2);
+				string temp = strings.right(Global.var.MicroRevison, 2);
 				long MicroVersion = long.Parse(temp, System.Globalization.NumberStyles.HexNumber);
 				if (MicroVersion >= 0x50)
 				{
@@ -182,7 +182,7 @@ namespace CameraControlApp
 				}
 			}
 
-			global.var.timeout = saveTimeout;
+			Global.var.timeout = saveTimeout;
 			Cursor.Current = Cursors.Default;
 		}
 
@@ -195,14 +195,14 @@ namespace CameraControlApp
 			Cursor.Current = Cursors.WaitCursor;
 
 			DialogResult res;
-			int saveTimeout = global.var.timeout;
-			global.var.timeout = 30000;
+			int saveTimeout = Global.var.timeout;
+			Global.var.timeout = 30000;
 			// Main settings are always restored; the flat field and pixel defect tables are
 			// restored only on confirmation, each independently.
 			strings.WriteCamera("03", "02", "0000", "Restore Factory Setting");
-			if (global.var.CameraType == "00F0" || global.var.CameraType == "00F4")
+			if (Global.var.CameraType == "00F0" || Global.var.CameraType == "00F4")
 			{
-				string temp = strings.right(global.var.MicroRevison, 2);
+				string temp = strings.right(Global.var.MicroRevison, 2);
 				long MicroVersion = long.Parse(temp, System.Globalization.NumberStyles.HexNumber);
 				if (MicroVersion >= 0x50)
 				{
@@ -215,7 +215,7 @@ namespace CameraControlApp
 				}
 			}
 
-			global.var.timeout = saveTimeout;
+			Global.var.timeout = saveTimeout;
 			Cursor.Current = Cursors.Default;
 		}
 
@@ -226,7 +226,7 @@ namespace CameraControlApp
 			// never carried over between branches.
 			bool framePreset = false;
 
-			if (global.var.CameraType == "00C0")
+			if (Global.var.CameraType == "00C0")
 			{
 				foreach (Form form in Application.OpenForms)
 				{
@@ -246,7 +246,7 @@ namespace CameraControlApp
 				}
 			} //if (CameraType == "00C0")
 
-			if (global.var.CameraType== "00F0")
+			if (Global.var.CameraType== "00F0")
 			{
 				foreach (Form form in Application.OpenForms)
 				{
@@ -266,7 +266,7 @@ namespace CameraControlApp
 				}
 			} //if (CameraType == "00F0")
 
-			if (global.var.CameraType == "0048")
+			if (Global.var.CameraType == "0048")
 			{
 				foreach (Form form in Application.OpenForms)
 				{
@@ -292,7 +292,7 @@ namespace CameraControlApp
 			Form frmFF65, frmTG6FF;
 			bool framePreset = false;
 
-			if (global.var.CameraType == "00F0" || global.var.CameraType == "00F4")
+			if (Global.var.CameraType == "00F0" || Global.var.CameraType == "00F4")
 			{
 				foreach (Form form in Application.OpenForms)
 				{
@@ -306,16 +306,16 @@ namespace CameraControlApp
 
 				// Without Expert_flag an existing window is still focused, but no new one is
 				// opened.
-				if (framePreset == false && global.var.Expert_flag)
+				if (framePreset == false && Global.var.Expert_flag)
 				{
 					frmFF65 = new frmFFDetector();
 					OpenedForms[num_forms++] = "frmFFDetector";
 					frmFF65.Show();
 				}
 			}
-			if (global.var.CameraType == "00EF")
+			if (Global.var.CameraType == "00EF")
 			{
-				string temp = strings.right(global.var.MicroRevison, 2);
+				string temp = strings.right(Global.var.MicroRevison, 2);
 				long MicroVersion = long.Parse(temp, System.Globalization.NumberStyles.HexNumber);
 				// The TG6 flat field window needs micro revision 0x70 or above; older firmware
 				// gets no window and no message.
@@ -358,7 +358,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmFFLoadAndSave = new frmFFLoadAndSave();
+				frmFFLoadAndSave = new CameraControlApp.frmFFLoadAndSave();
 					OpenedForms[num_forms++] = "frmFFLoadAndSave";
 				frmFFLoadAndSave.Show();
 			}
@@ -381,7 +381,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmRecceWin = new frmRecceWin();
+				frmRecceWin = new CameraControlApp.frmRecceWin();
 					OpenedForms[num_forms++] = "frmRecceWin";
 				frmRecceWin.Show();
 			}
@@ -404,7 +404,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmTrigFMC = new frmTrigFMC();
+				frmTrigFMC = new CameraControlApp.frmTrigFMC();
 					OpenedForms[num_forms++] = "frmTrigFMC";
 				frmTrigFMC.Show();
 			}
@@ -456,8 +456,8 @@ namespace CameraControlApp
 
 		private void processCommandFileToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			int saveTimeout = global.var.timeout;
-			global.var.timeout = 30000;
+			int saveTimeout = Global.var.timeout;
+			Global.var.timeout = 30000;
 
 			string line = "", commandLabel = "";
 			int end, start;
@@ -497,7 +497,7 @@ namespace CameraControlApp
 					} while(!file.EndOfStream);
 				}
 			}
-			global.var.timeout = saveTimeout;
+			Global.var.timeout = saveTimeout;
 			DialogResult res;
 			res = MessageBox.Show("Done Loading Customer Configuration File.", "Factory File Load Complete", MessageBoxButtons.OK);
 		}
@@ -524,9 +524,9 @@ namespace CameraControlApp
 			}
 			if (framePreset == false)
 			{
-				if ((global.var.CameraType=="00F0" ||global.var.CameraType=="00F4") && global.var.Manufacture_flag)
+				if ((Global.var.CameraType=="00F0" ||Global.var.CameraType=="00F4") && Global.var.Manufacture_flag)
 				{
-					string temp  = strings.right(global.var.MicroRevison, 2);
+					string temp  = strings.right(Global.var.MicroRevison, 2);
 					long MicroVersion = long.Parse(temp, System.Globalization.NumberStyles.HexNumber);
 					// TEC parameters need micro revision 0x74 (116) or above on these models; the
 					// other listed models have no revision check.
@@ -540,7 +540,7 @@ namespace CameraControlApp
 						MessageBox.Show("This Camera does not Support TEC Functions", "TEC Functions", 
 							MessageBoxButtons.OK);
 				}
-				else if ((global.var.CameraType=="0065" ||global.var.CameraType=="0052" ||global.var.CameraType=="0066") && global.var.Manufacture_flag)
+				else if ((Global.var.CameraType=="0065" ||Global.var.CameraType=="0052" ||Global.var.CameraType=="0066") && Global.var.Manufacture_flag)
 				{
 					Form frmTEC = new frmTEC_Paramenters();
 						OpenedForms[num_forms++] = "frmTEC_Paramenters";
@@ -555,9 +555,9 @@ namespace CameraControlApp
 
 				// Return codes of flush and close are ignored; the port is marked disconnected and
 				// every baud item unchecked whatever the result.
-				iRet = cl.belbetec_clFlushPort(ref global.var.serialRef);
-				iRet = cl.belbetec_clSerialClose(ref global.var.serialRef);
-				global.var.COMM_CONNECTED = false;
+				iRet = cl.belbetec_clFlushPort(ref Global.var.serialRef);
+				iRet = cl.belbetec_clSerialClose(ref Global.var.serialRef);
+				Global.var.COMM_CONNECTED = false;
 			setBaud9600ToolStripMenuItem.CheckState = CheckState.Unchecked;
 			setBaud19200ToolStripMenuItem.CheckState = CheckState.Unchecked;
 			setBaud38400ToolStripMenuItem.CheckState = CheckState.Unchecked;
@@ -589,7 +589,7 @@ namespace CameraControlApp
 
 			string form_name = "No FORM";
 
-			switch (global.var.CameraType)
+			switch (Global.var.CameraType)
 			{
 				case "00F0":
 				case "00F4":
@@ -624,11 +624,11 @@ namespace CameraControlApp
 
 			if (framePreset == false && fPGASerdesToolStripMenuItem.Enabled == true)
 			{
-				switch (global.var.CameraType)
+				switch (Global.var.CameraType)
 				{
 					case "00F0":
 					case "00F4":
-							str = strings.right(global.var.MicroRevison, 2);
+							str = strings.right(Global.var.MicroRevison, 2);
 							microVersion = long.Parse(str, System.Globalization.NumberStyles.HexNumber);
 							if (microVersion >= 0x74) // 3.0.0.116 revision
 							{
@@ -671,7 +671,7 @@ namespace CameraControlApp
 
 			string form_name = "No FORM";
 
-			switch (global.var.CameraType)
+			switch (Global.var.CameraType)
 			{
 				case "00F0":
 				case "00F4":
@@ -705,7 +705,7 @@ namespace CameraControlApp
 			// type here still depends on what the shading handler set.
 			if (framePreset == false && fPGASerdesToolStripMenuItem.Enabled == true)
 			{
-				switch (global.var.CameraType)
+				switch (Global.var.CameraType)
 				{
 					case "00F0":
 					case "00F4":
@@ -801,9 +801,9 @@ namespace CameraControlApp
 				{
 					using (StreamWriter file = new StreamWriter(myStream))
 					{
-						file.WriteLine(global.var.CameraSerlNum);
-						file.WriteLine(global.var.CameraName + "  Fpga" + global.var.FPGARevison +
-							" Micro" + global.var.MicroRevison);
+						file.WriteLine(Global.var.CameraSerlNum);
+						file.WriteLine(Global.var.CameraName + "  Fpga" + Global.var.FPGARevison +
+							" Micro" + Global.var.MicroRevison);
 						file.WriteLine(System.DateTime.Now.ToString("MM/dd/yyyy H:mm"));
 					}
 					myStream.Close();
@@ -838,7 +838,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmGMaxSensor = new frmGMaxSensor();
+				frmGMaxSensor = new CameraControlApp.frmGMaxSensor();
 					OpenedForms[num_forms++] = "frmGMaxSensor";
 				frmGMaxSensor.Show();
 			}
@@ -851,7 +851,7 @@ namespace CameraControlApp
 
 			string form_name = "No FORM";
 
-			switch (global.var.CameraType)
+			switch (Global.var.CameraType)
 			{
 				case "0052":
 				case "0065":
@@ -878,7 +878,7 @@ namespace CameraControlApp
 
 			if (framePreset == false && fPGASerdesToolStripMenuItem.Enabled == true)
 			{
-				switch (global.var.CameraType)
+				switch (Global.var.CameraType)
 				{
 					case "0052":
 					case "0065":
@@ -899,7 +899,7 @@ namespace CameraControlApp
 
 		private void cmdMFGPassword_Click(object sender, EventArgs e)
 		{
-			global.var.Manufacture_flag = false;
+			Global.var.Manufacture_flag = false;
 			// The password must be exactly six characters: the fixed four-letter prefix followed
 			// by "01" to "05". Any other input clears both flags' effect by leaving
 			// Manufacture_flag false, but Expert_flag is left as it was.
@@ -916,8 +916,8 @@ namespace CameraControlApp
 						case "03":
 						case "04":
 						case "05":
-							global.var.Manufacture_flag = true;
-							global.var.Expert_flag = true;
+							Global.var.Manufacture_flag = true;
+							Global.var.Expert_flag = true;
 							txtManufacturePassord.Text = "";
 							break;
 						default:
@@ -925,7 +925,7 @@ namespace CameraControlApp
 					}
 				}
 			}
-			if (global.var.Manufacture_flag == true)
+			if (Global.var.Manufacture_flag == true)
 				groupBox3.Text = "Camera Information Mfg";
 			else
 				groupBox3.Text = "Camera Information";
@@ -949,8 +949,8 @@ namespace CameraControlApp
 			// The serial port is flushed and closed on every Dispose call, including finalizer
 			// calls where disposing is false; return codes are ignored.
 			int iRet = 0;
-			iRet = cl.belbetec_clFlushPort(ref global.var.serialRef);
-			iRet = cl.belbetec_clSerialClose(ref global.var.serialRef);
+			iRet = cl.belbetec_clFlushPort(ref Global.var.serialRef);
+			iRet = cl.belbetec_clSerialClose(ref Global.var.serialRef);
 			
 			base.Dispose( disposing );
 		}

@@ -10,7 +10,6 @@ namespace CameraControlApp
 {
     public partial class frmPDC_COL_HSV : Form
     {
-        public static pdm[] myListSet;
 
 
         #region Functions and Events
@@ -884,10 +883,10 @@ namespace CameraControlApp
             double d1 = 0.0, d2 = 0.0;
             int count = 0;
             int Row = 0, Column = 0;
-            var Etr = "";
+            string Etr = "";
 
-            var TimeBefore = DateTime.Now;
-            var TimeAfter = DateTime.Now;
+            DateTime TimeBefore = DateTime.Now;
+            DateTime TimeAfter = DateTime.Now;
             TimeSpan difference = TimeBefore - TimeAfter;
             Stream myStream;
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();

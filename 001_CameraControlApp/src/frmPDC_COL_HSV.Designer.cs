@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 using System.ComponentModel;
 using SerialFunctions;
 using Global;
@@ -10,7 +9,6 @@ namespace CameraControlApp
 {
 	partial class frmPDC_COL_HSV : System.Windows.Forms.Form
 	{
-    public static pdm[] myListSet;
     #region Register for Defect x: Col, y: Row
 
     private void InitTrkCycle_0_15(object sender, System.EventArgs e)
@@ -196,5 +194,909 @@ namespace CameraControlApp
             base.Dispose(disposing);
         }
         #endregion
-	}
+	
+
+        private System.Windows.Forms.Button cmdDumpCDCPathAB;
+        private System.Windows.Forms.Button cmdDumpCDCPathCD;
+        private System.Windows.Forms.Button cmdDumpPDCPathAB;
+        private System.Windows.Forms.Button cmdDumpPDCPathCD;
+        private System.Windows.Forms.Button cmdResetAdd;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.radColumnType = new System.Windows.Forms.RadioButton();
+            this.radPixelType = new System.Windows.Forms.RadioButton();
+            this.cmdSort = new System.Windows.Forms.Button();
+            this.cmdClearAll = new System.Windows.Forms.Button();
+            this.cmdDelete = new System.Windows.Forms.Button();
+            this.cmdAdd = new System.Windows.Forms.Button();
+            this.rad10 = new System.Windows.Forms.RadioButton();
+            this.rad9 = new System.Windows.Forms.RadioButton();
+            this.rad8 = new System.Windows.Forms.RadioButton();
+            this.rad7 = new System.Windows.Forms.RadioButton();
+            this.rad6 = new System.Windows.Forms.RadioButton();
+            this.rad5 = new System.Windows.Forms.RadioButton();
+            this.rad4 = new System.Windows.Forms.RadioButton();
+            this.rad3 = new System.Windows.Forms.RadioButton();
+            this.rad2 = new System.Windows.Forms.RadioButton();
+            this.rad1 = new System.Windows.Forms.RadioButton();
+            this.rad0 = new System.Windows.Forms.RadioButton();
+            this.txtRow = new System.Windows.Forms.TextBox();
+            this.txtCol = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.radWhite = new System.Windows.Forms.RadioButton();
+            this.cmdLForm = new System.Windows.Forms.Button();
+            this.CmdXHair = new System.Windows.Forms.Button();
+            this.richTxtPDM = new System.Windows.Forms.RichTextBox();
+            this.cmdWriteOffsets = new System.Windows.Forms.Button();
+            this.cmdReadOffsets = new System.Windows.Forms.Button();
+            this.txtColOffsetFull = new System.Windows.Forms.TextBox();
+            this.txtVOffsetFull = new System.Windows.Forms.TextBox();
+            this.txtHOffsetFull = new System.Windows.Forms.TextBox();
+            this.cmdResetDefect = new System.Windows.Forms.Button();
+            this.cmdSoftTrigger = new System.Windows.Forms.Button();
+            this.cmdWriteToCamera = new System.Windows.Forms.Button();
+            this.chkCDM = new System.Windows.Forms.CheckBox();
+            this.chkCommonPDC = new System.Windows.Forms.CheckBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.radRowType = new System.Windows.Forms.RadioButton();
+            this.radRow3 = new System.Windows.Forms.RadioButton();
+            this.radRow0 = new System.Windows.Forms.RadioButton();
+            this.radRow2 = new System.Windows.Forms.RadioButton();
+            this.radRow1 = new System.Windows.Forms.RadioButton();
+            this.chkRDM = new System.Windows.Forms.CheckBox();
+            this.cmdSplater = new System.Windows.Forms.Button();
+            this.richTextPDC = new System.Windows.Forms.RichTextBox();
+            this.richTextPDC2 = new System.Windows.Forms.RichTextBox();
+            this.cmdPDCCopy = new System.Windows.Forms.Button();
+            this.cmdDumpSPISector = new System.Windows.Forms.Button();
+            this.txtSPISector = new System.Windows.Forms.TextBox();
+            this.txtSPIPage = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.cmdDumpRAM = new System.Windows.Forms.Button();
+            this.TxtFPGA_RAM = new System.Windows.Forms.TextBox();
+            this.TxtSPI_Reg = new System.Windows.Forms.TextBox();
+            this.comboBox_SPI_REG = new System.Windows.Forms.ComboBox();
+            this.chkViewAsByte = new System.Windows.Forms.CheckBox();
+            this.label23 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
+            this.TxtVer = new System.Windows.Forms.TextBox();
+            this.TxtHor = new System.Windows.Forms.TextBox();
+            this.progressWrite = new System.Windows.Forms.ProgressBar();
+            this.labelBaudStatus = new System.Windows.Forms.Label();
+            this.txtColSplit = new System.Windows.Forms.TextBox();
+            this.txtHSplit = new System.Windows.Forms.TextBox();
+            this.rad14 = new System.Windows.Forms.RadioButton();
+            this.rad13 = new System.Windows.Forms.RadioButton();
+            this.txtCycle = new System.Windows.Forms.TextBox();
+            this.trkCycle = new System.Windows.Forms.TrackBar();
+            this.Group_Cycle_Value = new System.Windows.Forms.GroupBox();
+            this.txtRowCycle = new System.Windows.Forms.TextBox();
+            this.trkRowCycle = new System.Windows.Forms.TrackBar();
+            this.chkBoxRow = new System.Windows.Forms.CheckBox();
+            this.chkBoxColOverride = new System.Windows.Forms.CheckBox();
+            this.richTextBox_TestMap = new System.Windows.Forms.RichTextBox();
+            this.cmdTestMap = new System.Windows.Forms.Button();
+            this.txt_FPGA_data_paths = new System.Windows.Forms.TextBox();
+            this.txtRowStart = new System.Windows.Forms.TextBox();
+            this.txtColStart = new System.Windows.Forms.TextBox();
+            this.cmdDumpCDCPathAB = new System.Windows.Forms.Button();
+            this.cmdDumpCDCPathCD = new System.Windows.Forms.Button();
+            this.cmdDumpPDCPathAB = new System.Windows.Forms.Button();
+            this.cmdDumpPDCPathCD = new System.Windows.Forms.Button();
+            this.cmdResetAdd = new System.Windows.Forms.Button();
+            this.groupBox4.SuspendLayout();
+            this.Group_Cycle_Value.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // radColumnType
+            // 
+            this.radColumnType.Location = new System.Drawing.Point(12, 6);
+            this.radColumnType.Name = "radColumnType";
+            this.radColumnType.AutoSize = false;
+            this.radColumnType.Size = new System.Drawing.Size(160, 20);
+            this.radColumnType.Text = "Rad Column Type";
+            this.radColumnType.CheckedChanged += new System.EventHandler(this.radColumnType_CheckedChanged);
+            // 
+            // radPixelType
+            // 
+            this.radPixelType.Location = new System.Drawing.Point(182, 6);
+            this.radPixelType.Name = "radPixelType";
+            this.radPixelType.AutoSize = false;
+            this.radPixelType.Size = new System.Drawing.Size(160, 20);
+            this.radPixelType.Text = "Rad Pixel Type";
+            this.radPixelType.CheckedChanged += new System.EventHandler(this.radPixelType_CheckedChanged);
+            // 
+            // cmdSort
+            // 
+            this.cmdSort.Location = new System.Drawing.Point(352, 6);
+            this.cmdSort.Name = "cmdSort";
+            this.cmdSort.Size = new System.Drawing.Size(150, 23);
+            this.cmdSort.Text = "Sort";
+            this.cmdSort.Click += new System.EventHandler(this.cmdSort_Click);
+            // 
+            // cmdClearAll
+            // 
+            this.cmdClearAll.Location = new System.Drawing.Point(522, 6);
+            this.cmdClearAll.Name = "cmdClearAll";
+            this.cmdClearAll.Size = new System.Drawing.Size(150, 23);
+            this.cmdClearAll.Text = "Clear All";
+            this.cmdClearAll.Click += new System.EventHandler(this.cmdClearAll_Click);
+            // 
+            // cmdDelete
+            // 
+            this.cmdDelete.Location = new System.Drawing.Point(692, 6);
+            this.cmdDelete.Name = "cmdDelete";
+            this.cmdDelete.Size = new System.Drawing.Size(150, 23);
+            this.cmdDelete.Text = "Delete";
+            this.cmdDelete.Click += new System.EventHandler(this.cmdDelete_Click);
+            // 
+            // cmdAdd
+            // 
+            this.cmdAdd.Location = new System.Drawing.Point(862, 6);
+            this.cmdAdd.Name = "cmdAdd";
+            this.cmdAdd.Size = new System.Drawing.Size(150, 23);
+            this.cmdAdd.Text = "Add";
+            this.cmdAdd.Click += new System.EventHandler(this.cmdAdd_Click);
+            // 
+            // rad10
+            // 
+            this.rad10.Location = new System.Drawing.Point(12, 35);
+            this.rad10.Name = "rad10";
+            this.rad10.AutoSize = false;
+            this.rad10.Size = new System.Drawing.Size(160, 20);
+            this.rad10.Text = "Rad10";
+            // 
+            // rad9
+            // 
+            this.rad9.Location = new System.Drawing.Point(182, 35);
+            this.rad9.Name = "rad9";
+            this.rad9.AutoSize = false;
+            this.rad9.Size = new System.Drawing.Size(160, 20);
+            this.rad9.Text = "Rad9";
+            // 
+            // rad8
+            // 
+            this.rad8.Location = new System.Drawing.Point(352, 35);
+            this.rad8.Name = "rad8";
+            this.rad8.AutoSize = false;
+            this.rad8.Size = new System.Drawing.Size(160, 20);
+            this.rad8.Text = "Rad8";
+            // 
+            // rad7
+            // 
+            this.rad7.Location = new System.Drawing.Point(522, 35);
+            this.rad7.Name = "rad7";
+            this.rad7.AutoSize = false;
+            this.rad7.Size = new System.Drawing.Size(160, 20);
+            this.rad7.Text = "Rad7";
+            // 
+            // rad6
+            // 
+            this.rad6.Location = new System.Drawing.Point(692, 35);
+            this.rad6.Name = "rad6";
+            this.rad6.AutoSize = false;
+            this.rad6.Size = new System.Drawing.Size(160, 20);
+            this.rad6.Text = "Rad6";
+            // 
+            // rad5
+            // 
+            this.rad5.Location = new System.Drawing.Point(862, 35);
+            this.rad5.Name = "rad5";
+            this.rad5.AutoSize = false;
+            this.rad5.Size = new System.Drawing.Size(160, 20);
+            this.rad5.Text = "Rad5";
+            // 
+            // rad4
+            // 
+            this.rad4.Location = new System.Drawing.Point(12, 61);
+            this.rad4.Name = "rad4";
+            this.rad4.AutoSize = false;
+            this.rad4.Size = new System.Drawing.Size(160, 20);
+            this.rad4.Text = "Rad4";
+            // 
+            // rad3
+            // 
+            this.rad3.Location = new System.Drawing.Point(182, 61);
+            this.rad3.Name = "rad3";
+            this.rad3.AutoSize = false;
+            this.rad3.Size = new System.Drawing.Size(160, 20);
+            this.rad3.Text = "Rad3";
+            // 
+            // rad2
+            // 
+            this.rad2.Location = new System.Drawing.Point(352, 61);
+            this.rad2.Name = "rad2";
+            this.rad2.AutoSize = false;
+            this.rad2.Size = new System.Drawing.Size(160, 20);
+            this.rad2.Text = "Rad2";
+            // 
+            // rad1
+            // 
+            this.rad1.Location = new System.Drawing.Point(522, 61);
+            this.rad1.Name = "rad1";
+            this.rad1.AutoSize = false;
+            this.rad1.Size = new System.Drawing.Size(160, 20);
+            this.rad1.Text = "Rad1";
+            this.rad1.CheckedChanged += new System.EventHandler(this.rad1_CheckedChanged);
+            // 
+            // rad0
+            // 
+            this.rad0.Location = new System.Drawing.Point(692, 61);
+            this.rad0.Name = "rad0";
+            this.rad0.AutoSize = false;
+            this.rad0.Size = new System.Drawing.Size(160, 20);
+            this.rad0.Text = "Rad0";
+            this.rad0.CheckedChanged += new System.EventHandler(this.rad0_CheckedChanged);
+            // 
+            // txtRow
+            // 
+            this.txtRow.Location = new System.Drawing.Point(862, 61);
+            this.txtRow.Name = "txtRow";
+            this.txtRow.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtCol
+            // 
+            this.txtCol.Location = new System.Drawing.Point(12, 87);
+            this.txtCol.Name = "txtCol";
+            this.txtCol.Size = new System.Drawing.Size(100, 20);
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.radWhite);
+            this.groupBox4.Controls.Add(this.cmdLForm);
+            this.groupBox4.Controls.Add(this.CmdXHair);
+            this.groupBox4.Controls.Add(this.richTxtPDM);
+            this.groupBox4.Controls.Add(this.cmdWriteOffsets);
+            this.groupBox4.Controls.Add(this.cmdReadOffsets);
+            this.groupBox4.Controls.Add(this.txtColOffsetFull);
+            this.groupBox4.Controls.Add(this.txtVOffsetFull);
+            this.groupBox4.Controls.Add(this.txtHOffsetFull);
+            this.groupBox4.Controls.Add(this.cmdResetDefect);
+            this.groupBox4.Controls.Add(this.cmdSoftTrigger);
+            this.groupBox4.Controls.Add(this.cmdWriteToCamera);
+            this.groupBox4.Controls.Add(this.chkCDM);
+            this.groupBox4.Controls.Add(this.chkCommonPDC);
+            this.groupBox4.Controls.Add(this.label16);
+            this.groupBox4.Controls.Add(this.radRowType);
+            this.groupBox4.Controls.Add(this.radRow3);
+            this.groupBox4.Controls.Add(this.radRow0);
+            this.groupBox4.Controls.Add(this.radRow2);
+            this.groupBox4.Controls.Add(this.radRow1);
+            this.groupBox4.Controls.Add(this.chkRDM);
+            this.groupBox4.Controls.Add(this.cmdSplater);
+            this.groupBox4.Controls.Add(this.richTextPDC);
+            this.groupBox4.Controls.Add(this.richTextPDC2);
+            this.groupBox4.Controls.Add(this.cmdPDCCopy);
+            this.groupBox4.Controls.Add(this.cmdDumpSPISector);
+            this.groupBox4.Controls.Add(this.txtSPISector);
+            this.groupBox4.Controls.Add(this.txtSPIPage);
+            this.groupBox4.Controls.Add(this.label14);
+            this.groupBox4.Controls.Add(this.label13);
+            this.groupBox4.Controls.Add(this.label12);
+            this.groupBox4.Controls.Add(this.label11);
+            this.groupBox4.Controls.Add(this.label10);
+            this.groupBox4.Controls.Add(this.label9);
+            this.groupBox4.Controls.Add(this.label20);
+            this.groupBox4.Controls.Add(this.label19);
+            this.groupBox4.Controls.Add(this.label17);
+            this.groupBox4.Controls.Add(this.label18);
+            this.groupBox4.Controls.Add(this.label15);
+            this.groupBox4.Controls.Add(this.cmdDumpRAM);
+            this.groupBox4.Controls.Add(this.TxtFPGA_RAM);
+            this.groupBox4.Controls.Add(this.TxtSPI_Reg);
+            this.groupBox4.Controls.Add(this.comboBox_SPI_REG);
+            this.groupBox4.Controls.Add(this.chkViewAsByte);
+            this.groupBox4.Controls.Add(this.label23);
+            this.groupBox4.Controls.Add(this.button1);
+            this.groupBox4.Controls.Add(this.TxtVer);
+            this.groupBox4.Controls.Add(this.TxtHor);
+            this.groupBox4.Controls.Add(this.progressWrite);
+            this.groupBox4.Controls.Add(this.labelBaudStatus);
+            this.groupBox4.Controls.Add(this.txtColSplit);
+            this.groupBox4.Controls.Add(this.txtHSplit);
+            this.groupBox4.Controls.Add(this.rad14);
+            this.groupBox4.Controls.Add(this.rad13);
+            this.groupBox4.Controls.Add(this.txtCycle);
+            this.groupBox4.Controls.Add(this.trkCycle);
+            this.groupBox4.Location = new System.Drawing.Point(12, 119);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(526, 847);
+            this.groupBox4.Text = "Group Box4";
+            // 
+            // radWhite
+            // 
+            this.radWhite.Location = new System.Drawing.Point(8, 20);
+            this.radWhite.Name = "radWhite";
+            this.radWhite.AutoSize = false;
+            this.radWhite.Size = new System.Drawing.Size(160, 20);
+            this.radWhite.Text = "Rad White";
+            // 
+            // cmdLForm
+            // 
+            this.cmdLForm.Location = new System.Drawing.Point(178, 20);
+            this.cmdLForm.Name = "cmdLForm";
+            this.cmdLForm.Size = new System.Drawing.Size(150, 23);
+            this.cmdLForm.Text = "L Form";
+            this.cmdLForm.Click += new System.EventHandler(this.cmdLForm_Click);
+            // 
+            // CmdXHair
+            // 
+            this.CmdXHair.Location = new System.Drawing.Point(348, 20);
+            this.CmdXHair.Name = "CmdXHair";
+            this.CmdXHair.Size = new System.Drawing.Size(150, 23);
+            this.CmdXHair.Text = "Cmd X Hair";
+            this.CmdXHair.Click += new System.EventHandler(this.CmdXHair_Click);
+            // 
+            // richTxtPDM
+            // 
+            this.richTxtPDM.Location = new System.Drawing.Point(8, 49);
+            this.richTxtPDM.Name = "richTxtPDM";
+            this.richTxtPDM.Size = new System.Drawing.Size(330, 100);
+            // 
+            // cmdWriteOffsets
+            // 
+            this.cmdWriteOffsets.Location = new System.Drawing.Point(348, 49);
+            this.cmdWriteOffsets.Name = "cmdWriteOffsets";
+            this.cmdWriteOffsets.Size = new System.Drawing.Size(150, 23);
+            this.cmdWriteOffsets.Text = "Write Offsets";
+            this.cmdWriteOffsets.Click += new System.EventHandler(this.cmdWriteOffsets_Click);
+            // 
+            // cmdReadOffsets
+            // 
+            this.cmdReadOffsets.Location = new System.Drawing.Point(8, 155);
+            this.cmdReadOffsets.Name = "cmdReadOffsets";
+            this.cmdReadOffsets.Size = new System.Drawing.Size(150, 23);
+            this.cmdReadOffsets.Text = "Read Offsets";
+            this.cmdReadOffsets.Click += new System.EventHandler(this.cmdReadOffsets_Click);
+            // 
+            // txtColOffsetFull
+            // 
+            this.txtColOffsetFull.Location = new System.Drawing.Point(178, 155);
+            this.txtColOffsetFull.Name = "txtColOffsetFull";
+            this.txtColOffsetFull.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtVOffsetFull
+            // 
+            this.txtVOffsetFull.Location = new System.Drawing.Point(348, 155);
+            this.txtVOffsetFull.Name = "txtVOffsetFull";
+            this.txtVOffsetFull.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtHOffsetFull
+            // 
+            this.txtHOffsetFull.Location = new System.Drawing.Point(8, 184);
+            this.txtHOffsetFull.Name = "txtHOffsetFull";
+            this.txtHOffsetFull.Size = new System.Drawing.Size(100, 20);
+            // 
+            // cmdResetDefect
+            // 
+            this.cmdResetDefect.Location = new System.Drawing.Point(178, 184);
+            this.cmdResetDefect.Name = "cmdResetDefect";
+            this.cmdResetDefect.Size = new System.Drawing.Size(150, 23);
+            this.cmdResetDefect.Text = "Reset Defect";
+            this.cmdResetDefect.Click += new System.EventHandler(this.cmdResetDefect_Click);
+            // 
+            // cmdSoftTrigger
+            // 
+            this.cmdSoftTrigger.Location = new System.Drawing.Point(348, 184);
+            this.cmdSoftTrigger.Name = "cmdSoftTrigger";
+            this.cmdSoftTrigger.Size = new System.Drawing.Size(150, 23);
+            this.cmdSoftTrigger.Text = "Soft Trigger";
+            this.cmdSoftTrigger.Click += new System.EventHandler(this.cmdSoftTrigger_Click);
+            // 
+            // cmdWriteToCamera
+            // 
+            this.cmdWriteToCamera.Location = new System.Drawing.Point(8, 213);
+            this.cmdWriteToCamera.Name = "cmdWriteToCamera";
+            this.cmdWriteToCamera.Size = new System.Drawing.Size(150, 23);
+            this.cmdWriteToCamera.Text = "Write To Camera";
+            this.cmdWriteToCamera.Click += new System.EventHandler(this.cmdWriteToCamera_Click);
+            // 
+            // chkCDM
+            // 
+            this.chkCDM.Location = new System.Drawing.Point(178, 213);
+            this.chkCDM.Name = "chkCDM";
+            this.chkCDM.AutoSize = false;
+            this.chkCDM.Size = new System.Drawing.Size(160, 20);
+            this.chkCDM.Text = "CDM";
+            this.chkCDM.CheckedChanged += new System.EventHandler(this.chkCDM_CheckedChanged);
+            // 
+            // chkCommonPDC
+            // 
+            this.chkCommonPDC.Location = new System.Drawing.Point(348, 213);
+            this.chkCommonPDC.Name = "chkCommonPDC";
+            this.chkCommonPDC.AutoSize = false;
+            this.chkCommonPDC.Size = new System.Drawing.Size(160, 20);
+            this.chkCommonPDC.Text = "Common PDC";
+            this.chkCommonPDC.CheckedChanged += new System.EventHandler(this.chkCommonPDC_CheckedChanged);
+            // 
+            // label16
+            // 
+            this.label16.Location = new System.Drawing.Point(8, 242);
+            this.label16.Name = "label16";
+            this.label16.AutoSize = false;
+            this.label16.Size = new System.Drawing.Size(160, 20);
+            this.label16.Text = "Label16";
+            // 
+            // radRowType
+            // 
+            this.radRowType.Location = new System.Drawing.Point(178, 242);
+            this.radRowType.Name = "radRowType";
+            this.radRowType.AutoSize = false;
+            this.radRowType.Size = new System.Drawing.Size(160, 20);
+            this.radRowType.Text = "Rad Row Type";
+            this.radRowType.CheckedChanged += new System.EventHandler(this.radRowType_CheckedChanged);
+            // 
+            // radRow3
+            // 
+            this.radRow3.Location = new System.Drawing.Point(348, 242);
+            this.radRow3.Name = "radRow3";
+            this.radRow3.AutoSize = false;
+            this.radRow3.Size = new System.Drawing.Size(160, 20);
+            this.radRow3.Text = "Rad Row3";
+            this.radRow3.CheckedChanged += new System.EventHandler(this.radRow3_CheckedChanged);
+            // 
+            // radRow0
+            // 
+            this.radRow0.Location = new System.Drawing.Point(8, 268);
+            this.radRow0.Name = "radRow0";
+            this.radRow0.AutoSize = false;
+            this.radRow0.Size = new System.Drawing.Size(160, 20);
+            this.radRow0.Text = "Rad Row0";
+            this.radRow0.CheckedChanged += new System.EventHandler(this.radRow0_CheckedChanged);
+            // 
+            // radRow2
+            // 
+            this.radRow2.Location = new System.Drawing.Point(178, 268);
+            this.radRow2.Name = "radRow2";
+            this.radRow2.AutoSize = false;
+            this.radRow2.Size = new System.Drawing.Size(160, 20);
+            this.radRow2.Text = "Rad Row2";
+            this.radRow2.CheckedChanged += new System.EventHandler(this.radRow2_CheckedChanged);
+            // 
+            // radRow1
+            // 
+            this.radRow1.Location = new System.Drawing.Point(348, 268);
+            this.radRow1.Name = "radRow1";
+            this.radRow1.AutoSize = false;
+            this.radRow1.Size = new System.Drawing.Size(160, 20);
+            this.radRow1.Text = "Rad Row1";
+            this.radRow1.CheckedChanged += new System.EventHandler(this.radRow1_CheckedChanged);
+            // 
+            // chkRDM
+            // 
+            this.chkRDM.Location = new System.Drawing.Point(8, 294);
+            this.chkRDM.Name = "chkRDM";
+            this.chkRDM.AutoSize = false;
+            this.chkRDM.Size = new System.Drawing.Size(160, 20);
+            this.chkRDM.Text = "RDM";
+            this.chkRDM.CheckedChanged += new System.EventHandler(this.chkRDM_CheckedChanged);
+            // 
+            // cmdSplater
+            // 
+            this.cmdSplater.Location = new System.Drawing.Point(178, 294);
+            this.cmdSplater.Name = "cmdSplater";
+            this.cmdSplater.Size = new System.Drawing.Size(150, 23);
+            this.cmdSplater.Text = "Splater";
+            this.cmdSplater.Click += new System.EventHandler(this.cmdSplater_Click);
+            // 
+            // richTextPDC
+            // 
+            this.richTextPDC.Location = new System.Drawing.Point(8, 323);
+            this.richTextPDC.Name = "richTextPDC";
+            this.richTextPDC.Size = new System.Drawing.Size(330, 100);
+            // 
+            // richTextPDC2
+            // 
+            this.richTextPDC2.Location = new System.Drawing.Point(8, 429);
+            this.richTextPDC2.Name = "richTextPDC2";
+            this.richTextPDC2.Size = new System.Drawing.Size(330, 100);
+            // 
+            // cmdPDCCopy
+            // 
+            this.cmdPDCCopy.Location = new System.Drawing.Point(348, 429);
+            this.cmdPDCCopy.Name = "cmdPDCCopy";
+            this.cmdPDCCopy.Size = new System.Drawing.Size(150, 23);
+            this.cmdPDCCopy.Text = "PDC Copy";
+            this.cmdPDCCopy.Click += new System.EventHandler(this.cmdPDCCopy_Click);
+            // 
+            // cmdDumpSPISector
+            // 
+            this.cmdDumpSPISector.Location = new System.Drawing.Point(8, 535);
+            this.cmdDumpSPISector.Name = "cmdDumpSPISector";
+            this.cmdDumpSPISector.Size = new System.Drawing.Size(150, 23);
+            this.cmdDumpSPISector.Text = "Dump SPI Sector";
+            this.cmdDumpSPISector.Click += new System.EventHandler(this.cmdDumpSPISector_Click);
+            // 
+            // txtSPISector
+            // 
+            this.txtSPISector.Location = new System.Drawing.Point(178, 535);
+            this.txtSPISector.Name = "txtSPISector";
+            this.txtSPISector.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtSPIPage
+            // 
+            this.txtSPIPage.Location = new System.Drawing.Point(348, 535);
+            this.txtSPIPage.Name = "txtSPIPage";
+            this.txtSPIPage.Size = new System.Drawing.Size(100, 20);
+            // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(8, 564);
+            this.label14.Name = "label14";
+            this.label14.AutoSize = false;
+            this.label14.Size = new System.Drawing.Size(160, 20);
+            this.label14.Text = "Label14";
+            // 
+            // label13
+            // 
+            this.label13.Location = new System.Drawing.Point(178, 564);
+            this.label13.Name = "label13";
+            this.label13.AutoSize = false;
+            this.label13.Size = new System.Drawing.Size(160, 20);
+            this.label13.Text = "Label13";
+            // 
+            // label12
+            // 
+            this.label12.Location = new System.Drawing.Point(348, 564);
+            this.label12.Name = "label12";
+            this.label12.AutoSize = false;
+            this.label12.Size = new System.Drawing.Size(160, 20);
+            this.label12.Text = "Label12";
+            // 
+            // label11
+            // 
+            this.label11.Location = new System.Drawing.Point(8, 590);
+            this.label11.Name = "label11";
+            this.label11.AutoSize = false;
+            this.label11.Size = new System.Drawing.Size(160, 20);
+            this.label11.Text = "Label11";
+            // 
+            // label10
+            // 
+            this.label10.Location = new System.Drawing.Point(178, 590);
+            this.label10.Name = "label10";
+            this.label10.AutoSize = false;
+            this.label10.Size = new System.Drawing.Size(160, 20);
+            this.label10.Text = "Label10";
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(348, 590);
+            this.label9.Name = "label9";
+            this.label9.AutoSize = false;
+            this.label9.Size = new System.Drawing.Size(160, 20);
+            this.label9.Text = "Label9";
+            // 
+            // label20
+            // 
+            this.label20.Location = new System.Drawing.Point(8, 616);
+            this.label20.Name = "label20";
+            this.label20.AutoSize = false;
+            this.label20.Size = new System.Drawing.Size(160, 20);
+            this.label20.Text = "Label20";
+            // 
+            // label19
+            // 
+            this.label19.Location = new System.Drawing.Point(178, 616);
+            this.label19.Name = "label19";
+            this.label19.AutoSize = false;
+            this.label19.Size = new System.Drawing.Size(160, 20);
+            this.label19.Text = "Label19";
+            // 
+            // label17
+            // 
+            this.label17.Location = new System.Drawing.Point(348, 616);
+            this.label17.Name = "label17";
+            this.label17.AutoSize = false;
+            this.label17.Size = new System.Drawing.Size(160, 20);
+            this.label17.Text = "Label17";
+            // 
+            // label18
+            // 
+            this.label18.Location = new System.Drawing.Point(8, 642);
+            this.label18.Name = "label18";
+            this.label18.AutoSize = false;
+            this.label18.Size = new System.Drawing.Size(160, 20);
+            this.label18.Text = "Label18";
+            // 
+            // label15
+            // 
+            this.label15.Location = new System.Drawing.Point(178, 642);
+            this.label15.Name = "label15";
+            this.label15.AutoSize = false;
+            this.label15.Size = new System.Drawing.Size(160, 20);
+            this.label15.Text = "Label15";
+            // 
+            // cmdDumpRAM
+            // 
+            this.cmdDumpRAM.Location = new System.Drawing.Point(348, 642);
+            this.cmdDumpRAM.Name = "cmdDumpRAM";
+            this.cmdDumpRAM.Size = new System.Drawing.Size(150, 23);
+            this.cmdDumpRAM.Text = "Dump RAM";
+            this.cmdDumpRAM.Click += new System.EventHandler(this.cmdDumpRAM_Click);
+            // 
+            // TxtFPGA_RAM
+            // 
+            this.TxtFPGA_RAM.Location = new System.Drawing.Point(8, 671);
+            this.TxtFPGA_RAM.Name = "TxtFPGA_RAM";
+            this.TxtFPGA_RAM.Size = new System.Drawing.Size(100, 20);
+            // 
+            // TxtSPI_Reg
+            // 
+            this.TxtSPI_Reg.Location = new System.Drawing.Point(178, 671);
+            this.TxtSPI_Reg.Name = "TxtSPI_Reg";
+            this.TxtSPI_Reg.Size = new System.Drawing.Size(100, 20);
+            // 
+            // comboBox_SPI_REG
+            // 
+            this.comboBox_SPI_REG.Location = new System.Drawing.Point(348, 671);
+            this.comboBox_SPI_REG.Name = "comboBox_SPI_REG";
+            this.comboBox_SPI_REG.Size = new System.Drawing.Size(150, 21);
+            this.comboBox_SPI_REG.SelectedIndexChanged += new System.EventHandler(this.comboBox_SPI_REG_SelectedIndexChanged);
+            // 
+            // chkViewAsByte
+            // 
+            this.chkViewAsByte.Location = new System.Drawing.Point(8, 698);
+            this.chkViewAsByte.Name = "chkViewAsByte";
+            this.chkViewAsByte.AutoSize = false;
+            this.chkViewAsByte.Size = new System.Drawing.Size(160, 20);
+            this.chkViewAsByte.Text = "View As Byte";
+            // 
+            // label23
+            // 
+            this.label23.Location = new System.Drawing.Point(178, 698);
+            this.label23.Name = "label23";
+            this.label23.AutoSize = false;
+            this.label23.Size = new System.Drawing.Size(160, 20);
+            this.label23.Text = "Label23";
+            // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(348, 698);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(150, 23);
+            this.button1.Text = "Button1";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // TxtVer
+            // 
+            this.TxtVer.Location = new System.Drawing.Point(8, 727);
+            this.TxtVer.Name = "TxtVer";
+            this.TxtVer.Size = new System.Drawing.Size(100, 20);
+            // 
+            // TxtHor
+            // 
+            this.TxtHor.Location = new System.Drawing.Point(178, 727);
+            this.TxtHor.Name = "TxtHor";
+            this.TxtHor.Size = new System.Drawing.Size(100, 20);
+            // 
+            // progressWrite
+            // 
+            this.progressWrite.Location = new System.Drawing.Point(8, 753);
+            this.progressWrite.Name = "progressWrite";
+            this.progressWrite.Size = new System.Drawing.Size(330, 20);
+            // 
+            // labelBaudStatus
+            // 
+            this.labelBaudStatus.Location = new System.Drawing.Point(348, 753);
+            this.labelBaudStatus.Name = "labelBaudStatus";
+            this.labelBaudStatus.AutoSize = false;
+            this.labelBaudStatus.Size = new System.Drawing.Size(160, 20);
+            this.labelBaudStatus.Text = "Label Baud Status";
+            // 
+            // txtColSplit
+            // 
+            this.txtColSplit.Location = new System.Drawing.Point(8, 779);
+            this.txtColSplit.Name = "txtColSplit";
+            this.txtColSplit.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtHSplit
+            // 
+            this.txtHSplit.Location = new System.Drawing.Point(178, 779);
+            this.txtHSplit.Name = "txtHSplit";
+            this.txtHSplit.Size = new System.Drawing.Size(100, 20);
+            // 
+            // rad14
+            // 
+            this.rad14.Location = new System.Drawing.Point(348, 779);
+            this.rad14.Name = "rad14";
+            this.rad14.AutoSize = false;
+            this.rad14.Size = new System.Drawing.Size(160, 20);
+            this.rad14.Text = "Rad14";
+            // 
+            // rad13
+            // 
+            this.rad13.Location = new System.Drawing.Point(8, 805);
+            this.rad13.Name = "rad13";
+            this.rad13.AutoSize = false;
+            this.rad13.Size = new System.Drawing.Size(160, 20);
+            this.rad13.Text = "Rad13";
+            // 
+            // txtCycle
+            // 
+            this.txtCycle.Location = new System.Drawing.Point(178, 805);
+            this.txtCycle.Name = "txtCycle";
+            this.txtCycle.Size = new System.Drawing.Size(100, 20);
+            // 
+            // trkCycle
+            // 
+            this.trkCycle.Location = new System.Drawing.Point(348, 805);
+            this.trkCycle.Name = "trkCycle";
+            this.trkCycle.AutoSize = false;
+            this.trkCycle.Size = new System.Drawing.Size(160, 30);
+            this.trkCycle.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trkCycle.Scroll += new System.EventHandler(this.trkCycle_Scroll);
+            // 
+            // Group_Cycle_Value
+            // 
+            this.Group_Cycle_Value.Controls.Add(this.txtRowCycle);
+            this.Group_Cycle_Value.Controls.Add(this.trkRowCycle);
+            this.Group_Cycle_Value.Controls.Add(this.chkBoxRow);
+            this.Group_Cycle_Value.Controls.Add(this.chkBoxColOverride);
+            this.Group_Cycle_Value.Controls.Add(this.richTextBox_TestMap);
+            this.Group_Cycle_Value.Controls.Add(this.cmdTestMap);
+            this.Group_Cycle_Value.Controls.Add(this.txt_FPGA_data_paths);
+            this.Group_Cycle_Value.Controls.Add(this.txtRowStart);
+            this.Group_Cycle_Value.Controls.Add(this.txtColStart);
+            this.Group_Cycle_Value.Controls.Add(this.cmdDumpCDCPathAB);
+            this.Group_Cycle_Value.Controls.Add(this.cmdDumpCDCPathCD);
+            this.Group_Cycle_Value.Controls.Add(this.cmdDumpPDCPathAB);
+            this.Group_Cycle_Value.Controls.Add(this.cmdDumpPDCPathCD);
+            this.Group_Cycle_Value.Controls.Add(this.cmdResetAdd);
+            this.Group_Cycle_Value.Location = new System.Drawing.Point(546, 119);
+            this.Group_Cycle_Value.Name = "Group_Cycle_Value";
+            this.Group_Cycle_Value.Size = new System.Drawing.Size(526, 255);
+            this.Group_Cycle_Value.Text = "Group Cycle Value";
+            // 
+            // txtRowCycle
+            // 
+            this.txtRowCycle.Location = new System.Drawing.Point(8, 20);
+            this.txtRowCycle.Name = "txtRowCycle";
+            this.txtRowCycle.Size = new System.Drawing.Size(100, 20);
+            // 
+            // trkRowCycle
+            // 
+            this.trkRowCycle.Location = new System.Drawing.Point(178, 20);
+            this.trkRowCycle.Name = "trkRowCycle";
+            this.trkRowCycle.AutoSize = false;
+            this.trkRowCycle.Size = new System.Drawing.Size(160, 30);
+            this.trkRowCycle.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.trkRowCycle.Scroll += new System.EventHandler(this.trkRowCycle_Scroll);
+            // 
+            // chkBoxRow
+            // 
+            this.chkBoxRow.Location = new System.Drawing.Point(348, 20);
+            this.chkBoxRow.Name = "chkBoxRow";
+            this.chkBoxRow.AutoSize = false;
+            this.chkBoxRow.Size = new System.Drawing.Size(160, 20);
+            this.chkBoxRow.Text = "Box Row";
+            this.chkBoxRow.CheckedChanged += new System.EventHandler(this.chkBoxRow_CheckedChanged);
+            // 
+            // chkBoxColOverride
+            // 
+            this.chkBoxColOverride.Location = new System.Drawing.Point(8, 56);
+            this.chkBoxColOverride.Name = "chkBoxColOverride";
+            this.chkBoxColOverride.AutoSize = false;
+            this.chkBoxColOverride.Size = new System.Drawing.Size(160, 20);
+            this.chkBoxColOverride.Text = "Box Col Override";
+            this.chkBoxColOverride.CheckedChanged += new System.EventHandler(this.chkBoxColOverride_CheckedChanged);
+            // 
+            // richTextBox_TestMap
+            // 
+            this.richTextBox_TestMap.Location = new System.Drawing.Point(178, 56);
+            this.richTextBox_TestMap.Name = "richTextBox_TestMap";
+            this.richTextBox_TestMap.Size = new System.Drawing.Size(330, 100);
+            // 
+            // cmdTestMap
+            // 
+            this.cmdTestMap.Location = new System.Drawing.Point(8, 162);
+            this.cmdTestMap.Name = "cmdTestMap";
+            this.cmdTestMap.Size = new System.Drawing.Size(150, 23);
+            this.cmdTestMap.Text = "Test Map";
+            this.cmdTestMap.Click += new System.EventHandler(this.cmdTestMap_Click);
+            // 
+            // txt_FPGA_data_paths
+            // 
+            this.txt_FPGA_data_paths.Location = new System.Drawing.Point(178, 162);
+            this.txt_FPGA_data_paths.Name = "txt_FPGA_data_paths";
+            this.txt_FPGA_data_paths.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtRowStart
+            // 
+            this.txtRowStart.Location = new System.Drawing.Point(348, 162);
+            this.txtRowStart.Name = "txtRowStart";
+            this.txtRowStart.Size = new System.Drawing.Size(100, 20);
+            // 
+            // txtColStart
+            // 
+            this.txtColStart.Location = new System.Drawing.Point(8, 191);
+            this.txtColStart.Name = "txtColStart";
+            this.txtColStart.Size = new System.Drawing.Size(100, 20);
+            // 
+            // cmdDumpCDCPathAB
+            // 
+            this.cmdDumpCDCPathAB.Location = new System.Drawing.Point(178, 191);
+            this.cmdDumpCDCPathAB.Name = "cmdDumpCDCPathAB";
+            this.cmdDumpCDCPathAB.Size = new System.Drawing.Size(150, 23);
+            this.cmdDumpCDCPathAB.Text = "Dump CDC Path AB";
+            this.cmdDumpCDCPathAB.Click += new System.EventHandler(this.cmdDumpCDCPathAB_Click);
+            // 
+            // cmdDumpCDCPathCD
+            // 
+            this.cmdDumpCDCPathCD.Location = new System.Drawing.Point(348, 191);
+            this.cmdDumpCDCPathCD.Name = "cmdDumpCDCPathCD";
+            this.cmdDumpCDCPathCD.Size = new System.Drawing.Size(150, 23);
+            this.cmdDumpCDCPathCD.Text = "Dump CDC Path CD";
+            this.cmdDumpCDCPathCD.Click += new System.EventHandler(this.cmdDumpCDCPathCD_Click);
+            // 
+            // cmdDumpPDCPathAB
+            // 
+            this.cmdDumpPDCPathAB.Location = new System.Drawing.Point(8, 220);
+            this.cmdDumpPDCPathAB.Name = "cmdDumpPDCPathAB";
+            this.cmdDumpPDCPathAB.Size = new System.Drawing.Size(150, 23);
+            this.cmdDumpPDCPathAB.Text = "Dump PDC Path AB";
+            this.cmdDumpPDCPathAB.Click += new System.EventHandler(this.cmdDumpPDCPathAB_Click);
+            // 
+            // cmdDumpPDCPathCD
+            // 
+            this.cmdDumpPDCPathCD.Location = new System.Drawing.Point(178, 220);
+            this.cmdDumpPDCPathCD.Name = "cmdDumpPDCPathCD";
+            this.cmdDumpPDCPathCD.Size = new System.Drawing.Size(150, 23);
+            this.cmdDumpPDCPathCD.Text = "Dump PDC Path CD";
+            this.cmdDumpPDCPathCD.Click += new System.EventHandler(this.cmdDumpPDCPathCD_Click);
+            // 
+            // cmdResetAdd
+            // 
+            this.cmdResetAdd.Location = new System.Drawing.Point(348, 220);
+            this.cmdResetAdd.Name = "cmdResetAdd";
+            this.cmdResetAdd.Size = new System.Drawing.Size(150, 23);
+            this.cmdResetAdd.Text = "Reset Add";
+            this.cmdResetAdd.Click += new System.EventHandler(this.cmdResetAdd_Click);
+            // 
+            // frmPDC_COL_HSV
+            // 
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1200, 860);
+            this.Controls.Add(this.radColumnType);
+            this.Controls.Add(this.radPixelType);
+            this.Controls.Add(this.cmdSort);
+            this.Controls.Add(this.cmdClearAll);
+            this.Controls.Add(this.cmdDelete);
+            this.Controls.Add(this.cmdAdd);
+            this.Controls.Add(this.rad10);
+            this.Controls.Add(this.rad9);
+            this.Controls.Add(this.rad8);
+            this.Controls.Add(this.rad7);
+            this.Controls.Add(this.rad6);
+            this.Controls.Add(this.rad5);
+            this.Controls.Add(this.rad4);
+            this.Controls.Add(this.rad3);
+            this.Controls.Add(this.rad2);
+            this.Controls.Add(this.rad1);
+            this.Controls.Add(this.rad0);
+            this.Controls.Add(this.txtRow);
+            this.Controls.Add(this.txtCol);
+            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.Group_Cycle_Value);
+            this.Name = "frmPDC_COL_HSV";
+            this.Text = "Defect Editor";
+            this.Load += new System.EventHandler(this.frmPDC_COL_HSV_Load);
+            this.groupBox4.ResumeLayout(false);
+            this.Group_Cycle_Value.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+}
 }

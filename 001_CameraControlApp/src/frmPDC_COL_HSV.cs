@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace CameraControlApp
 {
@@ -137,7 +136,6 @@ namespace CameraControlApp
         public const long LIST_LEN = 80000L;
         public long MAX_PDC_IN_CMV50 = 13100;
         public long ListSetLen;
-        public static pdm[] myListSet;
         public long MaxPixelCorrections;
         public bool PDC_TABLE_IN_SPI;
         private string global_recv_buff;

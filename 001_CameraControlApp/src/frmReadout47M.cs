@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic.PowerPacks;
 
 
 namespace CameraControlApp

@@ -108,7 +108,7 @@ namespace CameraControlApp
             {
                 if (PackageFiles[count].category == "M" || PackageFiles[count].category == "O")
                 {
-                    success = MyZip.AppendOneFileOrDir(PackageFiles[count].filename);
+                    success = MyZip.AppendOneFileOrDir(PackageFiles[count].filename, false);
                 }
             }
 
@@ -136,7 +136,7 @@ namespace CameraControlApp
             {
                 if (PackageFiles[count].category == "S")
                 {
-                    success = MyZip.AppendOneFileOrDir(PackageFiles[count].filename);
+                    success = MyZip.AppendOneFileOrDir(PackageFiles[count].filename, false);
                 }
             }
             

@@ -1,6 +1,0 @@
-namespace CameraControlApp
-{
-    partial class Form1
-    {
-    }
-}

@@ -1,0 +1,14 @@
+// PLACEHOLDER: the window is not written yet; it only lets the program build.
+using System.Windows.Forms;
+
+namespace CameraControlApp
+{
+    public class frmDetectors : Form
+    {
+        public frmDetectors()
+        {
+            Name = "frmDetectors";
+            Text = "frmDetectors";
+        }
+    }
+}

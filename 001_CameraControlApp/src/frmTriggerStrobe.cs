@@ -1,0 +1,14 @@
+// PLACEHOLDER: the window is not written yet; it only lets the program build.
+using System.Windows.Forms;
+
+namespace CameraControlApp
+{
+    public class frmTriggerStrobe : Form
+    {
+        public frmTriggerStrobe()
+        {
+            Name = "frmTriggerStrobe";
+            Text = "frmTriggerStrobe";
+        }
+    }
+}
