@@ -18,7 +18,7 @@ namespace CameraControlApp
         private Label labelCurrentStatus;
         public ProgressBar progressBar1;
         private CheckBox chkAutoBaud;
-        private Zip MyZip;
+        private Zip MyZip = new Zip();
 
         private void saveCameraSettings_AB(object sender, EventArgs e)
         {

@@ -25,7 +25,13 @@ namespace CameraControlApp
         private System.Windows.Forms.TextBox txtMicroRetries;
         private System.Windows.Forms.TextBox txtMicroVersion;
         private System.Windows.Forms.Label labelBaudStatus;
+        private System.Windows.Forms.Button cmdLoad;
         private System.ComponentModel.IContainer components = null;
+
+        public frmFirmwareLoader()
+        {
+            InitializeComponent();
+        }
 
         private void InitializeComponent()
         {
@@ -46,6 +52,7 @@ namespace CameraControlApp
             this.cmdCompareFiles = new System.Windows.Forms.Button();
             this.cmdLoadMicro = new System.Windows.Forms.Button();
             this.btnLoadAssembly = new System.Windows.Forms.Button();
+            this.cmdLoad = new System.Windows.Forms.Button();
             this.grp71MFlatField = new System.Windows.Forms.GroupBox();
             this.chkboxEraseFFC = new System.Windows.Forms.CheckBox();
             this.chkFlatField = new System.Windows.Forms.CheckBox();
@@ -63,7 +70,7 @@ namespace CameraControlApp
             // 
             // chkLUT
             // 
-            this.chkLUT.Location = new System.Drawing.Point(12, 6);
+            this.chkLUT.Location = new System.Drawing.Point(172, 10);
             this.chkLUT.Name = "chkLUT";
             this.chkLUT.AutoSize = false;
             this.chkLUT.Size = new System.Drawing.Size(160, 20);
@@ -71,7 +78,7 @@ namespace CameraControlApp
             // 
             // chkPixelDefects
             // 
-            this.chkPixelDefects.Location = new System.Drawing.Point(182, 6);
+            this.chkPixelDefects.Location = new System.Drawing.Point(332, 10);
             this.chkPixelDefects.Name = "chkPixelDefects";
             this.chkPixelDefects.AutoSize = false;
             this.chkPixelDefects.Size = new System.Drawing.Size(160, 20);
@@ -80,21 +87,21 @@ namespace CameraControlApp
             // 
             // labelCurrentStatus
             // 
-            this.labelCurrentStatus.Location = new System.Drawing.Point(352, 6);
+            this.labelCurrentStatus.Location = new System.Drawing.Point(12, 262);
             this.labelCurrentStatus.Name = "labelCurrentStatus";
             this.labelCurrentStatus.AutoSize = false;
-            this.labelCurrentStatus.Size = new System.Drawing.Size(160, 20);
-            this.labelCurrentStatus.Text = "Label Current Status";
+            this.labelCurrentStatus.Size = new System.Drawing.Size(790, 20);
+            this.labelCurrentStatus.Text = "Current Status";
             // 
             // progressBar1
             // 
-            this.progressBar1.Location = new System.Drawing.Point(522, 6);
+            this.progressBar1.Location = new System.Drawing.Point(12, 232);
             this.progressBar1.Name = "progressBar1";
-            this.progressBar1.Size = new System.Drawing.Size(330, 20);
+            this.progressBar1.Size = new System.Drawing.Size(790, 20);
             // 
             // chkAutoBaud
             // 
-            this.chkAutoBaud.Location = new System.Drawing.Point(862, 6);
+            this.chkAutoBaud.Location = new System.Drawing.Point(12, 10);
             this.chkAutoBaud.Name = "chkAutoBaud";
             this.chkAutoBaud.AutoSize = false;
             this.chkAutoBaud.Size = new System.Drawing.Size(160, 20);
@@ -103,7 +110,7 @@ namespace CameraControlApp
             // 
             // cmdSaveFactory
             // 
-            this.cmdSaveFactory.Location = new System.Drawing.Point(12, 32);
+            this.cmdSaveFactory.Location = new System.Drawing.Point(12, 42);
             this.cmdSaveFactory.Name = "cmdSaveFactory";
             this.cmdSaveFactory.Size = new System.Drawing.Size(150, 23);
             this.cmdSaveFactory.Text = "Save Factory";
@@ -111,7 +118,7 @@ namespace CameraControlApp
             // 
             // cmdLoadFactory
             // 
-            this.cmdLoadFactory.Location = new System.Drawing.Point(182, 32);
+            this.cmdLoadFactory.Location = new System.Drawing.Point(492, 42);
             this.cmdLoadFactory.Name = "cmdLoadFactory";
             this.cmdLoadFactory.Size = new System.Drawing.Size(150, 23);
             this.cmdLoadFactory.Text = "Load Factory";
@@ -119,7 +126,7 @@ namespace CameraControlApp
             // 
             // btnCreateAssy
             // 
-            this.btnCreateAssy.Location = new System.Drawing.Point(352, 32);
+            this.btnCreateAssy.Location = new System.Drawing.Point(492, 106);
             this.btnCreateAssy.Name = "btnCreateAssy";
             this.btnCreateAssy.Size = new System.Drawing.Size(150, 23);
             this.btnCreateAssy.Text = "Create Assy";
@@ -127,7 +134,7 @@ namespace CameraControlApp
             // 
             // cmdBaseReset_SaveFactory
             // 
-            this.cmdBaseReset_SaveFactory.Location = new System.Drawing.Point(522, 32);
+            this.cmdBaseReset_SaveFactory.Location = new System.Drawing.Point(172, 42);
             this.cmdBaseReset_SaveFactory.Name = "cmdBaseReset_SaveFactory";
             this.cmdBaseReset_SaveFactory.Size = new System.Drawing.Size(150, 23);
             this.cmdBaseReset_SaveFactory.Text = "Base Reset Save Factory";
@@ -135,7 +142,7 @@ namespace CameraControlApp
             // 
             // cmdFFF
             // 
-            this.cmdFFF.Location = new System.Drawing.Point(692, 32);
+            this.cmdFFF.Location = new System.Drawing.Point(168, 20);
             this.cmdFFF.Name = "cmdFFF";
             this.cmdFFF.Size = new System.Drawing.Size(150, 23);
             this.cmdFFF.Text = "FFF";
@@ -143,7 +150,7 @@ namespace CameraControlApp
             // 
             // cmd71MLoadFF
             // 
-            this.cmd71MLoadFF.Location = new System.Drawing.Point(862, 32);
+            this.cmd71MLoadFF.Location = new System.Drawing.Point(328, 20);
             this.cmd71MLoadFF.Name = "cmd71MLoadFF";
             this.cmd71MLoadFF.Size = new System.Drawing.Size(150, 23);
             this.cmd71MLoadFF.Text = "71 M Load FF";
@@ -151,14 +158,14 @@ namespace CameraControlApp
             // 
             // txtRetry
             // 
-            this.txtRetry.Location = new System.Drawing.Point(12, 61);
+            this.txtRetry.Location = new System.Drawing.Point(662, 138);
             this.txtRetry.Name = "txtRetry";
             this.txtRetry.Size = new System.Drawing.Size(100, 20);
             this.txtRetry.TextChanged += new System.EventHandler(this.txtRetry_TextChanged);
             // 
             // cmdSaveEntireEEPROM
             // 
-            this.cmdSaveEntireEEPROM.Location = new System.Drawing.Point(182, 61);
+            this.cmdSaveEntireEEPROM.Location = new System.Drawing.Point(332, 42);
             this.cmdSaveEntireEEPROM.Name = "cmdSaveEntireEEPROM";
             this.cmdSaveEntireEEPROM.Size = new System.Drawing.Size(150, 23);
             this.cmdSaveEntireEEPROM.Text = "Save Entire EEPROM";
@@ -166,7 +173,7 @@ namespace CameraControlApp
             // 
             // cmdCompareFiles
             // 
-            this.cmdCompareFiles.Location = new System.Drawing.Point(352, 61);
+            this.cmdCompareFiles.Location = new System.Drawing.Point(652, 42);
             this.cmdCompareFiles.Name = "cmdCompareFiles";
             this.cmdCompareFiles.Size = new System.Drawing.Size(150, 23);
             this.cmdCompareFiles.Text = "Compare Files";
@@ -174,7 +181,7 @@ namespace CameraControlApp
             // 
             // cmdLoadMicro
             // 
-            this.cmdLoadMicro.Location = new System.Drawing.Point(522, 61);
+            this.cmdLoadMicro.Location = new System.Drawing.Point(12, 106);
             this.cmdLoadMicro.Name = "cmdLoadMicro";
             this.cmdLoadMicro.Size = new System.Drawing.Size(150, 23);
             this.cmdLoadMicro.Text = "Load Micro";
@@ -182,33 +189,33 @@ namespace CameraControlApp
             // 
             // btnLoadAssembly
             // 
-            this.btnLoadAssembly.Location = new System.Drawing.Point(692, 61);
+            this.btnLoadAssembly.Location = new System.Drawing.Point(172, 106);
             this.btnLoadAssembly.Name = "btnLoadAssembly";
             this.btnLoadAssembly.Size = new System.Drawing.Size(150, 23);
             this.btnLoadAssembly.Text = "Load Assembly";
             this.btnLoadAssembly.Click += new System.EventHandler(this.btnLoadAssembly_Click);
             // 
+            // cmdLoad
+            // 
+            this.cmdLoad.Location = new System.Drawing.Point(332, 106);
+            this.cmdLoad.Name = "cmdLoad";
+            this.cmdLoad.Size = new System.Drawing.Size(150, 23);
+            this.cmdLoad.Text = "Load";
+            this.cmdLoad.Click += new System.EventHandler(this.cmdLoad_Click);
+            // 
             // grp71MFlatField
             // 
-            this.grp71MFlatField.Controls.Add(this.chkboxEraseFFC);
             this.grp71MFlatField.Controls.Add(this.chkFlatField);
-            this.grp71MFlatField.Controls.Add(this.txtFactoryFileSize);
-            this.grp71MFlatField.Controls.Add(this.txtFactoryLines);
-            this.grp71MFlatField.Controls.Add(this.txtFactoryLinesRemain);
-            this.grp71MFlatField.Controls.Add(this.txtMicroFileSize);
-            this.grp71MFlatField.Controls.Add(this.txtMicroLines);
-            this.grp71MFlatField.Controls.Add(this.txtMicroLinesRemain);
-            this.grp71MFlatField.Controls.Add(this.txtMicroRetries);
-            this.grp71MFlatField.Controls.Add(this.txtMicroVersion);
-            this.grp71MFlatField.Controls.Add(this.labelBaudStatus);
-            this.grp71MFlatField.Location = new System.Drawing.Point(12, 96);
+            this.grp71MFlatField.Controls.Add(this.cmdFFF);
+            this.grp71MFlatField.Controls.Add(this.cmd71MLoadFF);
+            this.grp71MFlatField.Location = new System.Drawing.Point(12, 170);
             this.grp71MFlatField.Name = "grp71MFlatField";
-            this.grp71MFlatField.Size = new System.Drawing.Size(526, 130);
+            this.grp71MFlatField.Size = new System.Drawing.Size(490, 52);
             this.grp71MFlatField.Text = "71 M Flat Field";
             // 
             // chkboxEraseFFC
             // 
-            this.chkboxEraseFFC.Location = new System.Drawing.Point(8, 20);
+            this.chkboxEraseFFC.Location = new System.Drawing.Point(492, 10);
             this.chkboxEraseFFC.Name = "chkboxEraseFFC";
             this.chkboxEraseFFC.AutoSize = false;
             this.chkboxEraseFFC.Size = new System.Drawing.Size(160, 20);
@@ -216,7 +223,7 @@ namespace CameraControlApp
             // 
             // chkFlatField
             // 
-            this.chkFlatField.Location = new System.Drawing.Point(178, 20);
+            this.chkFlatField.Location = new System.Drawing.Point(8, 22);
             this.chkFlatField.Name = "chkFlatField";
             this.chkFlatField.AutoSize = false;
             this.chkFlatField.Size = new System.Drawing.Size(160, 20);
@@ -224,81 +231,90 @@ namespace CameraControlApp
             // 
             // txtFactoryFileSize
             // 
-            this.txtFactoryFileSize.Location = new System.Drawing.Point(348, 20);
+            this.txtFactoryFileSize.Location = new System.Drawing.Point(12, 74);
             this.txtFactoryFileSize.Name = "txtFactoryFileSize";
             this.txtFactoryFileSize.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFactoryLines
             // 
-            this.txtFactoryLines.Location = new System.Drawing.Point(8, 46);
+            this.txtFactoryLines.Location = new System.Drawing.Point(142, 74);
             this.txtFactoryLines.Name = "txtFactoryLines";
             this.txtFactoryLines.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFactoryLinesRemain
             // 
-            this.txtFactoryLinesRemain.Location = new System.Drawing.Point(178, 46);
+            this.txtFactoryLinesRemain.Location = new System.Drawing.Point(272, 74);
             this.txtFactoryLinesRemain.Name = "txtFactoryLinesRemain";
             this.txtFactoryLinesRemain.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicroFileSize
             // 
-            this.txtMicroFileSize.Location = new System.Drawing.Point(348, 46);
+            this.txtMicroFileSize.Location = new System.Drawing.Point(12, 138);
             this.txtMicroFileSize.Name = "txtMicroFileSize";
             this.txtMicroFileSize.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicroLines
             // 
-            this.txtMicroLines.Location = new System.Drawing.Point(8, 72);
+            this.txtMicroLines.Location = new System.Drawing.Point(142, 138);
             this.txtMicroLines.Name = "txtMicroLines";
             this.txtMicroLines.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicroLinesRemain
             // 
-            this.txtMicroLinesRemain.Location = new System.Drawing.Point(178, 72);
+            this.txtMicroLinesRemain.Location = new System.Drawing.Point(272, 138);
             this.txtMicroLinesRemain.Name = "txtMicroLinesRemain";
             this.txtMicroLinesRemain.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicroRetries
             // 
-            this.txtMicroRetries.Location = new System.Drawing.Point(348, 72);
+            this.txtMicroRetries.Location = new System.Drawing.Point(402, 138);
             this.txtMicroRetries.Name = "txtMicroRetries";
             this.txtMicroRetries.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicroVersion
             // 
-            this.txtMicroVersion.Location = new System.Drawing.Point(8, 98);
+            this.txtMicroVersion.Location = new System.Drawing.Point(532, 138);
             this.txtMicroVersion.Name = "txtMicroVersion";
             this.txtMicroVersion.Size = new System.Drawing.Size(100, 20);
             // 
             // labelBaudStatus
             // 
-            this.labelBaudStatus.Location = new System.Drawing.Point(178, 98);
+            this.labelBaudStatus.Location = new System.Drawing.Point(12, 288);
             this.labelBaudStatus.Name = "labelBaudStatus";
             this.labelBaudStatus.AutoSize = false;
             this.labelBaudStatus.Size = new System.Drawing.Size(160, 20);
-            this.labelBaudStatus.Text = "Label Baud Status";
+            this.labelBaudStatus.Text = "Baud Status";
             // 
             // frmFirmwareLoader
             // 
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1200, 238);
+            this.ClientSize = new System.Drawing.Size(820, 316);
+            this.Controls.Add(this.chkAutoBaud);
             this.Controls.Add(this.chkLUT);
             this.Controls.Add(this.chkPixelDefects);
-            this.Controls.Add(this.labelCurrentStatus);
-            this.Controls.Add(this.progressBar1);
-            this.Controls.Add(this.chkAutoBaud);
+            this.Controls.Add(this.chkboxEraseFFC);
             this.Controls.Add(this.cmdSaveFactory);
-            this.Controls.Add(this.cmdLoadFactory);
-            this.Controls.Add(this.btnCreateAssy);
             this.Controls.Add(this.cmdBaseReset_SaveFactory);
-            this.Controls.Add(this.cmdFFF);
-            this.Controls.Add(this.cmd71MLoadFF);
-            this.Controls.Add(this.txtRetry);
             this.Controls.Add(this.cmdSaveEntireEEPROM);
+            this.Controls.Add(this.cmdLoadFactory);
             this.Controls.Add(this.cmdCompareFiles);
+            this.Controls.Add(this.txtFactoryFileSize);
+            this.Controls.Add(this.txtFactoryLines);
+            this.Controls.Add(this.txtFactoryLinesRemain);
             this.Controls.Add(this.cmdLoadMicro);
             this.Controls.Add(this.btnLoadAssembly);
+            this.Controls.Add(this.cmdLoad);
+            this.Controls.Add(this.btnCreateAssy);
+            this.Controls.Add(this.txtMicroFileSize);
+            this.Controls.Add(this.txtMicroLines);
+            this.Controls.Add(this.txtMicroLinesRemain);
+            this.Controls.Add(this.txtMicroRetries);
+            this.Controls.Add(this.txtMicroVersion);
+            this.Controls.Add(this.txtRetry);
             this.Controls.Add(this.grp71MFlatField);
+            this.Controls.Add(this.progressBar1);
+            this.Controls.Add(this.labelCurrentStatus);
+            this.Controls.Add(this.labelBaudStatus);
             this.Name = "frmFirmwareLoader";
             this.Text = "Firmware Loader";
             this.Load += new System.EventHandler(this.frmFirmwareLoader_Load);

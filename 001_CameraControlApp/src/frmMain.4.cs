@@ -702,7 +702,7 @@ namespace CameraControlApp
             Global.var.baud_rate = 1;
         }
 
-        private void setBaud38400ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+        internal void setBaud38400ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             string strFromCamera ="";
 
@@ -742,7 +742,7 @@ namespace CameraControlApp
 
         }
 
-        private void setBaud57600ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+        internal void setBaud57600ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             string strFromCamera ="";
 
@@ -775,7 +775,7 @@ namespace CameraControlApp
             Global.var.baud_rate = 3;
         }
 
-        private void setBaud115200ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+        internal void setBaud115200ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             string strFromCamera ="";
 
@@ -810,7 +810,7 @@ namespace CameraControlApp
 
         }
 
-        private void setBaud230400ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+        internal void setBaud230400ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             string strFromCamera;
 
@@ -855,7 +855,7 @@ namespace CameraControlApp
 
         }
 
-        private void setBaud460800ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
+        internal void setBaud460800ToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
         {
             int res;
 
