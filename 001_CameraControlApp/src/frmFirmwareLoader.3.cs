@@ -63,8 +63,8 @@ namespace CameraControlApp
                 string foldername = Path.GetDirectoryName(saveFileDialog1.FileName);
                 // The .fcb and .zip paths are built from the stem, not from the name typed in the
                 // dialog. Only the chosen folder is taken from the user.
-                Fcbfile = foldername + "\\" + Fcbfile + " Fpga" + @var.FPGARevison + " Micro" + @var.MicroRevison + ".fcb";
-                Zipfile = foldername + "\\" + Zipfile + " Fpga" + @var.FPGARevison + " Micro" + @var.MicroRevison + ".zip";
+                Fcbfile = foldername + Path.DirectorySeparatorChar + Fcbfile + " Fpga" + @var.FPGARevison + " Micro" + @var.MicroRevison + ".fcb";
+                Zipfile = foldername + Path.DirectorySeparatorChar + Zipfile + " Fpga" + @var.FPGARevison + " Micro" + @var.MicroRevison + ".zip";
                 if (chkAutoBaud.Checked)
                 {
                     // Baud is stepped up only when auto-baud is ticked, no rate has been set yet,
@@ -714,7 +714,7 @@ namespace CameraControlApp
                 // The archive looks for the .fca under the default name built above, in the chosen
                 // folder. An .fca saved under a different name in the dialog is not the file
                 // appended here.
-                success = MyZip.AppendOneFileOrDir(@foldername + "\\" + CRC, false);
+                success = MyZip.AppendOneFileOrDir(@foldername + Path.DirectorySeparatorChar + CRC, false);
                 success = MyZip.AppendOneFileOrDir(@Fcbfile, false);
                 success = MyZip.WriteZipAndClose();
                 MessageBox.Show("Setting file save is complete.", "Settings File", MessageBoxButtons.OK);

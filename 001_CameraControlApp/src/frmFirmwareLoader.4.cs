@@ -76,8 +76,8 @@ namespace CameraControlApp
                 // The .fcb and .zip paths are built from the chosen folder, not from the name the
                 // user typed. Renaming the .fca file in the dialog therefore does not rename the
                 // other two.
-                fcbfilename = targetdir + "\\" + fcbfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".fcb";
-                zipfilename = targetdir + "\\" + zipfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".zip";
+                fcbfilename = targetdir + Path.DirectorySeparatorChar + fcbfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".fcb";
+                zipfilename = targetdir + Path.DirectorySeparatorChar + zipfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".zip";
 
                 if (chkAutoBaud.Checked)
                 {
@@ -412,7 +412,7 @@ namespace CameraControlApp
                 success = MyZip.NewZip(zipfilename);
                 // The zip looks for the .fca file under its default name in the chosen folder.
                 // file_name_no_ext has no directory, so targetdir is prepended here.
-                success = MyZip.AppendOneFileOrDir(targetdir + "\\" + file_name_no_ext, false);
+                success = MyZip.AppendOneFileOrDir(targetdir + Path.DirectorySeparatorChar + file_name_no_ext, false);
                 success = MyZip.AppendOneFileOrDir(fcbfilename, false);
                 // success is overwritten by each call. Only WriteZipAndClose's result remains, and
                 // nothing reads it before the message box.
@@ -490,8 +490,8 @@ namespace CameraControlApp
             {
                 // We'll use this as a working directory - save everything in one place.
                 string targetdir = Path.GetDirectoryName(saveFileDialog1.FileName);
-                fcbfilename = targetdir + "\\" + fcbfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".fcb";
-                zipfilename = targetdir + "\\" + zipfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".zip";
+                fcbfilename = targetdir + Path.DirectorySeparatorChar + fcbfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".fcb";
+                zipfilename = targetdir + Path.DirectorySeparatorChar + zipfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".zip";
                 // Unlike the .fcb and .zip paths, the .fff name is kept without a directory.
                 // saveFlatFieldUniversal takes the folder and the name separately, and the zip
                 // step joins them again.
@@ -984,12 +984,12 @@ namespace CameraControlApp
                     success = MyZip.NewZip(zipfilename);
                     // The .fca file is found under its default name in targetdir, regardless of
                     // what name the user typed in the dialog.
-                    success = MyZip.AppendOneFileOrDir(targetdir + "\\" + file_name_no_ext, false);
+                    success = MyZip.AppendOneFileOrDir(targetdir + Path.DirectorySeparatorChar + file_name_no_ext, false);
                     success = MyZip.AppendOneFileOrDir(fcbfilename, false);
                     // The .fff file is added only if it exists. This also covers the case where
                     // the flat-field box was unchecked.
-                    if (File.Exists(targetdir + "\\" + fffilename))
-                        success = MyZip.AppendOneFileOrDir(targetdir + "\\" + fffilename, false);
+                    if (File.Exists(targetdir + Path.DirectorySeparatorChar + fffilename))
+                        success = MyZip.AppendOneFileOrDir(targetdir + Path.DirectorySeparatorChar + fffilename, false);
                     success = MyZip.WriteZipAndClose();
 
                     MessageBox.Show("Setting file save is complete.", "Settings File", MessageBoxButtons.OK);

@@ -86,9 +86,9 @@ namespace CameraControlApp
                 // The .fcb name is not chosen by the user. It is always placed next to the chosen
                 // .fca file and uses the camera-derived base, even if the user renamed the .fca
                 // file.
-                str2 = fdir + "\\" + str2 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fcb";
+                str2 = fdir + Path.DirectorySeparatorChar + str2 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fcb";
 
-                str3 = fdir + "\\" + str3 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".zip";
+                str3 = fdir + Path.DirectorySeparatorChar + str3 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".zip";
 
                 tstr = tstr + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fff";
 
@@ -441,8 +441,8 @@ namespace CameraControlApp
                     // method never writes one.
                     MyZip.AppendOneFileOrDir(str1, false);
                     MyZip.AppendOneFileOrDir(str2, false);
-                    if (System.IO.File.Exists(fdir + "\\" + tstr))
-                        MyZip.AppendOneFileOrDir(fdir + "\\" + tstr, false);
+                    if (System.IO.File.Exists(fdir + Path.DirectorySeparatorChar + tstr))
+                        MyZip.AppendOneFileOrDir(fdir + Path.DirectorySeparatorChar + tstr, false);
                     MyZip.WriteZipAndClose();
 
                     // This message is shown only after both files and the zip have been written.
@@ -525,9 +525,9 @@ namespace CameraControlApp
                 str1 = saveFileDialog1.FileName;
                 // The .fcb and .zip files always go into the .fca file's folder, under the
                 // camera-derived name.
-                str2 = fdir + "\\" + str2 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fcb";
+                str2 = fdir + Path.DirectorySeparatorChar + str2 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fcb";
 
-                str3 = fdir + "\\" + str3 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".zip";
+                str3 = fdir + Path.DirectorySeparatorChar + str3 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".zip";
 
                 tstr = tstr + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fff";
 
@@ -857,8 +857,8 @@ namespace CameraControlApp
                     // The .fff file is added only when it is already present in the chosen folder.
                     MyZip.AppendOneFileOrDir(str1, false);
                     MyZip.AppendOneFileOrDir(str2, false);
-                    if (System.IO.File.Exists(fdir + "\\" + tstr))
-                        MyZip.AppendOneFileOrDir(fdir + "\\" + tstr, false);
+                    if (System.IO.File.Exists(fdir + Path.DirectorySeparatorChar + tstr))
+                        MyZip.AppendOneFileOrDir(fdir + Path.DirectorySeparatorChar + tstr, false);
                     MyZip.WriteZipAndClose();
 
                     MessageBox.Show("Setting file save is complete.",
@@ -940,9 +940,9 @@ namespace CameraControlApp
                 str1 = saveFileDialog1.FileName;
                 // The .fcb and .zip files always go into the .fca file's folder, under the
                 // camera-derived name.
-                str2 = fdir + "\\" + str2 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fcb";
+                str2 = fdir + Path.DirectorySeparatorChar + str2 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fcb";
 
-                str3 = fdir + "\\" + str3 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".zip";
+                str3 = fdir + Path.DirectorySeparatorChar + str3 + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".zip";
 
                 tstr = tstr + " Fpga" + Global.var.FPGARevison + " Micro" + Global.var.MicroRevison + ".fff";
 
@@ -1178,8 +1178,8 @@ namespace CameraControlApp
                     // The .fff file is added only when it is already present in the chosen folder.
                     MyZip.AppendOneFileOrDir(str1, false);
                     MyZip.AppendOneFileOrDir(str2, false);
-                    if (System.IO.File.Exists(fdir + "\\" + tstr))
-                        MyZip.AppendOneFileOrDir(fdir + "\\" + tstr, false);
+                    if (System.IO.File.Exists(fdir + Path.DirectorySeparatorChar + tstr))
+                        MyZip.AppendOneFileOrDir(fdir + Path.DirectorySeparatorChar + tstr, false);
                     MyZip.WriteZipAndClose();
 
                     MessageBox.Show("Setting file save is complete.",

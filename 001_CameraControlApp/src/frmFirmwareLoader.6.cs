@@ -14,7 +14,7 @@ namespace CameraControlApp
         {
             // Builds the full path by plain concatenation, so path must not already end in a
             // backslash.
-            string fqfn = path + "\\" + filename;
+            string fqfn = path + Path.DirectorySeparatorChar + filename;
 
             long i_PageNum, REVID, ClockRate, InitSector, SectorNum, PageNum, wordBase;
             string RetStr, mystr;
@@ -351,7 +351,7 @@ namespace CameraControlApp
         /// </summary>
         private void loadFlatFieldUniversal(string path, string filename)
         {
-            string fqfn = path + "\\" + filename;
+            string fqfn = path + Path.DirectorySeparatorChar + filename;
             string RetStr, BuffLine;
            
             string[] var_ = new string[10];

@@ -193,7 +193,7 @@ namespace CameraControlApp {
             bool success;
             string[] file_added =  new string[10];
 
-            success = MyZip.OpenZip(path + "\\" + filename);
+            success = MyZip.OpenZip(path + System.IO.Path.DirectorySeparatorChar + filename);
             file_count = MyZip.FileCount;
 
             Chilkat.ZipEntry entry;
@@ -243,7 +243,7 @@ namespace CameraControlApp {
 		string line_text;
 		string file_path;
 		string line;
-		file_path = path + "\\" + filename;
+		file_path = path + System.IO.Path.DirectorySeparatorChar + filename;
 
 		string[] mystring=new string[10];
 		
@@ -520,8 +520,8 @@ namespace CameraControlApp {
         if (System.Windows.Forms.DialogResult.OK == saveFileDialog1.ShowDialog()) {
 			
             path = System.IO.Path.GetDirectoryName(saveFileDialog1.FileName);
-            file_nameb = path + "\\" + file_nameb + " Fpga" + Global.@var.FPGARevison + " Micro" + Global.@var.MicroRevison + ".fcb";
-            file_zip = path + "\\" + file_zip + " Fpga" + Global.@var.FPGARevison + " Micro" + Global.@var.MicroRevison + ".zip";
+            file_nameb = path + System.IO.Path.DirectorySeparatorChar + file_nameb + " Fpga" + Global.@var.FPGARevison + " Micro" + Global.@var.MicroRevison + ".fcb";
+            file_zip = path + System.IO.Path.DirectorySeparatorChar + file_zip + " Fpga" + Global.@var.FPGARevison + " Micro" + Global.@var.MicroRevison + ".zip";
             file_nameff = file_nameff + " Fpga" + Global.@var.FPGARevison + " Micro" + Global.@var.MicroRevison + ".fff";
 			
 

@@ -295,7 +295,7 @@ namespace CameraControlApp
             {
                 // In zip mode the file comes from the extract folder. Only types 0048 and 00C0 get
                 // their file name written in this branch.
-                filename = "C:\\belbetec_extract\\" + Global.var.file_name;
+                filename = "C:\\belbetec_extract" + Path.DirectorySeparatorChar + Global.var.file_name;
                 if (Global.var.CameraType == "0048")
                     SerialFunctions.strings.WriteCameraString(0x5C00, 0x5C02, Global.var.file_name, "File Name", Global.var.file_name.Length);
                 else if (Global.var.CameraType == "00C0")
