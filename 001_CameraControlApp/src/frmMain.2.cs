@@ -216,7 +216,7 @@ namespace CameraControlApp
                     Global.var.COMM_PORT = false;
                     //ask user to specify the drive to use
                     //Registry key doesn't exist; create it.
-                    myKeyVal = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", "");
+                    myKeyVal = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", null);
                     // The CameraLink serial path key is only set up when it is absent. A null
                     // result means the key itself does not exist. An existing key with an empty
                     // value is left as it is.
@@ -361,7 +361,7 @@ namespace CameraControlApp
                 //ask user to specify the drive to use
                 Global.var.COMM_PORT = false;
                 //Registry key doesn't exist; create it.
-                myKeyVal = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", "");
+                myKeyVal = (string)Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", null);
                 if (myKeyVal == null)
                 {
                     try

@@ -203,11 +203,11 @@ namespace CameraControlApp
             // 
             // txtTerm
             // 
-            this.txtTerm.Location = new System.Drawing.Point(12, 278);
+            this.txtTerm.Location = new System.Drawing.Point(12, 215);
             this.txtTerm.Name = "txtTerm";
             this.txtTerm.Multiline = true;
             this.txtTerm.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtTerm.Size = new System.Drawing.Size(1160, 240);
+            this.txtTerm.Size = new System.Drawing.Size(1160, 180);
             // 
             // menuStrip1
             // 
@@ -745,7 +745,7 @@ namespace CameraControlApp
             // groupBox4
             // 
             this.groupBox4.Controls.Add(this.cmd_GetBaordID);
-            this.groupBox4.Location = new System.Drawing.Point(12, 209);
+            this.groupBox4.Location = new System.Drawing.Point(12, 405);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(526, 55);
             this.groupBox4.Text = "Board ID";
@@ -842,8 +842,7 @@ namespace CameraControlApp
             // 
             // frmMain
             // 
-            this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1184, 526);
+            this.ClientSize = new System.Drawing.Size(1184, 480);
             this.Controls.Add(this.txtTerm);
             this.Controls.Add(this.txtManufacturePassord);
             this.Controls.Add(this.cmdMFGPassword);

@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using CameraControlApp;
+using Global;
+using Xunit;
+
+namespace CameraControl.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void StartIdentifiesTheCameraAndShapesItsMenus()
+        {
+            frmMain main = App.Start("00F4");
+            Assert.Equal("00F4", var.CameraType);
+            Assert.Equal("RMV USB3 -4050", App.Control<Label>(main, "label_CameraName").Text);
+            Assert.Contains("RMV USB3 -4050", main.Text);
+            Assert.False(App.Control<ToolStripMenuItem>(main, "autoExposureToolStripMenuItem").Available);
+            Assert.True(App.Control<ToolStripMenuItem>(main, "statusRegistersToolStripMenuItem").Available);
+            Assert.False(App.Control<ToolStripMenuItem>(main, "cameraDataToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
+        public void ExpertSwitchEnablesTheExpertItems()
+        {
+            frmMain main = App.Start("00EF", "EXPERT");
+            Assert.True(var.Expert_flag);
+            Assert.True(App.Control<ToolStripMenuItem>(main, "cameraDataToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
+        public void FirstRunWithoutTheRegistryKeyCreatesIt()
+        {
+            App.CloseAll();
+            App.Seed("0047");
+            App.Registry(false);
+            var.argsLength = 0;
+            frmMain main = new frmMain();
+            App.Answering(DialogResult.Cancel, () => main.Show());
+            Assert.NotNull(Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", null));
+            Assert.Equal("0047", var.CameraType);
+        }
+    }
+}
