@@ -5,5 +5,5 @@ cd "$(dirname "$0")"
 for m in stubs/*/Makefile; do [ -f "$m" ] && make -s -C "$(dirname "$m")"; done
 dotnet build CameraControl.sln -nologo -v q
 if [ "${1:-}" = test ]; then
-  xvfb-run -a dotnet test CameraControl.sln --no-build -nologo
+  MONO_IOMAP=all xvfb-run -a dotnet test CameraControl.sln --no-build -nologo
 fi

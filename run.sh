@@ -10,6 +10,8 @@ exe="$here/001_CameraControlApp/bin/Debug/net48/CameraControlApp.exe"
 export CAMERA_SEED="$here/stubs/clallserial/seeds/$type.seed"
 [ -f "$CAMERA_SEED" ] || { echo "no seed for camera type $type" >&2; exit 1; }
 export MONO_IOMAP=all
+# Mono's file dialogs open on the desktop folder and, with MONO_IOMAP, stop on an error box without it.
+mkdir -p "$HOME/Desktop"
 export MONO_REGISTRY_PATH="$here/.registry"
 if [ "${FIRST_RUN:-}" = 1 ]; then
   rm -rf "$MONO_REGISTRY_PATH"

@@ -19,15 +19,21 @@ namespace CameraControl.Tests
             Path.GetDirectoryName(typeof(App).Assembly.Location), "../../../../.."));
         static int starts;
 
+        /// <summary>A folder of this test run for the files the tests make.</summary>
+        public static readonly string Files = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(),
+            "camtest-" + System.Diagnostics.Process.GetCurrentProcess().Id)).FullName;
+
         static App()
         {
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "camtest-registry-" + System.Diagnostics.Process.GetCurrentProcess().Id));
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Files, "registry"));
+            // Mono's file dialogs open on the desktop folder and, with MONO_IOMAP, stop on an error box without it.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         /// <summary>A fresh copy of the seed, so the stand-in starts from it again.</summary>
         public static void Seed(string type)
         {
-            string copy = Path.Combine(Path.GetTempPath(), "camtest-" + type + "-" + (++starts) + ".seed");
+            string copy = Path.Combine(Files, type + "-" + (++starts) + ".seed");
             File.Copy(Path.Combine(Root, "stubs/clallserial/seeds", type + ".seed"), copy, true);
             Environment.SetEnvironmentVariable("CAMERA_SEED", copy);
         }
@@ -106,14 +112,28 @@ namespace CameraControl.Tests
             return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == name);
         }
 
-        /// <summary>Answers every modal dialog (message boxes included) that opens while action runs.</summary>
-        public static void Answering(DialogResult answer, Action action)
+        /// <summary>
+        /// Answers every modal dialog that opens while action runs: a file dialog gets the file
+        /// typed into its name box and its Open/Save button pressed; any other dialog (message
+        /// boxes included) is closed with answer.
+        /// </summary>
+        public static void Answering(DialogResult answer, Action action, string file = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    f.DialogResult = answer;
+                {
+                    ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle != ComboBoxStyle.DropDownList);
+                    Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
+                    if (file != null && name != null && ok != null)
+                    {
+                        name.Text = file;
+                        ok.PerformClick();
+                    }
+                    else
+                        f.DialogResult = answer;
+                }
             };
             timer.Start();
             try { action(); }
