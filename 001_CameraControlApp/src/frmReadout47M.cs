@@ -2026,6 +2026,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
             this.chkEnCommonDigGain.TabIndex = 20;
             this.chkEnCommonDigGain.Text = "Enable ";
             this.chkEnCommonDigGain.UseVisualStyleBackColor = true;
+            this.chkEnCommonDigGain.CheckedChanged += new System.EventHandler(this.chkEnCommonDigGain_CheckedChanged);
             //
             // txtComOffset
             //
@@ -2049,6 +2050,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
             this.trackComOffset.Name = "trackComOffset";
             this.trackComOffset.Size = new System.Drawing.Size(131, 45);
             this.trackComOffset.TabIndex = 17;
+            this.trackComOffset.Scroll += new System.EventHandler(this.trackComOffset_Scroll);
             //
             // txtComGain
             //
@@ -2072,6 +2074,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
             this.trackComGain.Name = "trackComGain";
             this.trackComGain.Size = new System.Drawing.Size(131, 45);
             this.trackComGain.TabIndex = 2;
+            this.trackComGain.Scroll += new System.EventHandler(this.trackComGain_Scroll);
             //
             // groupBox9
             //
