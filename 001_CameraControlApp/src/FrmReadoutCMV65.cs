@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class FrmReadoutCMV65 : Form
+    /// <summary>
+    /// Exposure/Readout for 0065/0066: the CMV readout window, frmReadoutCMV120M.
+    /// </summary>
+    public class FrmReadoutCMV65 : frmReadoutCMV120M
     {
         public FrmReadoutCMV65()
         {

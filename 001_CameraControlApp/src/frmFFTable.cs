@@ -1,9 +1,10 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmFFTable : Form
+    /// <summary>
+    /// Bright calibration of frmReadout71M_USB3 (00F4): the flat-field table window, frm71MShading
+    /// (its code branches on the camera type).
+    /// </summary>
+    public class frmFFTable : frm71MShading
     {
         public frmFFTable()
         {

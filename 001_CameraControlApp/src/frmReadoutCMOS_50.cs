@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmReadoutCMOS_50 : Form
+    /// <summary>
+    /// Exposure/Readout for 0048: the CMV readout window, frmReadoutCMV120M.
+    /// </summary>
+    public class frmReadoutCMOS_50 : frmReadoutCMV120M
     {
         public frmReadoutCMOS_50()
         {

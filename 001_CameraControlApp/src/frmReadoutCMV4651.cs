@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmReadoutCMV4651 : Form
+    /// <summary>
+    /// Exposure/Readout for 0052: the CMV readout window, frmReadoutCMV120M.
+    /// </summary>
+    public class frmReadoutCMV4651 : frmReadoutCMV120M
     {
         public frmReadoutCMV4651()
         {

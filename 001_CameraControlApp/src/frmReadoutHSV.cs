@@ -1,9 +1,10 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmReadoutHSV : Form
+    /// <summary>
+    /// Exposure/Readout for 00F0: frmReadout47M, whose test-pattern code branches on 00F0 (the
+    /// serdes pattern).
+    /// </summary>
+    public class frmReadoutHSV : frmReadout47M
     {
         public frmReadoutHSV()
         {

@@ -1,9 +1,10 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmReadoutRMV16801 : Form
+    /// <summary>
+    /// Exposure/Readout for 0016: frmReadout47M, whose code branches on the camera type; 0016, like
+    /// 0047, takes its path for types without the serdes pattern.
+    /// </summary>
+    public class frmReadoutRMV16801 : frmReadout47M
     {
         public frmReadoutRMV16801()
         {
