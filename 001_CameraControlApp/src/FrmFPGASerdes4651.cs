@@ -1,14 +1,14 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class FrmFPGASerdes4651 : Form
+    /// <summary>
+    /// FPGA Serdes for 0052: frmFPGASerdes (sync ports, test pattern, status).
+    /// </summary>
+    public class FrmFPGASerdes4651 : frmFPGASerdes
     {
         public FrmFPGASerdes4651()
         {
-            Name = "FrmFPGASerdes4651";
-            Text = "FrmFPGASerdes4651";
+            Name = "frmFPGASerdesCMV4651";
+            Text = "frmFPGASerdesCMV4651";
         }
     }
 }

@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmFPGASerdesCMV120 : Form
+    /// <summary>
+    /// FPGA Serdes for 00C0: frmFPGASerdes (sync ports, test pattern, status).
+    /// </summary>
+    public class frmFPGASerdesCMV120 : frmFPGASerdes
     {
         public frmFPGASerdesCMV120()
         {

@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmFPGASerdesCMV250 : Form
+    /// <summary>
+    /// FPGA Serdes for 00FA: frmFPGASerdes (sync ports, test pattern, status).
+    /// </summary>
+    public class frmFPGASerdesCMV250 : frmFPGASerdes
     {
         public frmFPGASerdesCMV250()
         {

@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmFPGASerdesCMV50 : Form
+    /// <summary>
+    /// FPGA Serdes for 0048: frmFPGASerdes (sync ports, test pattern, status).
+    /// </summary>
+    public class frmFPGASerdesCMV50 : frmFPGASerdes
     {
         public frmFPGASerdesCMV50()
         {

@@ -1,9 +1,9 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmFPGASerdesCMV65 : Form
+    /// <summary>
+    /// FPGA Serdes for 0065/0066: frmFPGASerdes (sync ports, test pattern, status).
+    /// </summary>
+    public class frmFPGASerdesCMV65 : frmFPGASerdes
     {
         public frmFPGASerdesCMV65()
         {
