@@ -5,6 +5,7 @@ namespace CameraControlApp
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.cmdGainMore = new System.Windows.Forms.Button();
             this.cmdGainLess = new System.Windows.Forms.Button();
             this.txtDGain = new System.Windows.Forms.TextBox();
@@ -15,6 +16,7 @@ namespace CameraControlApp
             this.sldBGain = new System.Windows.Forms.TrackBar();
             this.txtAGain = new System.Windows.Forms.TextBox();
             this.sldAGain = new System.Windows.Forms.TrackBar();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.cmdOffsetMore = new System.Windows.Forms.Button();
             this.cmdOffsetLess = new System.Windows.Forms.Button();
             this.txtDOffset = new System.Windows.Forms.TextBox();
@@ -25,6 +27,7 @@ namespace CameraControlApp
             this.sldBOffset = new System.Windows.Forms.TrackBar();
             this.txtAOffset = new System.Windows.Forms.TextBox();
             this.sldAOffset = new System.Windows.Forms.TrackBar();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.cmdSampleMore = new System.Windows.Forms.Button();
             this.cmdSampleLess = new System.Windows.Forms.Button();
             this.txtDSample = new System.Windows.Forms.TextBox();
@@ -35,6 +38,7 @@ namespace CameraControlApp
             this.sldBSample = new System.Windows.Forms.TrackBar();
             this.txtASample = new System.Windows.Forms.TextBox();
             this.sldASample = new System.Windows.Forms.TrackBar();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.cmdClampMore = new System.Windows.Forms.Button();
             this.cmdClampLess = new System.Windows.Forms.Button();
             this.txtDClamp = new System.Windows.Forms.TextBox();
@@ -45,6 +49,7 @@ namespace CameraControlApp
             this.sldBClamp = new System.Windows.Forms.TrackBar();
             this.txtAClamp = new System.Windows.Forms.TextBox();
             this.sldAClamp = new System.Windows.Forms.TrackBar();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.cmdDoutMore = new System.Windows.Forms.Button();
             this.cmdDoutLess = new System.Windows.Forms.Button();
             this.txtDDO = new System.Windows.Forms.TextBox();
@@ -111,6 +116,7 @@ namespace CameraControlApp
             this.sldBH1Drive = new System.Windows.Forms.TrackBar();
             this.sldBH1NE = new System.Windows.Forms.TrackBar();
             this.sldBH1PE = new System.Windows.Forms.TrackBar();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
             this.chkAH1Pol = new System.Windows.Forms.CheckBox();
             this.txtAH1Drive = new System.Windows.Forms.TextBox();
             this.txtAH1NE = new System.Windows.Forms.TextBox();
@@ -142,6 +148,7 @@ namespace CameraControlApp
             this.sldBH2Drive = new System.Windows.Forms.TrackBar();
             this.sldBH2NE = new System.Windows.Forms.TrackBar();
             this.sldBH2PE = new System.Windows.Forms.TrackBar();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
             this.chkAH2Pol = new System.Windows.Forms.CheckBox();
             this.txtAH2Drive = new System.Windows.Forms.TextBox();
             this.txtAH2NE = new System.Windows.Forms.TextBox();
@@ -196,14 +203,17 @@ namespace CameraControlApp
             this.chkCHLMask = new System.Windows.Forms.CheckBox();
             this.chkBHLMask = new System.Windows.Forms.CheckBox();
             this.chkAHLMask = new System.Windows.Forms.CheckBox();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
             this.cmdCopyUser2Factory = new System.Windows.Forms.Button();
             this.cmdSaveState = new System.Windows.Forms.Button();
             this.cmdReloadFromEEPROM = new System.Windows.Forms.Button();
             this.cmdRefresh = new System.Windows.Forms.Button();
+            this.CDSGroup = new System.Windows.Forms.GroupBox();
             this.radioCDCGain9 = new System.Windows.Forms.RadioButton();
             this.radioCDCGain6 = new System.Windows.Forms.RadioButton();
             this.radioCDCGain0 = new System.Windows.Forms.RadioButton();
             this.radioCDCGain3 = new System.Windows.Forms.RadioButton();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
             this.cmdSoftTrigger = new System.Windows.Forms.Button();
             this.cmdUpdate = new System.Windows.Forms.Button();
             this.chkX2 = new System.Windows.Forms.CheckBox();
@@ -215,6 +225,7 @@ namespace CameraControlApp
             this.radioOSDRaster = new System.Windows.Forms.RadioButton();
             this.radioOSDDetector = new System.Windows.Forms.RadioButton();
             this.radioOSDDisable = new System.Windows.Forms.RadioButton();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
             this.cmdRead = new System.Windows.Forms.Button();
             this.cmdWrite = new System.Windows.Forms.Button();
             this.txtClock_Rate = new System.Windows.Forms.TextBox();
@@ -225,25 +236,53 @@ namespace CameraControlApp
             this.txtSubstrate = new System.Windows.Forms.TextBox();
             this.txtSensorSN = new System.Windows.Forms.TextBox();
             this.txtSN = new System.Windows.Forms.TextBox();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox5.SuspendLayout();
             this.groupBox6.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.groupBox21.SuspendLayout();
             this.groupBox7.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox20.SuspendLayout();
             this.groupBox8.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.groupBox19.SuspendLayout();
             this.groupBox9.SuspendLayout();
             this.groupBox10.SuspendLayout();
-            this.groupBox11.SuspendLayout();
-            this.groupBox12.SuspendLayout();
             this.groupBox14.SuspendLayout();
-            this.groupBox15.SuspendLayout();
-            this.groupBox16.SuspendLayout();
             this.groupBox18.SuspendLayout();
-            this.groupBox19.SuspendLayout();
-            this.groupBox20.SuspendLayout();
-            this.groupBox21.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.CDSGroup.SuspendLayout();
+            this.groupBox23.SuspendLayout();
+            this.groupBox24.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.cmdGainMore);
+            this.groupBox1.Controls.Add(this.cmdGainLess);
+            this.groupBox1.Controls.Add(this.txtDGain);
+            this.groupBox1.Controls.Add(this.sldDGain);
+            this.groupBox1.Controls.Add(this.txtCGain);
+            this.groupBox1.Controls.Add(this.sldCGain);
+            this.groupBox1.Controls.Add(this.txtBGain);
+            this.groupBox1.Controls.Add(this.sldBGain);
+            this.groupBox1.Controls.Add(this.txtAGain);
+            this.groupBox1.Controls.Add(this.sldAGain);
+            this.groupBox1.Location = new System.Drawing.Point(12, 6);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(356, 199);
+            this.groupBox1.Text = "Gain";
             // 
             // cmdGainMore
             // 
-            this.cmdGainMore.Location = new System.Drawing.Point(12, 6);
+            this.cmdGainMore.Location = new System.Drawing.Point(8, 164);
             this.cmdGainMore.Name = "cmdGainMore";
             this.cmdGainMore.Size = new System.Drawing.Size(150, 23);
             this.cmdGainMore.Text = "Gain More";
@@ -251,7 +290,7 @@ namespace CameraControlApp
             // 
             // cmdGainLess
             // 
-            this.cmdGainLess.Location = new System.Drawing.Point(182, 6);
+            this.cmdGainLess.Location = new System.Drawing.Point(178, 164);
             this.cmdGainLess.Name = "cmdGainLess";
             this.cmdGainLess.Size = new System.Drawing.Size(150, 23);
             this.cmdGainLess.Text = "Gain Less";
@@ -259,13 +298,13 @@ namespace CameraControlApp
             // 
             // txtDGain
             // 
-            this.txtDGain.Location = new System.Drawing.Point(352, 6);
+            this.txtDGain.Location = new System.Drawing.Point(8, 128);
             this.txtDGain.Name = "txtDGain";
             this.txtDGain.Size = new System.Drawing.Size(100, 20);
             // 
             // sldDGain
             // 
-            this.sldDGain.Location = new System.Drawing.Point(522, 6);
+            this.sldDGain.Location = new System.Drawing.Point(178, 128);
             this.sldDGain.Name = "sldDGain";
             this.sldDGain.AutoSize = false;
             this.sldDGain.Size = new System.Drawing.Size(160, 30);
@@ -274,13 +313,13 @@ namespace CameraControlApp
             // 
             // txtCGain
             // 
-            this.txtCGain.Location = new System.Drawing.Point(692, 6);
+            this.txtCGain.Location = new System.Drawing.Point(8, 92);
             this.txtCGain.Name = "txtCGain";
             this.txtCGain.Size = new System.Drawing.Size(100, 20);
             // 
             // sldCGain
             // 
-            this.sldCGain.Location = new System.Drawing.Point(862, 6);
+            this.sldCGain.Location = new System.Drawing.Point(178, 92);
             this.sldCGain.Name = "sldCGain";
             this.sldCGain.AutoSize = false;
             this.sldCGain.Size = new System.Drawing.Size(160, 30);
@@ -289,13 +328,13 @@ namespace CameraControlApp
             // 
             // txtBGain
             // 
-            this.txtBGain.Location = new System.Drawing.Point(12, 42);
+            this.txtBGain.Location = new System.Drawing.Point(8, 56);
             this.txtBGain.Name = "txtBGain";
             this.txtBGain.Size = new System.Drawing.Size(100, 20);
             // 
             // sldBGain
             // 
-            this.sldBGain.Location = new System.Drawing.Point(182, 42);
+            this.sldBGain.Location = new System.Drawing.Point(178, 56);
             this.sldBGain.Name = "sldBGain";
             this.sldBGain.AutoSize = false;
             this.sldBGain.Size = new System.Drawing.Size(160, 30);
@@ -304,22 +343,39 @@ namespace CameraControlApp
             // 
             // txtAGain
             // 
-            this.txtAGain.Location = new System.Drawing.Point(352, 42);
+            this.txtAGain.Location = new System.Drawing.Point(8, 20);
             this.txtAGain.Name = "txtAGain";
             this.txtAGain.Size = new System.Drawing.Size(100, 20);
             // 
             // sldAGain
             // 
-            this.sldAGain.Location = new System.Drawing.Point(522, 42);
+            this.sldAGain.Location = new System.Drawing.Point(178, 20);
             this.sldAGain.Name = "sldAGain";
             this.sldAGain.AutoSize = false;
             this.sldAGain.Size = new System.Drawing.Size(160, 30);
             this.sldAGain.TickStyle = System.Windows.Forms.TickStyle.None;
             this.sldAGain.Scroll += new System.EventHandler(this.sldAGain_Scroll);
             // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.cmdOffsetMore);
+            this.groupBox2.Controls.Add(this.cmdOffsetLess);
+            this.groupBox2.Controls.Add(this.txtDOffset);
+            this.groupBox2.Controls.Add(this.sldDOffset);
+            this.groupBox2.Controls.Add(this.txtCOffset);
+            this.groupBox2.Controls.Add(this.sldCOffset);
+            this.groupBox2.Controls.Add(this.txtBOffset);
+            this.groupBox2.Controls.Add(this.sldBOffset);
+            this.groupBox2.Controls.Add(this.txtAOffset);
+            this.groupBox2.Controls.Add(this.sldAOffset);
+            this.groupBox2.Location = new System.Drawing.Point(376, 6);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(356, 199);
+            this.groupBox2.Text = "Offset";
+            // 
             // cmdOffsetMore
             // 
-            this.cmdOffsetMore.Location = new System.Drawing.Point(692, 42);
+            this.cmdOffsetMore.Location = new System.Drawing.Point(8, 164);
             this.cmdOffsetMore.Name = "cmdOffsetMore";
             this.cmdOffsetMore.Size = new System.Drawing.Size(150, 23);
             this.cmdOffsetMore.Text = "Offset More";
@@ -327,7 +383,7 @@ namespace CameraControlApp
             // 
             // cmdOffsetLess
             // 
-            this.cmdOffsetLess.Location = new System.Drawing.Point(862, 42);
+            this.cmdOffsetLess.Location = new System.Drawing.Point(178, 164);
             this.cmdOffsetLess.Name = "cmdOffsetLess";
             this.cmdOffsetLess.Size = new System.Drawing.Size(150, 23);
             this.cmdOffsetLess.Text = "Offset Less";
@@ -335,13 +391,13 @@ namespace CameraControlApp
             // 
             // txtDOffset
             // 
-            this.txtDOffset.Location = new System.Drawing.Point(12, 78);
+            this.txtDOffset.Location = new System.Drawing.Point(8, 128);
             this.txtDOffset.Name = "txtDOffset";
             this.txtDOffset.Size = new System.Drawing.Size(100, 20);
             // 
             // sldDOffset
             // 
-            this.sldDOffset.Location = new System.Drawing.Point(182, 78);
+            this.sldDOffset.Location = new System.Drawing.Point(178, 128);
             this.sldDOffset.Name = "sldDOffset";
             this.sldDOffset.AutoSize = false;
             this.sldDOffset.Size = new System.Drawing.Size(160, 30);
@@ -350,13 +406,13 @@ namespace CameraControlApp
             // 
             // txtCOffset
             // 
-            this.txtCOffset.Location = new System.Drawing.Point(352, 78);
+            this.txtCOffset.Location = new System.Drawing.Point(8, 92);
             this.txtCOffset.Name = "txtCOffset";
             this.txtCOffset.Size = new System.Drawing.Size(100, 20);
             // 
             // sldCOffset
             // 
-            this.sldCOffset.Location = new System.Drawing.Point(522, 78);
+            this.sldCOffset.Location = new System.Drawing.Point(178, 92);
             this.sldCOffset.Name = "sldCOffset";
             this.sldCOffset.AutoSize = false;
             this.sldCOffset.Size = new System.Drawing.Size(160, 30);
@@ -365,13 +421,13 @@ namespace CameraControlApp
             // 
             // txtBOffset
             // 
-            this.txtBOffset.Location = new System.Drawing.Point(692, 78);
+            this.txtBOffset.Location = new System.Drawing.Point(8, 56);
             this.txtBOffset.Name = "txtBOffset";
             this.txtBOffset.Size = new System.Drawing.Size(100, 20);
             // 
             // sldBOffset
             // 
-            this.sldBOffset.Location = new System.Drawing.Point(862, 78);
+            this.sldBOffset.Location = new System.Drawing.Point(178, 56);
             this.sldBOffset.Name = "sldBOffset";
             this.sldBOffset.AutoSize = false;
             this.sldBOffset.Size = new System.Drawing.Size(160, 30);
@@ -380,22 +436,39 @@ namespace CameraControlApp
             // 
             // txtAOffset
             // 
-            this.txtAOffset.Location = new System.Drawing.Point(12, 114);
+            this.txtAOffset.Location = new System.Drawing.Point(8, 20);
             this.txtAOffset.Name = "txtAOffset";
             this.txtAOffset.Size = new System.Drawing.Size(100, 20);
             // 
             // sldAOffset
             // 
-            this.sldAOffset.Location = new System.Drawing.Point(182, 114);
+            this.sldAOffset.Location = new System.Drawing.Point(178, 20);
             this.sldAOffset.Name = "sldAOffset";
             this.sldAOffset.AutoSize = false;
             this.sldAOffset.Size = new System.Drawing.Size(160, 30);
             this.sldAOffset.TickStyle = System.Windows.Forms.TickStyle.None;
             this.sldAOffset.Scroll += new System.EventHandler(this.sldAOffset_Scroll);
             // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.cmdSampleMore);
+            this.groupBox3.Controls.Add(this.cmdSampleLess);
+            this.groupBox3.Controls.Add(this.txtDSample);
+            this.groupBox3.Controls.Add(this.sldDSample);
+            this.groupBox3.Controls.Add(this.txtCSample);
+            this.groupBox3.Controls.Add(this.sldCSample);
+            this.groupBox3.Controls.Add(this.txtBSample);
+            this.groupBox3.Controls.Add(this.sldBSample);
+            this.groupBox3.Controls.Add(this.txtASample);
+            this.groupBox3.Controls.Add(this.sldASample);
+            this.groupBox3.Location = new System.Drawing.Point(740, 6);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(356, 199);
+            this.groupBox3.Text = "Sample";
+            // 
             // cmdSampleMore
             // 
-            this.cmdSampleMore.Location = new System.Drawing.Point(352, 114);
+            this.cmdSampleMore.Location = new System.Drawing.Point(8, 164);
             this.cmdSampleMore.Name = "cmdSampleMore";
             this.cmdSampleMore.Size = new System.Drawing.Size(150, 23);
             this.cmdSampleMore.Text = "Sample More";
@@ -403,7 +476,7 @@ namespace CameraControlApp
             // 
             // cmdSampleLess
             // 
-            this.cmdSampleLess.Location = new System.Drawing.Point(522, 114);
+            this.cmdSampleLess.Location = new System.Drawing.Point(178, 164);
             this.cmdSampleLess.Name = "cmdSampleLess";
             this.cmdSampleLess.Size = new System.Drawing.Size(150, 23);
             this.cmdSampleLess.Text = "Sample Less";
@@ -411,13 +484,13 @@ namespace CameraControlApp
             // 
             // txtDSample
             // 
-            this.txtDSample.Location = new System.Drawing.Point(692, 114);
+            this.txtDSample.Location = new System.Drawing.Point(8, 128);
             this.txtDSample.Name = "txtDSample";
             this.txtDSample.Size = new System.Drawing.Size(100, 20);
             // 
             // sldDSample
             // 
-            this.sldDSample.Location = new System.Drawing.Point(862, 114);
+            this.sldDSample.Location = new System.Drawing.Point(178, 128);
             this.sldDSample.Name = "sldDSample";
             this.sldDSample.AutoSize = false;
             this.sldDSample.Size = new System.Drawing.Size(160, 30);
@@ -426,13 +499,13 @@ namespace CameraControlApp
             // 
             // txtCSample
             // 
-            this.txtCSample.Location = new System.Drawing.Point(12, 150);
+            this.txtCSample.Location = new System.Drawing.Point(8, 92);
             this.txtCSample.Name = "txtCSample";
             this.txtCSample.Size = new System.Drawing.Size(100, 20);
             // 
             // sldCSample
             // 
-            this.sldCSample.Location = new System.Drawing.Point(182, 150);
+            this.sldCSample.Location = new System.Drawing.Point(178, 92);
             this.sldCSample.Name = "sldCSample";
             this.sldCSample.AutoSize = false;
             this.sldCSample.Size = new System.Drawing.Size(160, 30);
@@ -441,13 +514,13 @@ namespace CameraControlApp
             // 
             // txtBSample
             // 
-            this.txtBSample.Location = new System.Drawing.Point(352, 150);
+            this.txtBSample.Location = new System.Drawing.Point(8, 56);
             this.txtBSample.Name = "txtBSample";
             this.txtBSample.Size = new System.Drawing.Size(100, 20);
             // 
             // sldBSample
             // 
-            this.sldBSample.Location = new System.Drawing.Point(522, 150);
+            this.sldBSample.Location = new System.Drawing.Point(178, 56);
             this.sldBSample.Name = "sldBSample";
             this.sldBSample.AutoSize = false;
             this.sldBSample.Size = new System.Drawing.Size(160, 30);
@@ -456,22 +529,39 @@ namespace CameraControlApp
             // 
             // txtASample
             // 
-            this.txtASample.Location = new System.Drawing.Point(692, 150);
+            this.txtASample.Location = new System.Drawing.Point(8, 20);
             this.txtASample.Name = "txtASample";
             this.txtASample.Size = new System.Drawing.Size(100, 20);
             // 
             // sldASample
             // 
-            this.sldASample.Location = new System.Drawing.Point(862, 150);
+            this.sldASample.Location = new System.Drawing.Point(178, 20);
             this.sldASample.Name = "sldASample";
             this.sldASample.AutoSize = false;
             this.sldASample.Size = new System.Drawing.Size(160, 30);
             this.sldASample.TickStyle = System.Windows.Forms.TickStyle.None;
             this.sldASample.Scroll += new System.EventHandler(this.sldASample_Scroll);
             // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.cmdClampMore);
+            this.groupBox4.Controls.Add(this.cmdClampLess);
+            this.groupBox4.Controls.Add(this.txtDClamp);
+            this.groupBox4.Controls.Add(this.sldDClamp);
+            this.groupBox4.Controls.Add(this.txtCClamp);
+            this.groupBox4.Controls.Add(this.sldCClamp);
+            this.groupBox4.Controls.Add(this.txtBClamp);
+            this.groupBox4.Controls.Add(this.sldBClamp);
+            this.groupBox4.Controls.Add(this.txtAClamp);
+            this.groupBox4.Controls.Add(this.sldAClamp);
+            this.groupBox4.Location = new System.Drawing.Point(12, 213);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(356, 199);
+            this.groupBox4.Text = "Clamp";
+            // 
             // cmdClampMore
             // 
-            this.cmdClampMore.Location = new System.Drawing.Point(12, 186);
+            this.cmdClampMore.Location = new System.Drawing.Point(8, 164);
             this.cmdClampMore.Name = "cmdClampMore";
             this.cmdClampMore.Size = new System.Drawing.Size(150, 23);
             this.cmdClampMore.Text = "Clamp More";
@@ -479,7 +569,7 @@ namespace CameraControlApp
             // 
             // cmdClampLess
             // 
-            this.cmdClampLess.Location = new System.Drawing.Point(182, 186);
+            this.cmdClampLess.Location = new System.Drawing.Point(178, 164);
             this.cmdClampLess.Name = "cmdClampLess";
             this.cmdClampLess.Size = new System.Drawing.Size(150, 23);
             this.cmdClampLess.Text = "Clamp Less";
@@ -487,13 +577,13 @@ namespace CameraControlApp
             // 
             // txtDClamp
             // 
-            this.txtDClamp.Location = new System.Drawing.Point(352, 186);
+            this.txtDClamp.Location = new System.Drawing.Point(8, 128);
             this.txtDClamp.Name = "txtDClamp";
             this.txtDClamp.Size = new System.Drawing.Size(100, 20);
             // 
             // sldDClamp
             // 
-            this.sldDClamp.Location = new System.Drawing.Point(522, 186);
+            this.sldDClamp.Location = new System.Drawing.Point(178, 128);
             this.sldDClamp.Name = "sldDClamp";
             this.sldDClamp.AutoSize = false;
             this.sldDClamp.Size = new System.Drawing.Size(160, 30);
@@ -502,13 +592,13 @@ namespace CameraControlApp
             // 
             // txtCClamp
             // 
-            this.txtCClamp.Location = new System.Drawing.Point(692, 186);
+            this.txtCClamp.Location = new System.Drawing.Point(8, 92);
             this.txtCClamp.Name = "txtCClamp";
             this.txtCClamp.Size = new System.Drawing.Size(100, 20);
             // 
             // sldCClamp
             // 
-            this.sldCClamp.Location = new System.Drawing.Point(862, 186);
+            this.sldCClamp.Location = new System.Drawing.Point(178, 92);
             this.sldCClamp.Name = "sldCClamp";
             this.sldCClamp.AutoSize = false;
             this.sldCClamp.Size = new System.Drawing.Size(160, 30);
@@ -517,13 +607,13 @@ namespace CameraControlApp
             // 
             // txtBClamp
             // 
-            this.txtBClamp.Location = new System.Drawing.Point(12, 222);
+            this.txtBClamp.Location = new System.Drawing.Point(8, 56);
             this.txtBClamp.Name = "txtBClamp";
             this.txtBClamp.Size = new System.Drawing.Size(100, 20);
             // 
             // sldBClamp
             // 
-            this.sldBClamp.Location = new System.Drawing.Point(182, 222);
+            this.sldBClamp.Location = new System.Drawing.Point(178, 56);
             this.sldBClamp.Name = "sldBClamp";
             this.sldBClamp.AutoSize = false;
             this.sldBClamp.Size = new System.Drawing.Size(160, 30);
@@ -532,22 +622,39 @@ namespace CameraControlApp
             // 
             // txtAClamp
             // 
-            this.txtAClamp.Location = new System.Drawing.Point(352, 222);
+            this.txtAClamp.Location = new System.Drawing.Point(8, 20);
             this.txtAClamp.Name = "txtAClamp";
             this.txtAClamp.Size = new System.Drawing.Size(100, 20);
             // 
             // sldAClamp
             // 
-            this.sldAClamp.Location = new System.Drawing.Point(522, 222);
+            this.sldAClamp.Location = new System.Drawing.Point(178, 20);
             this.sldAClamp.Name = "sldAClamp";
             this.sldAClamp.AutoSize = false;
             this.sldAClamp.Size = new System.Drawing.Size(160, 30);
             this.sldAClamp.TickStyle = System.Windows.Forms.TickStyle.None;
             this.sldAClamp.Scroll += new System.EventHandler(this.sldAClamp_Scroll);
             // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.cmdDoutMore);
+            this.groupBox5.Controls.Add(this.cmdDoutLess);
+            this.groupBox5.Controls.Add(this.txtDDO);
+            this.groupBox5.Controls.Add(this.sldDDO);
+            this.groupBox5.Controls.Add(this.txtCDO);
+            this.groupBox5.Controls.Add(this.sldCDO);
+            this.groupBox5.Controls.Add(this.txtBDO);
+            this.groupBox5.Controls.Add(this.sldBDO);
+            this.groupBox5.Controls.Add(this.txtADO);
+            this.groupBox5.Controls.Add(this.sldADO);
+            this.groupBox5.Location = new System.Drawing.Point(376, 213);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(356, 199);
+            this.groupBox5.Text = "DOUT Phase";
+            // 
             // cmdDoutMore
             // 
-            this.cmdDoutMore.Location = new System.Drawing.Point(692, 222);
+            this.cmdDoutMore.Location = new System.Drawing.Point(8, 164);
             this.cmdDoutMore.Name = "cmdDoutMore";
             this.cmdDoutMore.Size = new System.Drawing.Size(150, 23);
             this.cmdDoutMore.Text = "Dout More";
@@ -555,7 +662,7 @@ namespace CameraControlApp
             // 
             // cmdDoutLess
             // 
-            this.cmdDoutLess.Location = new System.Drawing.Point(862, 222);
+            this.cmdDoutLess.Location = new System.Drawing.Point(178, 164);
             this.cmdDoutLess.Name = "cmdDoutLess";
             this.cmdDoutLess.Size = new System.Drawing.Size(150, 23);
             this.cmdDoutLess.Text = "Dout Less";
@@ -563,13 +670,13 @@ namespace CameraControlApp
             // 
             // txtDDO
             // 
-            this.txtDDO.Location = new System.Drawing.Point(12, 258);
+            this.txtDDO.Location = new System.Drawing.Point(8, 128);
             this.txtDDO.Name = "txtDDO";
             this.txtDDO.Size = new System.Drawing.Size(100, 20);
             // 
             // sldDDO
             // 
-            this.sldDDO.Location = new System.Drawing.Point(182, 258);
+            this.sldDDO.Location = new System.Drawing.Point(178, 128);
             this.sldDDO.Name = "sldDDO";
             this.sldDDO.AutoSize = false;
             this.sldDDO.Size = new System.Drawing.Size(160, 30);
@@ -578,13 +685,13 @@ namespace CameraControlApp
             // 
             // txtCDO
             // 
-            this.txtCDO.Location = new System.Drawing.Point(352, 258);
+            this.txtCDO.Location = new System.Drawing.Point(8, 92);
             this.txtCDO.Name = "txtCDO";
             this.txtCDO.Size = new System.Drawing.Size(100, 20);
             // 
             // sldCDO
             // 
-            this.sldCDO.Location = new System.Drawing.Point(522, 258);
+            this.sldCDO.Location = new System.Drawing.Point(178, 92);
             this.sldCDO.Name = "sldCDO";
             this.sldCDO.AutoSize = false;
             this.sldCDO.Size = new System.Drawing.Size(160, 30);
@@ -593,13 +700,13 @@ namespace CameraControlApp
             // 
             // txtBDO
             // 
-            this.txtBDO.Location = new System.Drawing.Point(692, 258);
+            this.txtBDO.Location = new System.Drawing.Point(8, 56);
             this.txtBDO.Name = "txtBDO";
             this.txtBDO.Size = new System.Drawing.Size(100, 20);
             // 
             // sldBDO
             // 
-            this.sldBDO.Location = new System.Drawing.Point(862, 258);
+            this.sldBDO.Location = new System.Drawing.Point(178, 56);
             this.sldBDO.Name = "sldBDO";
             this.sldBDO.AutoSize = false;
             this.sldBDO.Size = new System.Drawing.Size(160, 30);
@@ -608,13 +715,13 @@ namespace CameraControlApp
             // 
             // txtADO
             // 
-            this.txtADO.Location = new System.Drawing.Point(12, 294);
+            this.txtADO.Location = new System.Drawing.Point(8, 20);
             this.txtADO.Name = "txtADO";
             this.txtADO.Size = new System.Drawing.Size(100, 20);
             // 
             // sldADO
             // 
-            this.sldADO.Location = new System.Drawing.Point(182, 294);
+            this.sldADO.Location = new System.Drawing.Point(178, 20);
             this.sldADO.Name = "sldADO";
             this.sldADO.AutoSize = false;
             this.sldADO.Size = new System.Drawing.Size(160, 30);
@@ -630,32 +737,32 @@ namespace CameraControlApp
             this.groupBox6.Controls.Add(this.sldARGNE);
             this.groupBox6.Controls.Add(this.sldARGPE);
             this.groupBox6.Controls.Add(this.chkARGPol);
-            this.groupBox6.Location = new System.Drawing.Point(12, 336);
+            this.groupBox6.Location = new System.Drawing.Point(740, 213);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(526, 114);
-            this.groupBox6.Text = "Group Box6";
+            this.groupBox6.Size = new System.Drawing.Size(356, 160);
+            this.groupBox6.Text = "A RG";
             // 
             // txtARGDrive
             // 
-            this.txtARGDrive.Location = new System.Drawing.Point(8, 20);
+            this.txtARGDrive.Location = new System.Drawing.Point(8, 46);
             this.txtARGDrive.Name = "txtARGDrive";
             this.txtARGDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtARGNE
             // 
-            this.txtARGNE.Location = new System.Drawing.Point(178, 20);
+            this.txtARGNE.Location = new System.Drawing.Point(8, 82);
             this.txtARGNE.Name = "txtARGNE";
             this.txtARGNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtARGPE
             // 
-            this.txtARGPE.Location = new System.Drawing.Point(348, 20);
+            this.txtARGPE.Location = new System.Drawing.Point(8, 118);
             this.txtARGPE.Name = "txtARGPE";
             this.txtARGPE.Size = new System.Drawing.Size(100, 20);
             // 
             // sldARGDrive
             // 
-            this.sldARGDrive.Location = new System.Drawing.Point(8, 46);
+            this.sldARGDrive.Location = new System.Drawing.Point(178, 46);
             this.sldARGDrive.Name = "sldARGDrive";
             this.sldARGDrive.AutoSize = false;
             this.sldARGDrive.Size = new System.Drawing.Size(160, 30);
@@ -664,7 +771,7 @@ namespace CameraControlApp
             // 
             // sldARGNE
             // 
-            this.sldARGNE.Location = new System.Drawing.Point(178, 46);
+            this.sldARGNE.Location = new System.Drawing.Point(178, 82);
             this.sldARGNE.Name = "sldARGNE";
             this.sldARGNE.AutoSize = false;
             this.sldARGNE.Size = new System.Drawing.Size(160, 30);
@@ -673,7 +780,7 @@ namespace CameraControlApp
             // 
             // sldARGPE
             // 
-            this.sldARGPE.Location = new System.Drawing.Point(348, 46);
+            this.sldARGPE.Location = new System.Drawing.Point(178, 118);
             this.sldARGPE.Name = "sldARGPE";
             this.sldARGPE.AutoSize = false;
             this.sldARGPE.Size = new System.Drawing.Size(160, 30);
@@ -682,7 +789,7 @@ namespace CameraControlApp
             // 
             // chkARGPol
             // 
-            this.chkARGPol.Location = new System.Drawing.Point(8, 82);
+            this.chkARGPol.Location = new System.Drawing.Point(8, 20);
             this.chkARGPol.Name = "chkARGPol";
             this.chkARGPol.AutoSize = false;
             this.chkARGPol.Size = new System.Drawing.Size(160, 20);
@@ -698,10 +805,11 @@ namespace CameraControlApp
             this.groupBox7.Controls.Add(this.sldBRGDrive);
             this.groupBox7.Controls.Add(this.sldBRGNE);
             this.groupBox7.Controls.Add(this.sldBRGPE);
-            this.groupBox7.Location = new System.Drawing.Point(546, 336);
+            this.groupBox7.Controls.Add(this.chkBRGMask);
+            this.groupBox7.Location = new System.Drawing.Point(12, 588);
             this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(526, 124);
-            this.groupBox7.Text = "Group Box7";
+            this.groupBox7.Size = new System.Drawing.Size(356, 160);
+            this.groupBox7.Text = "B RG";
             // 
             // chkBRGPol
             // 
@@ -714,19 +822,19 @@ namespace CameraControlApp
             // 
             // txtBRGDrive
             // 
-            this.txtBRGDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtBRGDrive.Location = new System.Drawing.Point(8, 46);
             this.txtBRGDrive.Name = "txtBRGDrive";
             this.txtBRGDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBRGNE
             // 
-            this.txtBRGNE.Location = new System.Drawing.Point(348, 20);
+            this.txtBRGNE.Location = new System.Drawing.Point(8, 82);
             this.txtBRGNE.Name = "txtBRGNE";
             this.txtBRGNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBRGPE
             // 
-            this.txtBRGPE.Location = new System.Drawing.Point(8, 46);
+            this.txtBRGPE.Location = new System.Drawing.Point(8, 118);
             this.txtBRGPE.Name = "txtBRGPE";
             this.txtBRGPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -741,7 +849,7 @@ namespace CameraControlApp
             // 
             // sldBRGNE
             // 
-            this.sldBRGNE.Location = new System.Drawing.Point(348, 46);
+            this.sldBRGNE.Location = new System.Drawing.Point(178, 82);
             this.sldBRGNE.Name = "sldBRGNE";
             this.sldBRGNE.AutoSize = false;
             this.sldBRGNE.Size = new System.Drawing.Size(160, 30);
@@ -750,7 +858,7 @@ namespace CameraControlApp
             // 
             // sldBRGPE
             // 
-            this.sldBRGPE.Location = new System.Drawing.Point(8, 82);
+            this.sldBRGPE.Location = new System.Drawing.Point(178, 118);
             this.sldBRGPE.Name = "sldBRGPE";
             this.sldBRGPE.AutoSize = false;
             this.sldBRGPE.Size = new System.Drawing.Size(160, 30);
@@ -766,10 +874,11 @@ namespace CameraControlApp
             this.groupBox8.Controls.Add(this.sldCRGDrive);
             this.groupBox8.Controls.Add(this.sldCRGNE);
             this.groupBox8.Controls.Add(this.sldCRGPE);
-            this.groupBox8.Location = new System.Drawing.Point(12, 468);
+            this.groupBox8.Controls.Add(this.chkCRGMask);
+            this.groupBox8.Location = new System.Drawing.Point(376, 756);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(526, 124);
-            this.groupBox8.Text = "Group Box8";
+            this.groupBox8.Size = new System.Drawing.Size(356, 160);
+            this.groupBox8.Text = "C RG";
             // 
             // chkCRGPol
             // 
@@ -782,19 +891,19 @@ namespace CameraControlApp
             // 
             // txtCRGDrive
             // 
-            this.txtCRGDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtCRGDrive.Location = new System.Drawing.Point(8, 46);
             this.txtCRGDrive.Name = "txtCRGDrive";
             this.txtCRGDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCRGNE
             // 
-            this.txtCRGNE.Location = new System.Drawing.Point(348, 20);
+            this.txtCRGNE.Location = new System.Drawing.Point(8, 82);
             this.txtCRGNE.Name = "txtCRGNE";
             this.txtCRGNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCRGPE
             // 
-            this.txtCRGPE.Location = new System.Drawing.Point(8, 46);
+            this.txtCRGPE.Location = new System.Drawing.Point(8, 118);
             this.txtCRGPE.Name = "txtCRGPE";
             this.txtCRGPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -809,7 +918,7 @@ namespace CameraControlApp
             // 
             // sldCRGNE
             // 
-            this.sldCRGNE.Location = new System.Drawing.Point(348, 46);
+            this.sldCRGNE.Location = new System.Drawing.Point(178, 82);
             this.sldCRGNE.Name = "sldCRGNE";
             this.sldCRGNE.AutoSize = false;
             this.sldCRGNE.Size = new System.Drawing.Size(160, 30);
@@ -818,7 +927,7 @@ namespace CameraControlApp
             // 
             // sldCRGPE
             // 
-            this.sldCRGPE.Location = new System.Drawing.Point(8, 82);
+            this.sldCRGPE.Location = new System.Drawing.Point(178, 118);
             this.sldCRGPE.Name = "sldCRGPE";
             this.sldCRGPE.AutoSize = false;
             this.sldCRGPE.Size = new System.Drawing.Size(160, 30);
@@ -834,10 +943,11 @@ namespace CameraControlApp
             this.groupBox9.Controls.Add(this.sldDRGDrive);
             this.groupBox9.Controls.Add(this.sldDRGNE);
             this.groupBox9.Controls.Add(this.sldDRGPE);
-            this.groupBox9.Location = new System.Drawing.Point(546, 468);
+            this.groupBox9.Controls.Add(this.chkDRGMask);
+            this.groupBox9.Location = new System.Drawing.Point(740, 924);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(526, 124);
-            this.groupBox9.Text = "Group Box9";
+            this.groupBox9.Size = new System.Drawing.Size(356, 160);
+            this.groupBox9.Text = "D RG";
             // 
             // chkDRGPol
             // 
@@ -850,19 +960,19 @@ namespace CameraControlApp
             // 
             // txtDRGDrive
             // 
-            this.txtDRGDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtDRGDrive.Location = new System.Drawing.Point(8, 46);
             this.txtDRGDrive.Name = "txtDRGDrive";
             this.txtDRGDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDRGNE
             // 
-            this.txtDRGNE.Location = new System.Drawing.Point(348, 20);
+            this.txtDRGNE.Location = new System.Drawing.Point(8, 82);
             this.txtDRGNE.Name = "txtDRGNE";
             this.txtDRGNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDRGPE
             // 
-            this.txtDRGPE.Location = new System.Drawing.Point(8, 46);
+            this.txtDRGPE.Location = new System.Drawing.Point(8, 118);
             this.txtDRGPE.Name = "txtDRGPE";
             this.txtDRGPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -873,11 +983,12 @@ namespace CameraControlApp
             this.sldDRGDrive.AutoSize = false;
             this.sldDRGDrive.Size = new System.Drawing.Size(160, 30);
             this.sldDRGDrive.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.sldDRGDrive.Maximum = 7;
             this.sldDRGDrive.Scroll += new System.EventHandler(this.sldDRGDrive_Scroll);
             // 
             // sldDRGNE
             // 
-            this.sldDRGNE.Location = new System.Drawing.Point(348, 46);
+            this.sldDRGNE.Location = new System.Drawing.Point(178, 82);
             this.sldDRGNE.Name = "sldDRGNE";
             this.sldDRGNE.AutoSize = false;
             this.sldDRGNE.Size = new System.Drawing.Size(160, 30);
@@ -886,7 +997,7 @@ namespace CameraControlApp
             // 
             // sldDRGPE
             // 
-            this.sldDRGPE.Location = new System.Drawing.Point(8, 82);
+            this.sldDRGPE.Location = new System.Drawing.Point(178, 118);
             this.sldDRGPE.Name = "sldDRGPE";
             this.sldDRGPE.AutoSize = false;
             this.sldDRGPE.Size = new System.Drawing.Size(160, 30);
@@ -902,10 +1013,11 @@ namespace CameraControlApp
             this.groupBox10.Controls.Add(this.sldDH1Drive);
             this.groupBox10.Controls.Add(this.sldDH1NE);
             this.groupBox10.Controls.Add(this.sldDH1PE);
-            this.groupBox10.Location = new System.Drawing.Point(12, 600);
+            this.groupBox10.Controls.Add(this.chkDH1Mask);
+            this.groupBox10.Location = new System.Drawing.Point(12, 1092);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(526, 124);
-            this.groupBox10.Text = "Group Box10";
+            this.groupBox10.Size = new System.Drawing.Size(356, 160);
+            this.groupBox10.Text = "D H1";
             // 
             // chkDH1Pol
             // 
@@ -918,19 +1030,19 @@ namespace CameraControlApp
             // 
             // txtDH1Drive
             // 
-            this.txtDH1Drive.Location = new System.Drawing.Point(178, 20);
+            this.txtDH1Drive.Location = new System.Drawing.Point(8, 46);
             this.txtDH1Drive.Name = "txtDH1Drive";
             this.txtDH1Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDH1NE
             // 
-            this.txtDH1NE.Location = new System.Drawing.Point(348, 20);
+            this.txtDH1NE.Location = new System.Drawing.Point(8, 82);
             this.txtDH1NE.Name = "txtDH1NE";
             this.txtDH1NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDH1PE
             // 
-            this.txtDH1PE.Location = new System.Drawing.Point(8, 46);
+            this.txtDH1PE.Location = new System.Drawing.Point(8, 118);
             this.txtDH1PE.Name = "txtDH1PE";
             this.txtDH1PE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -945,7 +1057,7 @@ namespace CameraControlApp
             // 
             // sldDH1NE
             // 
-            this.sldDH1NE.Location = new System.Drawing.Point(348, 46);
+            this.sldDH1NE.Location = new System.Drawing.Point(178, 82);
             this.sldDH1NE.Name = "sldDH1NE";
             this.sldDH1NE.AutoSize = false;
             this.sldDH1NE.Size = new System.Drawing.Size(160, 30);
@@ -954,7 +1066,7 @@ namespace CameraControlApp
             // 
             // sldDH1PE
             // 
-            this.sldDH1PE.Location = new System.Drawing.Point(8, 82);
+            this.sldDH1PE.Location = new System.Drawing.Point(178, 118);
             this.sldDH1PE.Name = "sldDH1PE";
             this.sldDH1PE.AutoSize = false;
             this.sldDH1PE.Size = new System.Drawing.Size(160, 30);
@@ -970,10 +1082,11 @@ namespace CameraControlApp
             this.groupBox11.Controls.Add(this.sldCH1Drive);
             this.groupBox11.Controls.Add(this.sldCH1NE);
             this.groupBox11.Controls.Add(this.sldCH1PE);
-            this.groupBox11.Location = new System.Drawing.Point(546, 600);
+            this.groupBox11.Controls.Add(this.chkCH1Mask);
+            this.groupBox11.Location = new System.Drawing.Point(740, 756);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(526, 124);
-            this.groupBox11.Text = "Group Box11";
+            this.groupBox11.Size = new System.Drawing.Size(356, 160);
+            this.groupBox11.Text = "C H1";
             // 
             // chkCH1Pol
             // 
@@ -986,19 +1099,19 @@ namespace CameraControlApp
             // 
             // txtCH1Drive
             // 
-            this.txtCH1Drive.Location = new System.Drawing.Point(178, 20);
+            this.txtCH1Drive.Location = new System.Drawing.Point(8, 46);
             this.txtCH1Drive.Name = "txtCH1Drive";
             this.txtCH1Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCH1NE
             // 
-            this.txtCH1NE.Location = new System.Drawing.Point(348, 20);
+            this.txtCH1NE.Location = new System.Drawing.Point(8, 82);
             this.txtCH1NE.Name = "txtCH1NE";
             this.txtCH1NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCH1PE
             // 
-            this.txtCH1PE.Location = new System.Drawing.Point(8, 46);
+            this.txtCH1PE.Location = new System.Drawing.Point(8, 118);
             this.txtCH1PE.Name = "txtCH1PE";
             this.txtCH1PE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1013,7 +1126,7 @@ namespace CameraControlApp
             // 
             // sldCH1NE
             // 
-            this.sldCH1NE.Location = new System.Drawing.Point(348, 46);
+            this.sldCH1NE.Location = new System.Drawing.Point(178, 82);
             this.sldCH1NE.Name = "sldCH1NE";
             this.sldCH1NE.AutoSize = false;
             this.sldCH1NE.Size = new System.Drawing.Size(160, 30);
@@ -1022,7 +1135,7 @@ namespace CameraControlApp
             // 
             // sldCH1PE
             // 
-            this.sldCH1PE.Location = new System.Drawing.Point(8, 82);
+            this.sldCH1PE.Location = new System.Drawing.Point(178, 118);
             this.sldCH1PE.Name = "sldCH1PE";
             this.sldCH1PE.AutoSize = false;
             this.sldCH1PE.Size = new System.Drawing.Size(160, 30);
@@ -1038,17 +1151,11 @@ namespace CameraControlApp
             this.groupBox12.Controls.Add(this.sldBH1Drive);
             this.groupBox12.Controls.Add(this.sldBH1NE);
             this.groupBox12.Controls.Add(this.sldBH1PE);
-            this.groupBox12.Controls.Add(this.chkAH1Pol);
-            this.groupBox12.Controls.Add(this.txtAH1Drive);
-            this.groupBox12.Controls.Add(this.txtAH1NE);
-            this.groupBox12.Controls.Add(this.txtAH1PE);
-            this.groupBox12.Controls.Add(this.sldAH1Drive);
-            this.groupBox12.Controls.Add(this.sldAH1NE);
-            this.groupBox12.Controls.Add(this.sldAH1PE);
-            this.groupBox12.Location = new System.Drawing.Point(12, 732);
+            this.groupBox12.Controls.Add(this.chkBH1Mask);
+            this.groupBox12.Location = new System.Drawing.Point(376, 588);
             this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(526, 196);
-            this.groupBox12.Text = "Group Box12";
+            this.groupBox12.Size = new System.Drawing.Size(356, 160);
+            this.groupBox12.Text = "B H1";
             // 
             // chkBH1Pol
             // 
@@ -1061,19 +1168,19 @@ namespace CameraControlApp
             // 
             // txtBH1Drive
             // 
-            this.txtBH1Drive.Location = new System.Drawing.Point(178, 20);
+            this.txtBH1Drive.Location = new System.Drawing.Point(8, 46);
             this.txtBH1Drive.Name = "txtBH1Drive";
             this.txtBH1Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBH1NE
             // 
-            this.txtBH1NE.Location = new System.Drawing.Point(348, 20);
+            this.txtBH1NE.Location = new System.Drawing.Point(8, 82);
             this.txtBH1NE.Name = "txtBH1NE";
             this.txtBH1NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBH1PE
             // 
-            this.txtBH1PE.Location = new System.Drawing.Point(8, 46);
+            this.txtBH1PE.Location = new System.Drawing.Point(8, 118);
             this.txtBH1PE.Name = "txtBH1PE";
             this.txtBH1PE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1088,7 +1195,7 @@ namespace CameraControlApp
             // 
             // sldBH1NE
             // 
-            this.sldBH1NE.Location = new System.Drawing.Point(348, 46);
+            this.sldBH1NE.Location = new System.Drawing.Point(178, 82);
             this.sldBH1NE.Name = "sldBH1NE";
             this.sldBH1NE.AutoSize = false;
             this.sldBH1NE.Size = new System.Drawing.Size(160, 30);
@@ -1097,16 +1204,31 @@ namespace CameraControlApp
             // 
             // sldBH1PE
             // 
-            this.sldBH1PE.Location = new System.Drawing.Point(8, 82);
+            this.sldBH1PE.Location = new System.Drawing.Point(178, 118);
             this.sldBH1PE.Name = "sldBH1PE";
             this.sldBH1PE.AutoSize = false;
             this.sldBH1PE.Size = new System.Drawing.Size(160, 30);
             this.sldBH1PE.TickStyle = System.Windows.Forms.TickStyle.None;
             this.sldBH1PE.Scroll += new System.EventHandler(this.sldBH1PE_Scroll);
             // 
+            // groupBox13
+            // 
+            this.groupBox13.Controls.Add(this.chkAH1Pol);
+            this.groupBox13.Controls.Add(this.txtAH1Drive);
+            this.groupBox13.Controls.Add(this.txtAH1NE);
+            this.groupBox13.Controls.Add(this.txtAH1PE);
+            this.groupBox13.Controls.Add(this.sldAH1Drive);
+            this.groupBox13.Controls.Add(this.sldAH1NE);
+            this.groupBox13.Controls.Add(this.sldAH1PE);
+            this.groupBox13.Controls.Add(this.chkAH1Mask);
+            this.groupBox13.Location = new System.Drawing.Point(12, 420);
+            this.groupBox13.Name = "groupBox13";
+            this.groupBox13.Size = new System.Drawing.Size(356, 160);
+            this.groupBox13.Text = "A H1";
+            // 
             // chkAH1Pol
             // 
-            this.chkAH1Pol.Location = new System.Drawing.Point(178, 82);
+            this.chkAH1Pol.Location = new System.Drawing.Point(8, 20);
             this.chkAH1Pol.Name = "chkAH1Pol";
             this.chkAH1Pol.AutoSize = false;
             this.chkAH1Pol.Size = new System.Drawing.Size(160, 20);
@@ -1115,25 +1237,25 @@ namespace CameraControlApp
             // 
             // txtAH1Drive
             // 
-            this.txtAH1Drive.Location = new System.Drawing.Point(348, 82);
+            this.txtAH1Drive.Location = new System.Drawing.Point(8, 46);
             this.txtAH1Drive.Name = "txtAH1Drive";
             this.txtAH1Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtAH1NE
             // 
-            this.txtAH1NE.Location = new System.Drawing.Point(8, 118);
+            this.txtAH1NE.Location = new System.Drawing.Point(8, 82);
             this.txtAH1NE.Name = "txtAH1NE";
             this.txtAH1NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtAH1PE
             // 
-            this.txtAH1PE.Location = new System.Drawing.Point(178, 118);
+            this.txtAH1PE.Location = new System.Drawing.Point(8, 118);
             this.txtAH1PE.Name = "txtAH1PE";
             this.txtAH1PE.Size = new System.Drawing.Size(100, 20);
             // 
             // sldAH1Drive
             // 
-            this.sldAH1Drive.Location = new System.Drawing.Point(348, 118);
+            this.sldAH1Drive.Location = new System.Drawing.Point(178, 46);
             this.sldAH1Drive.Name = "sldAH1Drive";
             this.sldAH1Drive.AutoSize = false;
             this.sldAH1Drive.Size = new System.Drawing.Size(160, 30);
@@ -1142,7 +1264,7 @@ namespace CameraControlApp
             // 
             // sldAH1NE
             // 
-            this.sldAH1NE.Location = new System.Drawing.Point(8, 154);
+            this.sldAH1NE.Location = new System.Drawing.Point(178, 82);
             this.sldAH1NE.Name = "sldAH1NE";
             this.sldAH1NE.AutoSize = false;
             this.sldAH1NE.Size = new System.Drawing.Size(160, 30);
@@ -1151,7 +1273,7 @@ namespace CameraControlApp
             // 
             // sldAH1PE
             // 
-            this.sldAH1PE.Location = new System.Drawing.Point(178, 154);
+            this.sldAH1PE.Location = new System.Drawing.Point(178, 118);
             this.sldAH1PE.Name = "sldAH1PE";
             this.sldAH1PE.AutoSize = false;
             this.sldAH1PE.Size = new System.Drawing.Size(160, 30);
@@ -1167,10 +1289,11 @@ namespace CameraControlApp
             this.groupBox14.Controls.Add(this.sldDH2Drive);
             this.groupBox14.Controls.Add(this.sldDH2NE);
             this.groupBox14.Controls.Add(this.sldDH2PE);
-            this.groupBox14.Location = new System.Drawing.Point(546, 732);
+            this.groupBox14.Controls.Add(this.chkDH2mask);
+            this.groupBox14.Location = new System.Drawing.Point(376, 1092);
             this.groupBox14.Name = "groupBox14";
-            this.groupBox14.Size = new System.Drawing.Size(526, 124);
-            this.groupBox14.Text = "Group Box14";
+            this.groupBox14.Size = new System.Drawing.Size(356, 160);
+            this.groupBox14.Text = "D H2";
             // 
             // chkDH2Pol
             // 
@@ -1183,19 +1306,19 @@ namespace CameraControlApp
             // 
             // txtDH2Drive
             // 
-            this.txtDH2Drive.Location = new System.Drawing.Point(178, 20);
+            this.txtDH2Drive.Location = new System.Drawing.Point(8, 46);
             this.txtDH2Drive.Name = "txtDH2Drive";
             this.txtDH2Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDH2NE
             // 
-            this.txtDH2NE.Location = new System.Drawing.Point(348, 20);
+            this.txtDH2NE.Location = new System.Drawing.Point(8, 82);
             this.txtDH2NE.Name = "txtDH2NE";
             this.txtDH2NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDH2PE
             // 
-            this.txtDH2PE.Location = new System.Drawing.Point(8, 46);
+            this.txtDH2PE.Location = new System.Drawing.Point(8, 118);
             this.txtDH2PE.Name = "txtDH2PE";
             this.txtDH2PE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1210,7 +1333,7 @@ namespace CameraControlApp
             // 
             // sldDH2NE
             // 
-            this.sldDH2NE.Location = new System.Drawing.Point(348, 46);
+            this.sldDH2NE.Location = new System.Drawing.Point(178, 82);
             this.sldDH2NE.Name = "sldDH2NE";
             this.sldDH2NE.AutoSize = false;
             this.sldDH2NE.Size = new System.Drawing.Size(160, 30);
@@ -1219,7 +1342,7 @@ namespace CameraControlApp
             // 
             // sldDH2PE
             // 
-            this.sldDH2PE.Location = new System.Drawing.Point(8, 82);
+            this.sldDH2PE.Location = new System.Drawing.Point(178, 118);
             this.sldDH2PE.Name = "sldDH2PE";
             this.sldDH2PE.AutoSize = false;
             this.sldDH2PE.Size = new System.Drawing.Size(160, 30);
@@ -1235,10 +1358,11 @@ namespace CameraControlApp
             this.groupBox15.Controls.Add(this.sldCH2Drive);
             this.groupBox15.Controls.Add(this.sldCH2NE);
             this.groupBox15.Controls.Add(this.sldCH2PE);
-            this.groupBox15.Location = new System.Drawing.Point(12, 936);
+            this.groupBox15.Controls.Add(this.chkCH2Mask);
+            this.groupBox15.Location = new System.Drawing.Point(12, 924);
             this.groupBox15.Name = "groupBox15";
-            this.groupBox15.Size = new System.Drawing.Size(526, 124);
-            this.groupBox15.Text = "Group Box15";
+            this.groupBox15.Size = new System.Drawing.Size(356, 160);
+            this.groupBox15.Text = "C H2";
             // 
             // chkCH2Pol
             // 
@@ -1251,19 +1375,19 @@ namespace CameraControlApp
             // 
             // txtCH2Drive
             // 
-            this.txtCH2Drive.Location = new System.Drawing.Point(178, 20);
+            this.txtCH2Drive.Location = new System.Drawing.Point(8, 46);
             this.txtCH2Drive.Name = "txtCH2Drive";
             this.txtCH2Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCH2NE
             // 
-            this.txtCH2NE.Location = new System.Drawing.Point(348, 20);
+            this.txtCH2NE.Location = new System.Drawing.Point(8, 82);
             this.txtCH2NE.Name = "txtCH2NE";
             this.txtCH2NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCH2PE
             // 
-            this.txtCH2PE.Location = new System.Drawing.Point(8, 46);
+            this.txtCH2PE.Location = new System.Drawing.Point(8, 118);
             this.txtCH2PE.Name = "txtCH2PE";
             this.txtCH2PE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1278,7 +1402,7 @@ namespace CameraControlApp
             // 
             // sldCH2NE
             // 
-            this.sldCH2NE.Location = new System.Drawing.Point(348, 46);
+            this.sldCH2NE.Location = new System.Drawing.Point(178, 82);
             this.sldCH2NE.Name = "sldCH2NE";
             this.sldCH2NE.AutoSize = false;
             this.sldCH2NE.Size = new System.Drawing.Size(160, 30);
@@ -1287,7 +1411,7 @@ namespace CameraControlApp
             // 
             // sldCH2PE
             // 
-            this.sldCH2PE.Location = new System.Drawing.Point(8, 82);
+            this.sldCH2PE.Location = new System.Drawing.Point(178, 118);
             this.sldCH2PE.Name = "sldCH2PE";
             this.sldCH2PE.AutoSize = false;
             this.sldCH2PE.Size = new System.Drawing.Size(160, 30);
@@ -1303,17 +1427,11 @@ namespace CameraControlApp
             this.groupBox16.Controls.Add(this.sldBH2Drive);
             this.groupBox16.Controls.Add(this.sldBH2NE);
             this.groupBox16.Controls.Add(this.sldBH2PE);
-            this.groupBox16.Controls.Add(this.chkAH2Pol);
-            this.groupBox16.Controls.Add(this.txtAH2Drive);
-            this.groupBox16.Controls.Add(this.txtAH2NE);
-            this.groupBox16.Controls.Add(this.txtAH2PE);
-            this.groupBox16.Controls.Add(this.sldAH2Drive);
-            this.groupBox16.Controls.Add(this.sldAH2NE);
-            this.groupBox16.Controls.Add(this.sldAH2PE);
-            this.groupBox16.Location = new System.Drawing.Point(546, 936);
+            this.groupBox16.Controls.Add(this.chkBH2Mask);
+            this.groupBox16.Location = new System.Drawing.Point(740, 588);
             this.groupBox16.Name = "groupBox16";
-            this.groupBox16.Size = new System.Drawing.Size(526, 196);
-            this.groupBox16.Text = "Group Box16";
+            this.groupBox16.Size = new System.Drawing.Size(356, 160);
+            this.groupBox16.Text = "B H2";
             this.groupBox16.Enter += new System.EventHandler(this.groupBox16_Enter);
             // 
             // chkBH2Pol
@@ -1327,19 +1445,19 @@ namespace CameraControlApp
             // 
             // txtBH2Drive
             // 
-            this.txtBH2Drive.Location = new System.Drawing.Point(178, 20);
+            this.txtBH2Drive.Location = new System.Drawing.Point(8, 46);
             this.txtBH2Drive.Name = "txtBH2Drive";
             this.txtBH2Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBH2NE
             // 
-            this.txtBH2NE.Location = new System.Drawing.Point(348, 20);
+            this.txtBH2NE.Location = new System.Drawing.Point(8, 82);
             this.txtBH2NE.Name = "txtBH2NE";
             this.txtBH2NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBH2PE
             // 
-            this.txtBH2PE.Location = new System.Drawing.Point(8, 46);
+            this.txtBH2PE.Location = new System.Drawing.Point(8, 118);
             this.txtBH2PE.Name = "txtBH2PE";
             this.txtBH2PE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1354,7 +1472,7 @@ namespace CameraControlApp
             // 
             // sldBH2NE
             // 
-            this.sldBH2NE.Location = new System.Drawing.Point(348, 46);
+            this.sldBH2NE.Location = new System.Drawing.Point(178, 82);
             this.sldBH2NE.Name = "sldBH2NE";
             this.sldBH2NE.AutoSize = false;
             this.sldBH2NE.Size = new System.Drawing.Size(160, 30);
@@ -1363,16 +1481,31 @@ namespace CameraControlApp
             // 
             // sldBH2PE
             // 
-            this.sldBH2PE.Location = new System.Drawing.Point(8, 82);
+            this.sldBH2PE.Location = new System.Drawing.Point(178, 118);
             this.sldBH2PE.Name = "sldBH2PE";
             this.sldBH2PE.AutoSize = false;
             this.sldBH2PE.Size = new System.Drawing.Size(160, 30);
             this.sldBH2PE.TickStyle = System.Windows.Forms.TickStyle.None;
             this.sldBH2PE.Scroll += new System.EventHandler(this.sldBH2PE_Scroll);
             // 
+            // groupBox17
+            // 
+            this.groupBox17.Controls.Add(this.chkAH2Pol);
+            this.groupBox17.Controls.Add(this.txtAH2Drive);
+            this.groupBox17.Controls.Add(this.txtAH2NE);
+            this.groupBox17.Controls.Add(this.txtAH2PE);
+            this.groupBox17.Controls.Add(this.sldAH2Drive);
+            this.groupBox17.Controls.Add(this.sldAH2NE);
+            this.groupBox17.Controls.Add(this.sldAH2PE);
+            this.groupBox17.Controls.Add(this.chkAH2Mask);
+            this.groupBox17.Location = new System.Drawing.Point(376, 420);
+            this.groupBox17.Name = "groupBox17";
+            this.groupBox17.Size = new System.Drawing.Size(356, 160);
+            this.groupBox17.Text = "A H2";
+            // 
             // chkAH2Pol
             // 
-            this.chkAH2Pol.Location = new System.Drawing.Point(178, 82);
+            this.chkAH2Pol.Location = new System.Drawing.Point(8, 20);
             this.chkAH2Pol.Name = "chkAH2Pol";
             this.chkAH2Pol.AutoSize = false;
             this.chkAH2Pol.Size = new System.Drawing.Size(160, 20);
@@ -1381,25 +1514,25 @@ namespace CameraControlApp
             // 
             // txtAH2Drive
             // 
-            this.txtAH2Drive.Location = new System.Drawing.Point(348, 82);
+            this.txtAH2Drive.Location = new System.Drawing.Point(8, 46);
             this.txtAH2Drive.Name = "txtAH2Drive";
             this.txtAH2Drive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtAH2NE
             // 
-            this.txtAH2NE.Location = new System.Drawing.Point(8, 118);
+            this.txtAH2NE.Location = new System.Drawing.Point(8, 82);
             this.txtAH2NE.Name = "txtAH2NE";
             this.txtAH2NE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtAH2PE
             // 
-            this.txtAH2PE.Location = new System.Drawing.Point(178, 118);
+            this.txtAH2PE.Location = new System.Drawing.Point(8, 118);
             this.txtAH2PE.Name = "txtAH2PE";
             this.txtAH2PE.Size = new System.Drawing.Size(100, 20);
             // 
             // sldAH2Drive
             // 
-            this.sldAH2Drive.Location = new System.Drawing.Point(348, 118);
+            this.sldAH2Drive.Location = new System.Drawing.Point(178, 46);
             this.sldAH2Drive.Name = "sldAH2Drive";
             this.sldAH2Drive.AutoSize = false;
             this.sldAH2Drive.Size = new System.Drawing.Size(160, 30);
@@ -1408,7 +1541,7 @@ namespace CameraControlApp
             // 
             // sldAH2NE
             // 
-            this.sldAH2NE.Location = new System.Drawing.Point(8, 154);
+            this.sldAH2NE.Location = new System.Drawing.Point(178, 82);
             this.sldAH2NE.Name = "sldAH2NE";
             this.sldAH2NE.AutoSize = false;
             this.sldAH2NE.Size = new System.Drawing.Size(160, 30);
@@ -1417,7 +1550,7 @@ namespace CameraControlApp
             // 
             // sldAH2PE
             // 
-            this.sldAH2PE.Location = new System.Drawing.Point(178, 154);
+            this.sldAH2PE.Location = new System.Drawing.Point(178, 118);
             this.sldAH2PE.Name = "sldAH2PE";
             this.sldAH2PE.AutoSize = false;
             this.sldAH2PE.Size = new System.Drawing.Size(160, 30);
@@ -1433,10 +1566,11 @@ namespace CameraControlApp
             this.groupBox18.Controls.Add(this.sldDHLDrive);
             this.groupBox18.Controls.Add(this.sldDHLNE);
             this.groupBox18.Controls.Add(this.sldDHLPE);
-            this.groupBox18.Location = new System.Drawing.Point(12, 1140);
+            this.groupBox18.Controls.Add(this.chkDHLMask);
+            this.groupBox18.Location = new System.Drawing.Point(740, 1092);
             this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(526, 124);
-            this.groupBox18.Text = "Group Box18";
+            this.groupBox18.Size = new System.Drawing.Size(356, 160);
+            this.groupBox18.Text = "D HL";
             // 
             // chkDHLPol
             // 
@@ -1449,19 +1583,19 @@ namespace CameraControlApp
             // 
             // txtDHLDrive
             // 
-            this.txtDHLDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtDHLDrive.Location = new System.Drawing.Point(8, 46);
             this.txtDHLDrive.Name = "txtDHLDrive";
             this.txtDHLDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDHLNE
             // 
-            this.txtDHLNE.Location = new System.Drawing.Point(348, 20);
+            this.txtDHLNE.Location = new System.Drawing.Point(8, 82);
             this.txtDHLNE.Name = "txtDHLNE";
             this.txtDHLNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtDHLPE
             // 
-            this.txtDHLPE.Location = new System.Drawing.Point(8, 46);
+            this.txtDHLPE.Location = new System.Drawing.Point(8, 118);
             this.txtDHLPE.Name = "txtDHLPE";
             this.txtDHLPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1476,7 +1610,7 @@ namespace CameraControlApp
             // 
             // sldDHLNE
             // 
-            this.sldDHLNE.Location = new System.Drawing.Point(348, 46);
+            this.sldDHLNE.Location = new System.Drawing.Point(178, 82);
             this.sldDHLNE.Name = "sldDHLNE";
             this.sldDHLNE.AutoSize = false;
             this.sldDHLNE.Size = new System.Drawing.Size(160, 30);
@@ -1485,7 +1619,7 @@ namespace CameraControlApp
             // 
             // sldDHLPE
             // 
-            this.sldDHLPE.Location = new System.Drawing.Point(8, 82);
+            this.sldDHLPE.Location = new System.Drawing.Point(178, 118);
             this.sldDHLPE.Name = "sldDHLPE";
             this.sldDHLPE.AutoSize = false;
             this.sldDHLPE.Size = new System.Drawing.Size(160, 30);
@@ -1501,10 +1635,11 @@ namespace CameraControlApp
             this.groupBox19.Controls.Add(this.sldCHLDrive);
             this.groupBox19.Controls.Add(this.sldCHLNE);
             this.groupBox19.Controls.Add(this.sldCHLPE);
-            this.groupBox19.Location = new System.Drawing.Point(546, 1140);
+            this.groupBox19.Controls.Add(this.chkCHLMask);
+            this.groupBox19.Location = new System.Drawing.Point(376, 924);
             this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(526, 124);
-            this.groupBox19.Text = "Group Box19";
+            this.groupBox19.Size = new System.Drawing.Size(356, 160);
+            this.groupBox19.Text = "C HL";
             // 
             // chkCHLPol
             // 
@@ -1517,19 +1652,19 @@ namespace CameraControlApp
             // 
             // txtCHLDrive
             // 
-            this.txtCHLDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtCHLDrive.Location = new System.Drawing.Point(8, 46);
             this.txtCHLDrive.Name = "txtCHLDrive";
             this.txtCHLDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCHLNE
             // 
-            this.txtCHLNE.Location = new System.Drawing.Point(348, 20);
+            this.txtCHLNE.Location = new System.Drawing.Point(8, 82);
             this.txtCHLNE.Name = "txtCHLNE";
             this.txtCHLNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCHLPE
             // 
-            this.txtCHLPE.Location = new System.Drawing.Point(8, 46);
+            this.txtCHLPE.Location = new System.Drawing.Point(8, 118);
             this.txtCHLPE.Name = "txtCHLPE";
             this.txtCHLPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1544,7 +1679,7 @@ namespace CameraControlApp
             // 
             // sldCHLNE
             // 
-            this.sldCHLNE.Location = new System.Drawing.Point(348, 46);
+            this.sldCHLNE.Location = new System.Drawing.Point(178, 82);
             this.sldCHLNE.Name = "sldCHLNE";
             this.sldCHLNE.AutoSize = false;
             this.sldCHLNE.Size = new System.Drawing.Size(160, 30);
@@ -1553,7 +1688,7 @@ namespace CameraControlApp
             // 
             // sldCHLPE
             // 
-            this.sldCHLPE.Location = new System.Drawing.Point(8, 82);
+            this.sldCHLPE.Location = new System.Drawing.Point(178, 118);
             this.sldCHLPE.Name = "sldCHLPE";
             this.sldCHLPE.AutoSize = false;
             this.sldCHLPE.Size = new System.Drawing.Size(160, 30);
@@ -1569,10 +1704,11 @@ namespace CameraControlApp
             this.groupBox20.Controls.Add(this.sldBHLDrive);
             this.groupBox20.Controls.Add(this.sldBHLNE);
             this.groupBox20.Controls.Add(this.sldBHLPE);
-            this.groupBox20.Location = new System.Drawing.Point(12, 1272);
+            this.groupBox20.Controls.Add(this.chkBHLMask);
+            this.groupBox20.Location = new System.Drawing.Point(12, 756);
             this.groupBox20.Name = "groupBox20";
-            this.groupBox20.Size = new System.Drawing.Size(526, 124);
-            this.groupBox20.Text = "Group Box20";
+            this.groupBox20.Size = new System.Drawing.Size(356, 160);
+            this.groupBox20.Text = "B HL";
             // 
             // chkBHLPol
             // 
@@ -1585,19 +1721,19 @@ namespace CameraControlApp
             // 
             // txtBHLDrive
             // 
-            this.txtBHLDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtBHLDrive.Location = new System.Drawing.Point(8, 46);
             this.txtBHLDrive.Name = "txtBHLDrive";
             this.txtBHLDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBHLNE
             // 
-            this.txtBHLNE.Location = new System.Drawing.Point(348, 20);
+            this.txtBHLNE.Location = new System.Drawing.Point(8, 82);
             this.txtBHLNE.Name = "txtBHLNE";
             this.txtBHLNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtBHLPE
             // 
-            this.txtBHLPE.Location = new System.Drawing.Point(8, 46);
+            this.txtBHLPE.Location = new System.Drawing.Point(8, 118);
             this.txtBHLPE.Name = "txtBHLPE";
             this.txtBHLPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1612,7 +1748,7 @@ namespace CameraControlApp
             // 
             // sldBHLNE
             // 
-            this.sldBHLNE.Location = new System.Drawing.Point(348, 46);
+            this.sldBHLNE.Location = new System.Drawing.Point(178, 82);
             this.sldBHLNE.Name = "sldBHLNE";
             this.sldBHLNE.AutoSize = false;
             this.sldBHLNE.Size = new System.Drawing.Size(160, 30);
@@ -1621,7 +1757,7 @@ namespace CameraControlApp
             // 
             // sldBHLPE
             // 
-            this.sldBHLPE.Location = new System.Drawing.Point(8, 82);
+            this.sldBHLPE.Location = new System.Drawing.Point(178, 118);
             this.sldBHLPE.Name = "sldBHLPE";
             this.sldBHLPE.AutoSize = false;
             this.sldBHLPE.Size = new System.Drawing.Size(160, 30);
@@ -1637,54 +1773,11 @@ namespace CameraControlApp
             this.groupBox21.Controls.Add(this.sldAHLDrive);
             this.groupBox21.Controls.Add(this.sldAHLNE);
             this.groupBox21.Controls.Add(this.sldAHLPE);
-            this.groupBox21.Controls.Add(this.chkBRGMask);
-            this.groupBox21.Controls.Add(this.chkCRGMask);
-            this.groupBox21.Controls.Add(this.chkDRGMask);
-            this.groupBox21.Controls.Add(this.chkDH1Mask);
-            this.groupBox21.Controls.Add(this.chkCH1Mask);
-            this.groupBox21.Controls.Add(this.chkBH1Mask);
-            this.groupBox21.Controls.Add(this.chkAH1Mask);
-            this.groupBox21.Controls.Add(this.chkDH2mask);
-            this.groupBox21.Controls.Add(this.chkCH2Mask);
-            this.groupBox21.Controls.Add(this.chkBH2Mask);
-            this.groupBox21.Controls.Add(this.chkAH2Mask);
-            this.groupBox21.Controls.Add(this.chkDHLMask);
-            this.groupBox21.Controls.Add(this.chkCHLMask);
-            this.groupBox21.Controls.Add(this.chkBHLMask);
             this.groupBox21.Controls.Add(this.chkAHLMask);
-            this.groupBox21.Controls.Add(this.cmdCopyUser2Factory);
-            this.groupBox21.Controls.Add(this.cmdSaveState);
-            this.groupBox21.Controls.Add(this.cmdReloadFromEEPROM);
-            this.groupBox21.Controls.Add(this.cmdRefresh);
-            this.groupBox21.Controls.Add(this.radioCDCGain9);
-            this.groupBox21.Controls.Add(this.radioCDCGain6);
-            this.groupBox21.Controls.Add(this.radioCDCGain0);
-            this.groupBox21.Controls.Add(this.radioCDCGain3);
-            this.groupBox21.Controls.Add(this.cmdSoftTrigger);
-            this.groupBox21.Controls.Add(this.cmdUpdate);
-            this.groupBox21.Controls.Add(this.chkX2);
-            this.groupBox21.Controls.Add(this.textYLoc);
-            this.groupBox21.Controls.Add(this.textXLoc);
-            this.groupBox21.Controls.Add(this.radioOSDSerdes);
-            this.groupBox21.Controls.Add(this.radioOSDFrmCnt);
-            this.groupBox21.Controls.Add(this.radioOSDRevision);
-            this.groupBox21.Controls.Add(this.radioOSDRaster);
-            this.groupBox21.Controls.Add(this.radioOSDDetector);
-            this.groupBox21.Controls.Add(this.radioOSDDisable);
-            this.groupBox21.Controls.Add(this.cmdRead);
-            this.groupBox21.Controls.Add(this.cmdWrite);
-            this.groupBox21.Controls.Add(this.txtClock_Rate);
-            this.groupBox21.Controls.Add(this.txtFPGARev);
-            this.groupBox21.Controls.Add(this.txtMicro);
-            this.groupBox21.Controls.Add(this.txtHardwareRev);
-            this.groupBox21.Controls.Add(this.txtModel);
-            this.groupBox21.Controls.Add(this.txtSubstrate);
-            this.groupBox21.Controls.Add(this.txtSensorSN);
-            this.groupBox21.Controls.Add(this.txtSN);
-            this.groupBox21.Location = new System.Drawing.Point(546, 1272);
+            this.groupBox21.Location = new System.Drawing.Point(740, 420);
             this.groupBox21.Name = "groupBox21";
-            this.groupBox21.Size = new System.Drawing.Size(526, 503);
-            this.groupBox21.Text = "Group Box21";
+            this.groupBox21.Size = new System.Drawing.Size(356, 160);
+            this.groupBox21.Text = "A HL";
             // 
             // chkAHLPol
             // 
@@ -1697,19 +1790,19 @@ namespace CameraControlApp
             // 
             // txtAHLDrive
             // 
-            this.txtAHLDrive.Location = new System.Drawing.Point(178, 20);
+            this.txtAHLDrive.Location = new System.Drawing.Point(8, 46);
             this.txtAHLDrive.Name = "txtAHLDrive";
             this.txtAHLDrive.Size = new System.Drawing.Size(100, 20);
             // 
             // txtAHLNE
             // 
-            this.txtAHLNE.Location = new System.Drawing.Point(348, 20);
+            this.txtAHLNE.Location = new System.Drawing.Point(8, 82);
             this.txtAHLNE.Name = "txtAHLNE";
             this.txtAHLNE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtAHLPE
             // 
-            this.txtAHLPE.Location = new System.Drawing.Point(8, 46);
+            this.txtAHLPE.Location = new System.Drawing.Point(8, 118);
             this.txtAHLPE.Name = "txtAHLPE";
             this.txtAHLPE.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1724,7 +1817,7 @@ namespace CameraControlApp
             // 
             // sldAHLNE
             // 
-            this.sldAHLNE.Location = new System.Drawing.Point(348, 46);
+            this.sldAHLNE.Location = new System.Drawing.Point(178, 82);
             this.sldAHLNE.Name = "sldAHLNE";
             this.sldAHLNE.AutoSize = false;
             this.sldAHLNE.Size = new System.Drawing.Size(160, 30);
@@ -1733,7 +1826,7 @@ namespace CameraControlApp
             // 
             // sldAHLPE
             // 
-            this.sldAHLPE.Location = new System.Drawing.Point(8, 82);
+            this.sldAHLPE.Location = new System.Drawing.Point(178, 118);
             this.sldAHLPE.Name = "sldAHLPE";
             this.sldAHLPE.AutoSize = false;
             this.sldAHLPE.Size = new System.Drawing.Size(160, 30);
@@ -1742,7 +1835,7 @@ namespace CameraControlApp
             // 
             // chkBRGMask
             // 
-            this.chkBRGMask.Location = new System.Drawing.Point(178, 82);
+            this.chkBRGMask.Location = new System.Drawing.Point(178, 20);
             this.chkBRGMask.Name = "chkBRGMask";
             this.chkBRGMask.AutoSize = false;
             this.chkBRGMask.Size = new System.Drawing.Size(160, 20);
@@ -1751,7 +1844,7 @@ namespace CameraControlApp
             // 
             // chkCRGMask
             // 
-            this.chkCRGMask.Location = new System.Drawing.Point(348, 82);
+            this.chkCRGMask.Location = new System.Drawing.Point(178, 20);
             this.chkCRGMask.Name = "chkCRGMask";
             this.chkCRGMask.AutoSize = false;
             this.chkCRGMask.Size = new System.Drawing.Size(160, 20);
@@ -1760,7 +1853,7 @@ namespace CameraControlApp
             // 
             // chkDRGMask
             // 
-            this.chkDRGMask.Location = new System.Drawing.Point(8, 118);
+            this.chkDRGMask.Location = new System.Drawing.Point(178, 20);
             this.chkDRGMask.Name = "chkDRGMask";
             this.chkDRGMask.AutoSize = false;
             this.chkDRGMask.Size = new System.Drawing.Size(160, 20);
@@ -1769,7 +1862,7 @@ namespace CameraControlApp
             // 
             // chkDH1Mask
             // 
-            this.chkDH1Mask.Location = new System.Drawing.Point(178, 118);
+            this.chkDH1Mask.Location = new System.Drawing.Point(178, 20);
             this.chkDH1Mask.Name = "chkDH1Mask";
             this.chkDH1Mask.AutoSize = false;
             this.chkDH1Mask.Size = new System.Drawing.Size(160, 20);
@@ -1778,7 +1871,7 @@ namespace CameraControlApp
             // 
             // chkCH1Mask
             // 
-            this.chkCH1Mask.Location = new System.Drawing.Point(348, 118);
+            this.chkCH1Mask.Location = new System.Drawing.Point(178, 20);
             this.chkCH1Mask.Name = "chkCH1Mask";
             this.chkCH1Mask.AutoSize = false;
             this.chkCH1Mask.Size = new System.Drawing.Size(160, 20);
@@ -1787,7 +1880,7 @@ namespace CameraControlApp
             // 
             // chkBH1Mask
             // 
-            this.chkBH1Mask.Location = new System.Drawing.Point(8, 144);
+            this.chkBH1Mask.Location = new System.Drawing.Point(178, 20);
             this.chkBH1Mask.Name = "chkBH1Mask";
             this.chkBH1Mask.AutoSize = false;
             this.chkBH1Mask.Size = new System.Drawing.Size(160, 20);
@@ -1795,7 +1888,7 @@ namespace CameraControlApp
             // 
             // chkAH1Mask
             // 
-            this.chkAH1Mask.Location = new System.Drawing.Point(178, 144);
+            this.chkAH1Mask.Location = new System.Drawing.Point(178, 20);
             this.chkAH1Mask.Name = "chkAH1Mask";
             this.chkAH1Mask.AutoSize = false;
             this.chkAH1Mask.Size = new System.Drawing.Size(160, 20);
@@ -1804,7 +1897,7 @@ namespace CameraControlApp
             // 
             // chkDH2mask
             // 
-            this.chkDH2mask.Location = new System.Drawing.Point(348, 144);
+            this.chkDH2mask.Location = new System.Drawing.Point(178, 20);
             this.chkDH2mask.Name = "chkDH2mask";
             this.chkDH2mask.AutoSize = false;
             this.chkDH2mask.Size = new System.Drawing.Size(160, 20);
@@ -1813,7 +1906,7 @@ namespace CameraControlApp
             // 
             // chkCH2Mask
             // 
-            this.chkCH2Mask.Location = new System.Drawing.Point(8, 170);
+            this.chkCH2Mask.Location = new System.Drawing.Point(178, 20);
             this.chkCH2Mask.Name = "chkCH2Mask";
             this.chkCH2Mask.AutoSize = false;
             this.chkCH2Mask.Size = new System.Drawing.Size(160, 20);
@@ -1822,7 +1915,7 @@ namespace CameraControlApp
             // 
             // chkBH2Mask
             // 
-            this.chkBH2Mask.Location = new System.Drawing.Point(178, 170);
+            this.chkBH2Mask.Location = new System.Drawing.Point(178, 20);
             this.chkBH2Mask.Name = "chkBH2Mask";
             this.chkBH2Mask.AutoSize = false;
             this.chkBH2Mask.Size = new System.Drawing.Size(160, 20);
@@ -1831,7 +1924,7 @@ namespace CameraControlApp
             // 
             // chkAH2Mask
             // 
-            this.chkAH2Mask.Location = new System.Drawing.Point(348, 170);
+            this.chkAH2Mask.Location = new System.Drawing.Point(178, 20);
             this.chkAH2Mask.Name = "chkAH2Mask";
             this.chkAH2Mask.AutoSize = false;
             this.chkAH2Mask.Size = new System.Drawing.Size(160, 20);
@@ -1840,7 +1933,7 @@ namespace CameraControlApp
             // 
             // chkDHLMask
             // 
-            this.chkDHLMask.Location = new System.Drawing.Point(8, 196);
+            this.chkDHLMask.Location = new System.Drawing.Point(178, 20);
             this.chkDHLMask.Name = "chkDHLMask";
             this.chkDHLMask.AutoSize = false;
             this.chkDHLMask.Size = new System.Drawing.Size(160, 20);
@@ -1849,7 +1942,7 @@ namespace CameraControlApp
             // 
             // chkCHLMask
             // 
-            this.chkCHLMask.Location = new System.Drawing.Point(178, 196);
+            this.chkCHLMask.Location = new System.Drawing.Point(178, 20);
             this.chkCHLMask.Name = "chkCHLMask";
             this.chkCHLMask.AutoSize = false;
             this.chkCHLMask.Size = new System.Drawing.Size(160, 20);
@@ -1858,7 +1951,7 @@ namespace CameraControlApp
             // 
             // chkBHLMask
             // 
-            this.chkBHLMask.Location = new System.Drawing.Point(348, 196);
+            this.chkBHLMask.Location = new System.Drawing.Point(178, 20);
             this.chkBHLMask.Name = "chkBHLMask";
             this.chkBHLMask.AutoSize = false;
             this.chkBHLMask.Size = new System.Drawing.Size(160, 20);
@@ -1867,16 +1960,27 @@ namespace CameraControlApp
             // 
             // chkAHLMask
             // 
-            this.chkAHLMask.Location = new System.Drawing.Point(8, 222);
+            this.chkAHLMask.Location = new System.Drawing.Point(178, 20);
             this.chkAHLMask.Name = "chkAHLMask";
             this.chkAHLMask.AutoSize = false;
             this.chkAHLMask.Size = new System.Drawing.Size(160, 20);
             this.chkAHLMask.Text = "AHL Mask";
             this.chkAHLMask.CheckedChanged += new System.EventHandler(this.chkAHLMask_CheckedChanged);
             // 
+            // groupBox22
+            // 
+            this.groupBox22.Controls.Add(this.cmdCopyUser2Factory);
+            this.groupBox22.Controls.Add(this.cmdSaveState);
+            this.groupBox22.Controls.Add(this.cmdReloadFromEEPROM);
+            this.groupBox22.Controls.Add(this.cmdRefresh);
+            this.groupBox22.Location = new System.Drawing.Point(12, 1260);
+            this.groupBox22.Name = "groupBox22";
+            this.groupBox22.Size = new System.Drawing.Size(356, 84);
+            this.groupBox22.Text = "Settings";
+            // 
             // cmdCopyUser2Factory
             // 
-            this.cmdCopyUser2Factory.Location = new System.Drawing.Point(178, 222);
+            this.cmdCopyUser2Factory.Location = new System.Drawing.Point(8, 20);
             this.cmdCopyUser2Factory.Name = "cmdCopyUser2Factory";
             this.cmdCopyUser2Factory.Size = new System.Drawing.Size(150, 23);
             this.cmdCopyUser2Factory.Text = "Copy User2 Factory";
@@ -1884,7 +1988,7 @@ namespace CameraControlApp
             // 
             // cmdSaveState
             // 
-            this.cmdSaveState.Location = new System.Drawing.Point(348, 222);
+            this.cmdSaveState.Location = new System.Drawing.Point(178, 20);
             this.cmdSaveState.Name = "cmdSaveState";
             this.cmdSaveState.Size = new System.Drawing.Size(150, 23);
             this.cmdSaveState.Text = "Save State";
@@ -1892,7 +1996,7 @@ namespace CameraControlApp
             // 
             // cmdReloadFromEEPROM
             // 
-            this.cmdReloadFromEEPROM.Location = new System.Drawing.Point(8, 251);
+            this.cmdReloadFromEEPROM.Location = new System.Drawing.Point(8, 49);
             this.cmdReloadFromEEPROM.Name = "cmdReloadFromEEPROM";
             this.cmdReloadFromEEPROM.Size = new System.Drawing.Size(150, 23);
             this.cmdReloadFromEEPROM.Text = "Reload From EEPROM";
@@ -1900,15 +2004,26 @@ namespace CameraControlApp
             // 
             // cmdRefresh
             // 
-            this.cmdRefresh.Location = new System.Drawing.Point(178, 251);
+            this.cmdRefresh.Location = new System.Drawing.Point(178, 49);
             this.cmdRefresh.Name = "cmdRefresh";
             this.cmdRefresh.Size = new System.Drawing.Size(150, 23);
             this.cmdRefresh.Text = "Refresh";
             this.cmdRefresh.Click += new System.EventHandler(this.cmdRefresh_Click);
             // 
+            // CDSGroup
+            // 
+            this.CDSGroup.Controls.Add(this.radioCDCGain9);
+            this.CDSGroup.Controls.Add(this.radioCDCGain6);
+            this.CDSGroup.Controls.Add(this.radioCDCGain0);
+            this.CDSGroup.Controls.Add(this.radioCDCGain3);
+            this.CDSGroup.Location = new System.Drawing.Point(376, 1260);
+            this.CDSGroup.Name = "CDSGroup";
+            this.CDSGroup.Size = new System.Drawing.Size(356, 78);
+            this.CDSGroup.Text = "CDS Gain";
+            // 
             // radioCDCGain9
             // 
-            this.radioCDCGain9.Location = new System.Drawing.Point(348, 251);
+            this.radioCDCGain9.Location = new System.Drawing.Point(8, 20);
             this.radioCDCGain9.Name = "radioCDCGain9";
             this.radioCDCGain9.AutoSize = false;
             this.radioCDCGain9.Size = new System.Drawing.Size(160, 20);
@@ -1917,7 +2032,7 @@ namespace CameraControlApp
             // 
             // radioCDCGain6
             // 
-            this.radioCDCGain6.Location = new System.Drawing.Point(8, 280);
+            this.radioCDCGain6.Location = new System.Drawing.Point(178, 20);
             this.radioCDCGain6.Name = "radioCDCGain6";
             this.radioCDCGain6.AutoSize = false;
             this.radioCDCGain6.Size = new System.Drawing.Size(160, 20);
@@ -1926,7 +2041,7 @@ namespace CameraControlApp
             // 
             // radioCDCGain0
             // 
-            this.radioCDCGain0.Location = new System.Drawing.Point(178, 280);
+            this.radioCDCGain0.Location = new System.Drawing.Point(8, 46);
             this.radioCDCGain0.Name = "radioCDCGain0";
             this.radioCDCGain0.AutoSize = false;
             this.radioCDCGain0.Size = new System.Drawing.Size(160, 20);
@@ -1935,16 +2050,34 @@ namespace CameraControlApp
             // 
             // radioCDCGain3
             // 
-            this.radioCDCGain3.Location = new System.Drawing.Point(348, 280);
+            this.radioCDCGain3.Location = new System.Drawing.Point(178, 46);
             this.radioCDCGain3.Name = "radioCDCGain3";
             this.radioCDCGain3.AutoSize = false;
             this.radioCDCGain3.Size = new System.Drawing.Size(160, 20);
             this.radioCDCGain3.Text = "Radio CDC Gain3";
             this.radioCDCGain3.CheckedChanged += new System.EventHandler(this.radioCDCGain3_CheckedChanged);
             // 
+            // groupBox23
+            // 
+            this.groupBox23.Controls.Add(this.cmdSoftTrigger);
+            this.groupBox23.Controls.Add(this.cmdUpdate);
+            this.groupBox23.Controls.Add(this.chkX2);
+            this.groupBox23.Controls.Add(this.textYLoc);
+            this.groupBox23.Controls.Add(this.textXLoc);
+            this.groupBox23.Controls.Add(this.radioOSDSerdes);
+            this.groupBox23.Controls.Add(this.radioOSDFrmCnt);
+            this.groupBox23.Controls.Add(this.radioOSDRevision);
+            this.groupBox23.Controls.Add(this.radioOSDRaster);
+            this.groupBox23.Controls.Add(this.radioOSDDetector);
+            this.groupBox23.Controls.Add(this.radioOSDDisable);
+            this.groupBox23.Location = new System.Drawing.Point(740, 1260);
+            this.groupBox23.Name = "groupBox23";
+            this.groupBox23.Size = new System.Drawing.Size(356, 185);
+            this.groupBox23.Text = "OSD";
+            // 
             // cmdSoftTrigger
             // 
-            this.cmdSoftTrigger.Location = new System.Drawing.Point(8, 306);
+            this.cmdSoftTrigger.Location = new System.Drawing.Point(8, 46);
             this.cmdSoftTrigger.Name = "cmdSoftTrigger";
             this.cmdSoftTrigger.Size = new System.Drawing.Size(150, 23);
             this.cmdSoftTrigger.Text = "Soft Trigger";
@@ -1952,7 +2085,7 @@ namespace CameraControlApp
             // 
             // cmdUpdate
             // 
-            this.cmdUpdate.Location = new System.Drawing.Point(178, 306);
+            this.cmdUpdate.Location = new System.Drawing.Point(178, 46);
             this.cmdUpdate.Name = "cmdUpdate";
             this.cmdUpdate.Size = new System.Drawing.Size(150, 23);
             this.cmdUpdate.Text = "Update";
@@ -1960,7 +2093,7 @@ namespace CameraControlApp
             // 
             // chkX2
             // 
-            this.chkX2.Location = new System.Drawing.Point(348, 306);
+            this.chkX2.Location = new System.Drawing.Point(8, 20);
             this.chkX2.Name = "chkX2";
             this.chkX2.AutoSize = false;
             this.chkX2.Size = new System.Drawing.Size(160, 20);
@@ -1969,19 +2102,19 @@ namespace CameraControlApp
             // 
             // textYLoc
             // 
-            this.textYLoc.Location = new System.Drawing.Point(8, 335);
+            this.textYLoc.Location = new System.Drawing.Point(8, 75);
             this.textYLoc.Name = "textYLoc";
             this.textYLoc.Size = new System.Drawing.Size(100, 20);
             // 
             // textXLoc
             // 
-            this.textXLoc.Location = new System.Drawing.Point(178, 335);
+            this.textXLoc.Location = new System.Drawing.Point(178, 75);
             this.textXLoc.Name = "textXLoc";
             this.textXLoc.Size = new System.Drawing.Size(100, 20);
             // 
             // radioOSDSerdes
             // 
-            this.radioOSDSerdes.Location = new System.Drawing.Point(348, 335);
+            this.radioOSDSerdes.Location = new System.Drawing.Point(8, 101);
             this.radioOSDSerdes.Name = "radioOSDSerdes";
             this.radioOSDSerdes.AutoSize = false;
             this.radioOSDSerdes.Size = new System.Drawing.Size(160, 20);
@@ -1990,7 +2123,7 @@ namespace CameraControlApp
             // 
             // radioOSDFrmCnt
             // 
-            this.radioOSDFrmCnt.Location = new System.Drawing.Point(8, 361);
+            this.radioOSDFrmCnt.Location = new System.Drawing.Point(178, 101);
             this.radioOSDFrmCnt.Name = "radioOSDFrmCnt";
             this.radioOSDFrmCnt.AutoSize = false;
             this.radioOSDFrmCnt.Size = new System.Drawing.Size(160, 20);
@@ -1999,7 +2132,7 @@ namespace CameraControlApp
             // 
             // radioOSDRevision
             // 
-            this.radioOSDRevision.Location = new System.Drawing.Point(178, 361);
+            this.radioOSDRevision.Location = new System.Drawing.Point(8, 127);
             this.radioOSDRevision.Name = "radioOSDRevision";
             this.radioOSDRevision.AutoSize = false;
             this.radioOSDRevision.Size = new System.Drawing.Size(160, 20);
@@ -2008,7 +2141,7 @@ namespace CameraControlApp
             // 
             // radioOSDRaster
             // 
-            this.radioOSDRaster.Location = new System.Drawing.Point(348, 361);
+            this.radioOSDRaster.Location = new System.Drawing.Point(178, 127);
             this.radioOSDRaster.Name = "radioOSDRaster";
             this.radioOSDRaster.AutoSize = false;
             this.radioOSDRaster.Size = new System.Drawing.Size(160, 20);
@@ -2017,7 +2150,7 @@ namespace CameraControlApp
             // 
             // radioOSDDetector
             // 
-            this.radioOSDDetector.Location = new System.Drawing.Point(8, 387);
+            this.radioOSDDetector.Location = new System.Drawing.Point(8, 153);
             this.radioOSDDetector.Name = "radioOSDDetector";
             this.radioOSDDetector.AutoSize = false;
             this.radioOSDDetector.Size = new System.Drawing.Size(160, 20);
@@ -2026,16 +2159,33 @@ namespace CameraControlApp
             // 
             // radioOSDDisable
             // 
-            this.radioOSDDisable.Location = new System.Drawing.Point(178, 387);
+            this.radioOSDDisable.Location = new System.Drawing.Point(178, 153);
             this.radioOSDDisable.Name = "radioOSDDisable";
             this.radioOSDDisable.AutoSize = false;
             this.radioOSDDisable.Size = new System.Drawing.Size(160, 20);
             this.radioOSDDisable.Text = "Radio OSD Disable";
             this.radioOSDDisable.CheckedChanged += new System.EventHandler(this.radioOSDDisable_CheckedChanged);
             // 
+            // groupBox24
+            // 
+            this.groupBox24.Controls.Add(this.cmdRead);
+            this.groupBox24.Controls.Add(this.cmdWrite);
+            this.groupBox24.Controls.Add(this.txtClock_Rate);
+            this.groupBox24.Controls.Add(this.txtFPGARev);
+            this.groupBox24.Controls.Add(this.txtMicro);
+            this.groupBox24.Controls.Add(this.txtHardwareRev);
+            this.groupBox24.Controls.Add(this.txtModel);
+            this.groupBox24.Controls.Add(this.txtSubstrate);
+            this.groupBox24.Controls.Add(this.txtSensorSN);
+            this.groupBox24.Controls.Add(this.txtSN);
+            this.groupBox24.Location = new System.Drawing.Point(12, 1453);
+            this.groupBox24.Name = "groupBox24";
+            this.groupBox24.Size = new System.Drawing.Size(356, 159);
+            this.groupBox24.Text = "Camera";
+            // 
             // cmdRead
             // 
-            this.cmdRead.Location = new System.Drawing.Point(348, 387);
+            this.cmdRead.Location = new System.Drawing.Point(8, 20);
             this.cmdRead.Name = "cmdRead";
             this.cmdRead.Size = new System.Drawing.Size(150, 23);
             this.cmdRead.Text = "Read";
@@ -2043,7 +2193,7 @@ namespace CameraControlApp
             // 
             // cmdWrite
             // 
-            this.cmdWrite.Location = new System.Drawing.Point(8, 416);
+            this.cmdWrite.Location = new System.Drawing.Point(178, 20);
             this.cmdWrite.Name = "cmdWrite";
             this.cmdWrite.Size = new System.Drawing.Size(150, 23);
             this.cmdWrite.Text = "Write";
@@ -2051,49 +2201,49 @@ namespace CameraControlApp
             // 
             // txtClock_Rate
             // 
-            this.txtClock_Rate.Location = new System.Drawing.Point(178, 416);
+            this.txtClock_Rate.Location = new System.Drawing.Point(8, 49);
             this.txtClock_Rate.Name = "txtClock_Rate";
             this.txtClock_Rate.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGARev
             // 
-            this.txtFPGARev.Location = new System.Drawing.Point(348, 416);
+            this.txtFPGARev.Location = new System.Drawing.Point(178, 49);
             this.txtFPGARev.Name = "txtFPGARev";
             this.txtFPGARev.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicro
             // 
-            this.txtMicro.Location = new System.Drawing.Point(8, 445);
+            this.txtMicro.Location = new System.Drawing.Point(8, 75);
             this.txtMicro.Name = "txtMicro";
             this.txtMicro.Size = new System.Drawing.Size(100, 20);
             // 
             // txtHardwareRev
             // 
-            this.txtHardwareRev.Location = new System.Drawing.Point(178, 445);
+            this.txtHardwareRev.Location = new System.Drawing.Point(178, 75);
             this.txtHardwareRev.Name = "txtHardwareRev";
             this.txtHardwareRev.Size = new System.Drawing.Size(100, 20);
             // 
             // txtModel
             // 
-            this.txtModel.Location = new System.Drawing.Point(348, 445);
+            this.txtModel.Location = new System.Drawing.Point(8, 101);
             this.txtModel.Name = "txtModel";
             this.txtModel.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSubstrate
             // 
-            this.txtSubstrate.Location = new System.Drawing.Point(8, 471);
+            this.txtSubstrate.Location = new System.Drawing.Point(178, 101);
             this.txtSubstrate.Name = "txtSubstrate";
             this.txtSubstrate.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSensorSN
             // 
-            this.txtSensorSN.Location = new System.Drawing.Point(178, 471);
+            this.txtSensorSN.Location = new System.Drawing.Point(8, 127);
             this.txtSensorSN.Name = "txtSensorSN";
             this.txtSensorSN.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSN
             // 
-            this.txtSN.Location = new System.Drawing.Point(348, 471);
+            this.txtSN.Location = new System.Drawing.Point(178, 127);
             this.txtSN.Name = "txtSN";
             this.txtSN.Size = new System.Drawing.Size(100, 20);
             // 
@@ -2101,87 +2251,59 @@ namespace CameraControlApp
             // 
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 860);
-            this.Controls.Add(this.cmdGainMore);
-            this.Controls.Add(this.cmdGainLess);
-            this.Controls.Add(this.txtDGain);
-            this.Controls.Add(this.sldDGain);
-            this.Controls.Add(this.txtCGain);
-            this.Controls.Add(this.sldCGain);
-            this.Controls.Add(this.txtBGain);
-            this.Controls.Add(this.sldBGain);
-            this.Controls.Add(this.txtAGain);
-            this.Controls.Add(this.sldAGain);
-            this.Controls.Add(this.cmdOffsetMore);
-            this.Controls.Add(this.cmdOffsetLess);
-            this.Controls.Add(this.txtDOffset);
-            this.Controls.Add(this.sldDOffset);
-            this.Controls.Add(this.txtCOffset);
-            this.Controls.Add(this.sldCOffset);
-            this.Controls.Add(this.txtBOffset);
-            this.Controls.Add(this.sldBOffset);
-            this.Controls.Add(this.txtAOffset);
-            this.Controls.Add(this.sldAOffset);
-            this.Controls.Add(this.cmdSampleMore);
-            this.Controls.Add(this.cmdSampleLess);
-            this.Controls.Add(this.txtDSample);
-            this.Controls.Add(this.sldDSample);
-            this.Controls.Add(this.txtCSample);
-            this.Controls.Add(this.sldCSample);
-            this.Controls.Add(this.txtBSample);
-            this.Controls.Add(this.sldBSample);
-            this.Controls.Add(this.txtASample);
-            this.Controls.Add(this.sldASample);
-            this.Controls.Add(this.cmdClampMore);
-            this.Controls.Add(this.cmdClampLess);
-            this.Controls.Add(this.txtDClamp);
-            this.Controls.Add(this.sldDClamp);
-            this.Controls.Add(this.txtCClamp);
-            this.Controls.Add(this.sldCClamp);
-            this.Controls.Add(this.txtBClamp);
-            this.Controls.Add(this.sldBClamp);
-            this.Controls.Add(this.txtAClamp);
-            this.Controls.Add(this.sldAClamp);
-            this.Controls.Add(this.cmdDoutMore);
-            this.Controls.Add(this.cmdDoutLess);
-            this.Controls.Add(this.txtDDO);
-            this.Controls.Add(this.sldDDO);
-            this.Controls.Add(this.txtCDO);
-            this.Controls.Add(this.sldCDO);
-            this.Controls.Add(this.txtBDO);
-            this.Controls.Add(this.sldBDO);
-            this.Controls.Add(this.txtADO);
-            this.Controls.Add(this.sldADO);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.groupBox6);
+            this.Controls.Add(this.groupBox13);
+            this.Controls.Add(this.groupBox17);
+            this.Controls.Add(this.groupBox21);
             this.Controls.Add(this.groupBox7);
+            this.Controls.Add(this.groupBox12);
+            this.Controls.Add(this.groupBox16);
+            this.Controls.Add(this.groupBox20);
             this.Controls.Add(this.groupBox8);
+            this.Controls.Add(this.groupBox11);
+            this.Controls.Add(this.groupBox15);
+            this.Controls.Add(this.groupBox19);
             this.Controls.Add(this.groupBox9);
             this.Controls.Add(this.groupBox10);
-            this.Controls.Add(this.groupBox11);
-            this.Controls.Add(this.groupBox12);
             this.Controls.Add(this.groupBox14);
-            this.Controls.Add(this.groupBox15);
-            this.Controls.Add(this.groupBox16);
             this.Controls.Add(this.groupBox18);
-            this.Controls.Add(this.groupBox19);
-            this.Controls.Add(this.groupBox20);
-            this.Controls.Add(this.groupBox21);
+            this.Controls.Add(this.groupBox22);
+            this.Controls.Add(this.CDSGroup);
+            this.Controls.Add(this.groupBox23);
+            this.Controls.Add(this.groupBox24);
             this.Name = "frmFourTapADC";
             this.Text = "Four Tap ADC";
             this.Load += new System.EventHandler(this.frmFourTapADC_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox5.ResumeLayout(false);
             this.groupBox6.ResumeLayout(false);
+            this.groupBox13.ResumeLayout(false);
+            this.groupBox17.ResumeLayout(false);
+            this.groupBox21.ResumeLayout(false);
             this.groupBox7.ResumeLayout(false);
+            this.groupBox12.ResumeLayout(false);
+            this.groupBox16.ResumeLayout(false);
+            this.groupBox20.ResumeLayout(false);
             this.groupBox8.ResumeLayout(false);
+            this.groupBox11.ResumeLayout(false);
+            this.groupBox15.ResumeLayout(false);
+            this.groupBox19.ResumeLayout(false);
             this.groupBox9.ResumeLayout(false);
             this.groupBox10.ResumeLayout(false);
-            this.groupBox11.ResumeLayout(false);
-            this.groupBox12.ResumeLayout(false);
             this.groupBox14.ResumeLayout(false);
-            this.groupBox15.ResumeLayout(false);
-            this.groupBox16.ResumeLayout(false);
             this.groupBox18.ResumeLayout(false);
-            this.groupBox19.ResumeLayout(false);
-            this.groupBox20.ResumeLayout(false);
-            this.groupBox21.ResumeLayout(false);
+            this.groupBox22.ResumeLayout(false);
+            this.CDSGroup.ResumeLayout(false);
+            this.groupBox23.ResumeLayout(false);
+            this.groupBox24.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
