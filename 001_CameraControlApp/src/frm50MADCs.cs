@@ -3399,7 +3399,7 @@ namespace CameraControlApp
             this.Controls.Add(this.groupBox6);
             this.Controls.Add(this.groupBox1);
             this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
-            this.Name = "frm50MADCs";
+            this.Name = "frm50MCCDADC";
             this.Text = "50M CCD Analog Front End";
             this.Load += new System.EventHandler(this.frm50MADCs_Load);
             this.groupBox1.ResumeLayout(false);
