@@ -314,6 +314,7 @@ namespace CameraControlApp
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.txtSensorSN = new System.Windows.Forms.TextBox();
             this.txtSN = new System.Windows.Forms.TextBox();
             this.txtSubstrate = new System.Windows.Forms.TextBox();
@@ -327,6 +328,7 @@ namespace CameraControlApp
             this.richtxtNotesSD = new System.Windows.Forms.RichTextBox();
             this.cmdRead = new System.Windows.Forms.Button();
             this.cmdWrite = new System.Windows.Forms.Button();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.txtLVALStart = new System.Windows.Forms.TextBox();
             this.label22 = new System.Windows.Forms.Label();
             this.txtT_B_CrackLoc = new System.Windows.Forms.TextBox();
@@ -343,6 +345,7 @@ namespace CameraControlApp
             this.txtLVALStop = new System.Windows.Forms.TextBox();
             this.cmdSysRead = new System.Windows.Forms.Button();
             this.cmdSysWrite = new System.Windows.Forms.Button();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.cmdEEReadQuad = new System.Windows.Forms.Button();
             this.cmdEEWriteQuad = new System.Windows.Forms.Button();
             this.label28 = new System.Windows.Forms.Label();
@@ -367,6 +370,7 @@ namespace CameraControlApp
             this.txtPDM_V_OFFSET_Q = new System.Windows.Forms.TextBox();
             this.label25 = new System.Windows.Forms.Label();
             this.txtPDM_H_OFFSET_Q = new System.Windows.Forms.TextBox();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.txtPDM_V_OFFSET_DT = new System.Windows.Forms.TextBox();
             this.txtPDM_H_OFFSET_DT = new System.Windows.Forms.TextBox();
             this.cmdEEReadDual = new System.Windows.Forms.Button();
@@ -404,6 +408,7 @@ namespace CameraControlApp
             this.txtInternalLVALLenDT = new System.Windows.Forms.TextBox();
             this.label60 = new System.Windows.Forms.Label();
             this.txtInternalFVALLenDT = new System.Windows.Forms.TextBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.label62 = new System.Windows.Forms.Label();
             this.txtInternalLVALLenST = new System.Windows.Forms.TextBox();
             this.txtFVAL_STOP_OS_ST = new System.Windows.Forms.TextBox();
@@ -433,77 +438,102 @@ namespace CameraControlApp
             this.txtHblkLen = new System.Windows.Forms.TextBox();
             this.label91 = new System.Windows.Forms.Label();
             this.txtBinningOffset = new System.Windows.Forms.TextBox();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox5.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.txtSensorSN);
+            this.groupBox1.Controls.Add(this.txtSN);
+            this.groupBox1.Controls.Add(this.txtSubstrate);
+            this.groupBox1.Controls.Add(this.txtuCMinor);
+            this.groupBox1.Controls.Add(this.txtMicro);
+            this.groupBox1.Controls.Add(this.txtHardwareRev);
+            this.groupBox1.Controls.Add(this.txtModel);
+            this.groupBox1.Controls.Add(this.txtTGMinor);
+            this.groupBox1.Controls.Add(this.txtFPGARev);
+            this.groupBox1.Controls.Add(this.txtClock_Rate);
+            this.groupBox1.Controls.Add(this.richtxtNotesSD);
+            this.groupBox1.Controls.Add(this.cmdRead);
+            this.groupBox1.Controls.Add(this.cmdWrite);
+            this.groupBox1.Location = new System.Drawing.Point(12, 6);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(526, 319);
+            this.groupBox1.Text = "Camera Information";
             // 
             // txtSensorSN
             // 
-            this.txtSensorSN.Location = new System.Drawing.Point(12, 6);
+            this.txtSensorSN.Location = new System.Drawing.Point(8, 36);
             this.txtSensorSN.Name = "txtSensorSN";
             this.txtSensorSN.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSN
             // 
-            this.txtSN.Location = new System.Drawing.Point(182, 6);
+            this.txtSN.Location = new System.Drawing.Point(178, 36);
             this.txtSN.Name = "txtSN";
             this.txtSN.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSubstrate
             // 
-            this.txtSubstrate.Location = new System.Drawing.Point(352, 6);
+            this.txtSubstrate.Location = new System.Drawing.Point(348, 36);
             this.txtSubstrate.Name = "txtSubstrate";
             this.txtSubstrate.Size = new System.Drawing.Size(100, 20);
             // 
             // txtuCMinor
             // 
-            this.txtuCMinor.Location = new System.Drawing.Point(522, 6);
+            this.txtuCMinor.Location = new System.Drawing.Point(8, 78);
             this.txtuCMinor.Name = "txtuCMinor";
             this.txtuCMinor.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicro
             // 
-            this.txtMicro.Location = new System.Drawing.Point(692, 6);
+            this.txtMicro.Location = new System.Drawing.Point(178, 78);
             this.txtMicro.Name = "txtMicro";
             this.txtMicro.Size = new System.Drawing.Size(100, 20);
             // 
             // txtHardwareRev
             // 
-            this.txtHardwareRev.Location = new System.Drawing.Point(862, 6);
+            this.txtHardwareRev.Location = new System.Drawing.Point(348, 78);
             this.txtHardwareRev.Name = "txtHardwareRev";
             this.txtHardwareRev.Size = new System.Drawing.Size(100, 20);
             // 
             // txtModel
             // 
-            this.txtModel.Location = new System.Drawing.Point(12, 32);
+            this.txtModel.Location = new System.Drawing.Point(8, 120);
             this.txtModel.Name = "txtModel";
             this.txtModel.Size = new System.Drawing.Size(100, 20);
             // 
             // txtTGMinor
             // 
-            this.txtTGMinor.Location = new System.Drawing.Point(182, 32);
+            this.txtTGMinor.Location = new System.Drawing.Point(178, 120);
             this.txtTGMinor.Name = "txtTGMinor";
             this.txtTGMinor.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGARev
             // 
-            this.txtFPGARev.Location = new System.Drawing.Point(352, 32);
+            this.txtFPGARev.Location = new System.Drawing.Point(348, 120);
             this.txtFPGARev.Name = "txtFPGARev";
             this.txtFPGARev.Size = new System.Drawing.Size(100, 20);
             // 
             // txtClock_Rate
             // 
-            this.txtClock_Rate.Location = new System.Drawing.Point(522, 32);
+            this.txtClock_Rate.Location = new System.Drawing.Point(8, 162);
             this.txtClock_Rate.Name = "txtClock_Rate";
             this.txtClock_Rate.Size = new System.Drawing.Size(100, 20);
             // 
             // richtxtNotesSD
             // 
-            this.richtxtNotesSD.Location = new System.Drawing.Point(692, 32);
+            this.richtxtNotesSD.Location = new System.Drawing.Point(178, 162);
             this.richtxtNotesSD.Name = "richtxtNotesSD";
             this.richtxtNotesSD.Size = new System.Drawing.Size(330, 100);
             // 
             // cmdRead
             // 
-            this.cmdRead.Location = new System.Drawing.Point(12, 138);
+            this.cmdRead.Location = new System.Drawing.Point(8, 284);
             this.cmdRead.Name = "cmdRead";
             this.cmdRead.Size = new System.Drawing.Size(150, 23);
             this.cmdRead.Text = "Read";
@@ -511,103 +541,138 @@ namespace CameraControlApp
             // 
             // cmdWrite
             // 
-            this.cmdWrite.Location = new System.Drawing.Point(182, 138);
+            this.cmdWrite.Location = new System.Drawing.Point(178, 284);
             this.cmdWrite.Name = "cmdWrite";
             this.cmdWrite.Size = new System.Drawing.Size(150, 23);
             this.cmdWrite.Text = "Write";
             this.cmdWrite.Click += new System.EventHandler(this.cmdWrite_Click);
             // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.txtLVALStart);
+            this.groupBox2.Controls.Add(this.label22);
+            this.groupBox2.Controls.Add(this.txtT_B_CrackLoc);
+            this.groupBox2.Controls.Add(this.txtL_R_CrackLoc);
+            this.groupBox2.Controls.Add(this.txtSNR_Size);
+            this.groupBox2.Controls.Add(this.label19);
+            this.groupBox2.Controls.Add(this.txtSNR_Right);
+            this.groupBox2.Controls.Add(this.txtSNR_Left);
+            this.groupBox2.Controls.Add(this.txtTROSize);
+            this.groupBox2.Controls.Add(this.txtTRORightStart);
+            this.groupBox2.Controls.Add(this.txtTROLeftStart);
+            this.groupBox2.Controls.Add(this.txtFVALStop);
+            this.groupBox2.Controls.Add(this.txtFVALStart);
+            this.groupBox2.Controls.Add(this.txtLVALStop);
+            this.groupBox2.Controls.Add(this.cmdSysRead);
+            this.groupBox2.Controls.Add(this.cmdSysWrite);
+            this.groupBox2.Controls.Add(this.txtFPGA_HCLK_ST);
+            this.groupBox2.Controls.Add(this.txtFPGA_HCLK_DT);
+            this.groupBox2.Controls.Add(this.txtFPGA_FVAL);
+            this.groupBox2.Controls.Add(this.txtFPGA_LVAL);
+            this.groupBox2.Controls.Add(this.label90);
+            this.groupBox2.Controls.Add(this.txtBlackLen);
+            this.groupBox2.Controls.Add(this.label89);
+            this.groupBox2.Controls.Add(this.txtBlackStart);
+            this.groupBox2.Controls.Add(this.label88);
+            this.groupBox2.Controls.Add(this.txtHblkLen);
+            this.groupBox2.Controls.Add(this.label91);
+            this.groupBox2.Controls.Add(this.txtBinningOffset);
+            this.groupBox2.Location = new System.Drawing.Point(546, 6);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(526, 365);
+            this.groupBox2.Text = "System Configuration";
+            // 
             // txtLVALStart
             // 
-            this.txtLVALStart.Location = new System.Drawing.Point(352, 138);
+            this.txtLVALStart.Location = new System.Drawing.Point(8, 36);
             this.txtLVALStart.Name = "txtLVALStart";
             this.txtLVALStart.Size = new System.Drawing.Size(100, 20);
             // 
             // label22
             // 
-            this.label22.Location = new System.Drawing.Point(522, 138);
+            this.label22.Location = new System.Drawing.Point(178, 20);
             this.label22.Name = "label22";
             this.label22.AutoSize = false;
-            this.label22.Size = new System.Drawing.Size(160, 20);
-            this.label22.Text = "Label22";
+            this.label22.Size = new System.Drawing.Size(160, 14);
+            this.label22.Text = "T B Crack Loc";
             // 
             // txtT_B_CrackLoc
             // 
-            this.txtT_B_CrackLoc.Location = new System.Drawing.Point(692, 138);
+            this.txtT_B_CrackLoc.Location = new System.Drawing.Point(178, 36);
             this.txtT_B_CrackLoc.Name = "txtT_B_CrackLoc";
             this.txtT_B_CrackLoc.Size = new System.Drawing.Size(100, 20);
             // 
             // txtL_R_CrackLoc
             // 
-            this.txtL_R_CrackLoc.Location = new System.Drawing.Point(862, 138);
+            this.txtL_R_CrackLoc.Location = new System.Drawing.Point(348, 36);
             this.txtL_R_CrackLoc.Name = "txtL_R_CrackLoc";
             this.txtL_R_CrackLoc.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSNR_Size
             // 
-            this.txtSNR_Size.Location = new System.Drawing.Point(12, 167);
+            this.txtSNR_Size.Location = new System.Drawing.Point(8, 78);
             this.txtSNR_Size.Name = "txtSNR_Size";
             this.txtSNR_Size.Size = new System.Drawing.Size(100, 20);
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(182, 167);
+            this.label19.Location = new System.Drawing.Point(178, 62);
             this.label19.Name = "label19";
             this.label19.AutoSize = false;
-            this.label19.Size = new System.Drawing.Size(160, 20);
-            this.label19.Text = "Label19";
+            this.label19.Size = new System.Drawing.Size(160, 14);
+            this.label19.Text = "SNR Right";
             // 
             // txtSNR_Right
             // 
-            this.txtSNR_Right.Location = new System.Drawing.Point(352, 167);
+            this.txtSNR_Right.Location = new System.Drawing.Point(178, 78);
             this.txtSNR_Right.Name = "txtSNR_Right";
             this.txtSNR_Right.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSNR_Left
             // 
-            this.txtSNR_Left.Location = new System.Drawing.Point(522, 167);
+            this.txtSNR_Left.Location = new System.Drawing.Point(348, 78);
             this.txtSNR_Left.Name = "txtSNR_Left";
             this.txtSNR_Left.Size = new System.Drawing.Size(100, 20);
             // 
             // txtTROSize
             // 
-            this.txtTROSize.Location = new System.Drawing.Point(692, 167);
+            this.txtTROSize.Location = new System.Drawing.Point(8, 120);
             this.txtTROSize.Name = "txtTROSize";
             this.txtTROSize.Size = new System.Drawing.Size(100, 20);
             // 
             // txtTRORightStart
             // 
-            this.txtTRORightStart.Location = new System.Drawing.Point(862, 167);
+            this.txtTRORightStart.Location = new System.Drawing.Point(178, 120);
             this.txtTRORightStart.Name = "txtTRORightStart";
             this.txtTRORightStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtTROLeftStart
             // 
-            this.txtTROLeftStart.Location = new System.Drawing.Point(12, 193);
+            this.txtTROLeftStart.Location = new System.Drawing.Point(348, 120);
             this.txtTROLeftStart.Name = "txtTROLeftStart";
             this.txtTROLeftStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVALStop
             // 
-            this.txtFVALStop.Location = new System.Drawing.Point(182, 193);
+            this.txtFVALStop.Location = new System.Drawing.Point(8, 162);
             this.txtFVALStop.Name = "txtFVALStop";
             this.txtFVALStop.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVALStart
             // 
-            this.txtFVALStart.Location = new System.Drawing.Point(352, 193);
+            this.txtFVALStart.Location = new System.Drawing.Point(178, 162);
             this.txtFVALStart.Name = "txtFVALStart";
             this.txtFVALStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVALStop
             // 
-            this.txtLVALStop.Location = new System.Drawing.Point(522, 193);
+            this.txtLVALStop.Location = new System.Drawing.Point(348, 162);
             this.txtLVALStop.Name = "txtLVALStop";
             this.txtLVALStop.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdSysRead
             // 
-            this.cmdSysRead.Location = new System.Drawing.Point(692, 193);
+            this.cmdSysRead.Location = new System.Drawing.Point(8, 204);
             this.cmdSysRead.Name = "cmdSysRead";
             this.cmdSysRead.Size = new System.Drawing.Size(150, 23);
             this.cmdSysRead.Text = "Sys Read";
@@ -615,15 +680,62 @@ namespace CameraControlApp
             // 
             // cmdSysWrite
             // 
-            this.cmdSysWrite.Location = new System.Drawing.Point(862, 193);
+            this.cmdSysWrite.Location = new System.Drawing.Point(178, 204);
             this.cmdSysWrite.Name = "cmdSysWrite";
             this.cmdSysWrite.Size = new System.Drawing.Size(150, 23);
             this.cmdSysWrite.Text = "Sys Write";
             this.cmdSysWrite.Click += new System.EventHandler(this.cmdSysWrite_Click);
             // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.cmdEEReadQuad);
+            this.groupBox3.Controls.Add(this.cmdEEWriteQuad);
+            this.groupBox3.Controls.Add(this.label28);
+            this.groupBox3.Controls.Add(this.txtSNR_RIGHT_AFEB_Q);
+            this.groupBox3.Controls.Add(this.label29);
+            this.groupBox3.Controls.Add(this.txtSNR_LEFT_AFEA_Q);
+            this.groupBox3.Controls.Add(this.label30);
+            this.groupBox3.Controls.Add(this.txt_TRO_SIZE_Q);
+            this.groupBox3.Controls.Add(this.label31);
+            this.groupBox3.Controls.Add(this.txt_TRO_RIGHT_START_Q);
+            this.groupBox3.Controls.Add(this.label32);
+            this.groupBox3.Controls.Add(this.txt_TRO_LEFT_START_Q);
+            this.groupBox3.Controls.Add(this.label33);
+            this.groupBox3.Controls.Add(this.txtFVAL_STOP_Q);
+            this.groupBox3.Controls.Add(this.label34);
+            this.groupBox3.Controls.Add(this.txtFVAL_START_Q);
+            this.groupBox3.Controls.Add(this.label35);
+            this.groupBox3.Controls.Add(this.txtLVAL_STOP_Q);
+            this.groupBox3.Controls.Add(this.label36);
+            this.groupBox3.Controls.Add(this.txtLVAL_START_Q);
+            this.groupBox3.Controls.Add(this.label23);
+            this.groupBox3.Controls.Add(this.txtPDM_V_OFFSET_Q);
+            this.groupBox3.Controls.Add(this.label25);
+            this.groupBox3.Controls.Add(this.txtPDM_H_OFFSET_Q);
+            this.groupBox3.Controls.Add(this.label46);
+            this.groupBox3.Controls.Add(this.txtFVAL_STOP_OS_Q);
+            this.groupBox3.Controls.Add(this.label47);
+            this.groupBox3.Controls.Add(this.txtFVAL_START_OS_Q);
+            this.groupBox3.Controls.Add(this.label48);
+            this.groupBox3.Controls.Add(this.txtLVAL_STOP_OS_Q);
+            this.groupBox3.Controls.Add(this.label49);
+            this.groupBox3.Controls.Add(this.txtLVAL_START_OS_Q);
+            this.groupBox3.Controls.Add(this.label50);
+            this.groupBox3.Controls.Add(this.txtSNR_RIGHT_AFED_Q);
+            this.groupBox3.Controls.Add(this.label51);
+            this.groupBox3.Controls.Add(this.txtSNR_LEFT_AFEC_Q);
+            this.groupBox3.Controls.Add(this.label53);
+            this.groupBox3.Controls.Add(this.txtInternalFVALLenQ);
+            this.groupBox3.Controls.Add(this.label54);
+            this.groupBox3.Controls.Add(this.txtInternalLVALLenQ);
+            this.groupBox3.Location = new System.Drawing.Point(12, 379);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(526, 323);
+            this.groupBox3.Text = "EEPROM Quad";
+            // 
             // cmdEEReadQuad
             // 
-            this.cmdEEReadQuad.Location = new System.Drawing.Point(12, 222);
+            this.cmdEEReadQuad.Location = new System.Drawing.Point(8, 36);
             this.cmdEEReadQuad.Name = "cmdEEReadQuad";
             this.cmdEEReadQuad.Size = new System.Drawing.Size(150, 23);
             this.cmdEEReadQuad.Text = "EE Read Quad";
@@ -631,7 +743,7 @@ namespace CameraControlApp
             // 
             // cmdEEWriteQuad
             // 
-            this.cmdEEWriteQuad.Location = new System.Drawing.Point(182, 222);
+            this.cmdEEWriteQuad.Location = new System.Drawing.Point(178, 36);
             this.cmdEEWriteQuad.Name = "cmdEEWriteQuad";
             this.cmdEEWriteQuad.Size = new System.Drawing.Size(150, 23);
             this.cmdEEWriteQuad.Text = "EE Write Quad";
@@ -639,173 +751,201 @@ namespace CameraControlApp
             // 
             // label28
             // 
-            this.label28.Location = new System.Drawing.Point(352, 222);
+            this.label28.Location = new System.Drawing.Point(348, 20);
             this.label28.Name = "label28";
             this.label28.AutoSize = false;
-            this.label28.Size = new System.Drawing.Size(160, 20);
-            this.label28.Text = "Label28";
+            this.label28.Size = new System.Drawing.Size(160, 14);
+            this.label28.Text = "SNR RIGHT AFEB Q";
             // 
             // txtSNR_RIGHT_AFEB_Q
             // 
-            this.txtSNR_RIGHT_AFEB_Q.Location = new System.Drawing.Point(522, 222);
+            this.txtSNR_RIGHT_AFEB_Q.Location = new System.Drawing.Point(348, 36);
             this.txtSNR_RIGHT_AFEB_Q.Name = "txtSNR_RIGHT_AFEB_Q";
             this.txtSNR_RIGHT_AFEB_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label29
             // 
-            this.label29.Location = new System.Drawing.Point(692, 222);
+            this.label29.Location = new System.Drawing.Point(8, 65);
             this.label29.Name = "label29";
             this.label29.AutoSize = false;
-            this.label29.Size = new System.Drawing.Size(160, 20);
-            this.label29.Text = "Label29";
+            this.label29.Size = new System.Drawing.Size(160, 14);
+            this.label29.Text = "SNR LEFT AFEA Q";
             // 
             // txtSNR_LEFT_AFEA_Q
             // 
-            this.txtSNR_LEFT_AFEA_Q.Location = new System.Drawing.Point(862, 222);
+            this.txtSNR_LEFT_AFEA_Q.Location = new System.Drawing.Point(8, 81);
             this.txtSNR_LEFT_AFEA_Q.Name = "txtSNR_LEFT_AFEA_Q";
             this.txtSNR_LEFT_AFEA_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label30
             // 
-            this.label30.Location = new System.Drawing.Point(12, 251);
+            this.label30.Location = new System.Drawing.Point(178, 65);
             this.label30.Name = "label30";
             this.label30.AutoSize = false;
-            this.label30.Size = new System.Drawing.Size(160, 20);
-            this.label30.Text = "Label30";
+            this.label30.Size = new System.Drawing.Size(160, 14);
+            this.label30.Text = "TRO SIZE Q";
             // 
             // txt_TRO_SIZE_Q
             // 
-            this.txt_TRO_SIZE_Q.Location = new System.Drawing.Point(182, 251);
+            this.txt_TRO_SIZE_Q.Location = new System.Drawing.Point(178, 81);
             this.txt_TRO_SIZE_Q.Name = "txt_TRO_SIZE_Q";
             this.txt_TRO_SIZE_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label31
             // 
-            this.label31.Location = new System.Drawing.Point(352, 251);
+            this.label31.Location = new System.Drawing.Point(348, 65);
             this.label31.Name = "label31";
             this.label31.AutoSize = false;
-            this.label31.Size = new System.Drawing.Size(160, 20);
-            this.label31.Text = "Label31";
+            this.label31.Size = new System.Drawing.Size(160, 14);
+            this.label31.Text = "TRO RIGHT START Q";
             // 
             // txt_TRO_RIGHT_START_Q
             // 
-            this.txt_TRO_RIGHT_START_Q.Location = new System.Drawing.Point(522, 251);
+            this.txt_TRO_RIGHT_START_Q.Location = new System.Drawing.Point(348, 81);
             this.txt_TRO_RIGHT_START_Q.Name = "txt_TRO_RIGHT_START_Q";
             this.txt_TRO_RIGHT_START_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label32
             // 
-            this.label32.Location = new System.Drawing.Point(692, 251);
+            this.label32.Location = new System.Drawing.Point(8, 107);
             this.label32.Name = "label32";
             this.label32.AutoSize = false;
-            this.label32.Size = new System.Drawing.Size(160, 20);
-            this.label32.Text = "Label32";
+            this.label32.Size = new System.Drawing.Size(160, 14);
+            this.label32.Text = "TRO LEFT START Q";
             // 
             // txt_TRO_LEFT_START_Q
             // 
-            this.txt_TRO_LEFT_START_Q.Location = new System.Drawing.Point(862, 251);
+            this.txt_TRO_LEFT_START_Q.Location = new System.Drawing.Point(8, 123);
             this.txt_TRO_LEFT_START_Q.Name = "txt_TRO_LEFT_START_Q";
             this.txt_TRO_LEFT_START_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label33
             // 
-            this.label33.Location = new System.Drawing.Point(12, 277);
+            this.label33.Location = new System.Drawing.Point(178, 107);
             this.label33.Name = "label33";
             this.label33.AutoSize = false;
-            this.label33.Size = new System.Drawing.Size(160, 20);
-            this.label33.Text = "Label33";
+            this.label33.Size = new System.Drawing.Size(160, 14);
+            this.label33.Text = "FVAL STOP Q";
             // 
             // txtFVAL_STOP_Q
             // 
-            this.txtFVAL_STOP_Q.Location = new System.Drawing.Point(182, 277);
+            this.txtFVAL_STOP_Q.Location = new System.Drawing.Point(178, 123);
             this.txtFVAL_STOP_Q.Name = "txtFVAL_STOP_Q";
             this.txtFVAL_STOP_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label34
             // 
-            this.label34.Location = new System.Drawing.Point(352, 277);
+            this.label34.Location = new System.Drawing.Point(348, 107);
             this.label34.Name = "label34";
             this.label34.AutoSize = false;
-            this.label34.Size = new System.Drawing.Size(160, 20);
-            this.label34.Text = "Label34";
+            this.label34.Size = new System.Drawing.Size(160, 14);
+            this.label34.Text = "FVAL START Q";
             // 
             // txtFVAL_START_Q
             // 
-            this.txtFVAL_START_Q.Location = new System.Drawing.Point(522, 277);
+            this.txtFVAL_START_Q.Location = new System.Drawing.Point(348, 123);
             this.txtFVAL_START_Q.Name = "txtFVAL_START_Q";
             this.txtFVAL_START_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label35
             // 
-            this.label35.Location = new System.Drawing.Point(692, 277);
+            this.label35.Location = new System.Drawing.Point(8, 149);
             this.label35.Name = "label35";
             this.label35.AutoSize = false;
-            this.label35.Size = new System.Drawing.Size(160, 20);
-            this.label35.Text = "Label35";
+            this.label35.Size = new System.Drawing.Size(160, 14);
+            this.label35.Text = "LVAL STOP Q";
             // 
             // txtLVAL_STOP_Q
             // 
-            this.txtLVAL_STOP_Q.Location = new System.Drawing.Point(862, 277);
+            this.txtLVAL_STOP_Q.Location = new System.Drawing.Point(8, 165);
             this.txtLVAL_STOP_Q.Name = "txtLVAL_STOP_Q";
             this.txtLVAL_STOP_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label36
             // 
-            this.label36.Location = new System.Drawing.Point(12, 303);
+            this.label36.Location = new System.Drawing.Point(178, 149);
             this.label36.Name = "label36";
             this.label36.AutoSize = false;
-            this.label36.Size = new System.Drawing.Size(160, 20);
-            this.label36.Text = "Label36";
+            this.label36.Size = new System.Drawing.Size(160, 14);
+            this.label36.Text = "LVAL START Q";
             // 
             // txtLVAL_START_Q
             // 
-            this.txtLVAL_START_Q.Location = new System.Drawing.Point(182, 303);
+            this.txtLVAL_START_Q.Location = new System.Drawing.Point(178, 165);
             this.txtLVAL_START_Q.Name = "txtLVAL_START_Q";
             this.txtLVAL_START_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(352, 303);
+            this.label23.Location = new System.Drawing.Point(348, 149);
             this.label23.Name = "label23";
             this.label23.AutoSize = false;
-            this.label23.Size = new System.Drawing.Size(160, 20);
-            this.label23.Text = "Label23";
+            this.label23.Size = new System.Drawing.Size(160, 14);
+            this.label23.Text = "PDM V OFFSET Q";
             // 
             // txtPDM_V_OFFSET_Q
             // 
-            this.txtPDM_V_OFFSET_Q.Location = new System.Drawing.Point(522, 303);
+            this.txtPDM_V_OFFSET_Q.Location = new System.Drawing.Point(348, 165);
             this.txtPDM_V_OFFSET_Q.Name = "txtPDM_V_OFFSET_Q";
             this.txtPDM_V_OFFSET_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label25
             // 
-            this.label25.Location = new System.Drawing.Point(692, 303);
+            this.label25.Location = new System.Drawing.Point(8, 191);
             this.label25.Name = "label25";
             this.label25.AutoSize = false;
-            this.label25.Size = new System.Drawing.Size(160, 20);
-            this.label25.Text = "Label25";
+            this.label25.Size = new System.Drawing.Size(160, 14);
+            this.label25.Text = "PDM H OFFSET Q";
             // 
             // txtPDM_H_OFFSET_Q
             // 
-            this.txtPDM_H_OFFSET_Q.Location = new System.Drawing.Point(862, 303);
+            this.txtPDM_H_OFFSET_Q.Location = new System.Drawing.Point(8, 207);
             this.txtPDM_H_OFFSET_Q.Name = "txtPDM_H_OFFSET_Q";
             this.txtPDM_H_OFFSET_Q.Size = new System.Drawing.Size(100, 20);
             // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.txtPDM_V_OFFSET_DT);
+            this.groupBox4.Controls.Add(this.txtPDM_H_OFFSET_DT);
+            this.groupBox4.Controls.Add(this.cmdEEReadDual);
+            this.groupBox4.Controls.Add(this.cmdEEWriteDual);
+            this.groupBox4.Controls.Add(this.txtSNR_RIGHT_DT);
+            this.groupBox4.Controls.Add(this.txtSNR_LEFT_DT);
+            this.groupBox4.Controls.Add(this.txt_TRO_SIZE_DT);
+            this.groupBox4.Controls.Add(this.txt_TRO_RIGHT_START_DT);
+            this.groupBox4.Controls.Add(this.txt_TRO_LEFT_START_DT);
+            this.groupBox4.Controls.Add(this.txtFVAL_STOP_DT);
+            this.groupBox4.Controls.Add(this.txtFVAL_START_DT);
+            this.groupBox4.Controls.Add(this.txtLVAL_STOP_DT);
+            this.groupBox4.Controls.Add(this.txtLVAL_START_DT);
+            this.groupBox4.Controls.Add(this.txtFVAL_STOP_OS_DT);
+            this.groupBox4.Controls.Add(this.txtFVAL_START_OS_DT);
+            this.groupBox4.Controls.Add(this.txtLVAL_STOP_OS_DT);
+            this.groupBox4.Controls.Add(this.txtLVAL_START_OS_DT);
+            this.groupBox4.Controls.Add(this.label59);
+            this.groupBox4.Controls.Add(this.txtInternalLVALLenDT);
+            this.groupBox4.Controls.Add(this.label60);
+            this.groupBox4.Controls.Add(this.txtInternalFVALLenDT);
+            this.groupBox4.Location = new System.Drawing.Point(546, 379);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(526, 326);
+            this.groupBox4.Text = "EEPROM Dual";
+            // 
             // txtPDM_V_OFFSET_DT
             // 
-            this.txtPDM_V_OFFSET_DT.Location = new System.Drawing.Point(12, 329);
+            this.txtPDM_V_OFFSET_DT.Location = new System.Drawing.Point(8, 36);
             this.txtPDM_V_OFFSET_DT.Name = "txtPDM_V_OFFSET_DT";
             this.txtPDM_V_OFFSET_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPDM_H_OFFSET_DT
             // 
-            this.txtPDM_H_OFFSET_DT.Location = new System.Drawing.Point(182, 329);
+            this.txtPDM_H_OFFSET_DT.Location = new System.Drawing.Point(178, 36);
             this.txtPDM_H_OFFSET_DT.Name = "txtPDM_H_OFFSET_DT";
             this.txtPDM_H_OFFSET_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdEEReadDual
             // 
-            this.cmdEEReadDual.Location = new System.Drawing.Point(352, 329);
+            this.cmdEEReadDual.Location = new System.Drawing.Point(348, 36);
             this.cmdEEReadDual.Name = "cmdEEReadDual";
             this.cmdEEReadDual.Size = new System.Drawing.Size(150, 23);
             this.cmdEEReadDual.Text = "EE Read Dual";
@@ -813,7 +953,7 @@ namespace CameraControlApp
             // 
             // cmdEEWriteDual
             // 
-            this.cmdEEWriteDual.Location = new System.Drawing.Point(522, 329);
+            this.cmdEEWriteDual.Location = new System.Drawing.Point(8, 81);
             this.cmdEEWriteDual.Name = "cmdEEWriteDual";
             this.cmdEEWriteDual.Size = new System.Drawing.Size(150, 23);
             this.cmdEEWriteDual.Text = "EE Write Dual";
@@ -821,289 +961,313 @@ namespace CameraControlApp
             // 
             // txtSNR_RIGHT_DT
             // 
-            this.txtSNR_RIGHT_DT.Location = new System.Drawing.Point(692, 329);
+            this.txtSNR_RIGHT_DT.Location = new System.Drawing.Point(178, 81);
             this.txtSNR_RIGHT_DT.Name = "txtSNR_RIGHT_DT";
             this.txtSNR_RIGHT_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSNR_LEFT_DT
             // 
-            this.txtSNR_LEFT_DT.Location = new System.Drawing.Point(862, 329);
+            this.txtSNR_LEFT_DT.Location = new System.Drawing.Point(348, 81);
             this.txtSNR_LEFT_DT.Name = "txtSNR_LEFT_DT";
             this.txtSNR_LEFT_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txt_TRO_SIZE_DT
             // 
-            this.txt_TRO_SIZE_DT.Location = new System.Drawing.Point(12, 358);
+            this.txt_TRO_SIZE_DT.Location = new System.Drawing.Point(8, 126);
             this.txt_TRO_SIZE_DT.Name = "txt_TRO_SIZE_DT";
             this.txt_TRO_SIZE_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txt_TRO_RIGHT_START_DT
             // 
-            this.txt_TRO_RIGHT_START_DT.Location = new System.Drawing.Point(182, 358);
+            this.txt_TRO_RIGHT_START_DT.Location = new System.Drawing.Point(178, 126);
             this.txt_TRO_RIGHT_START_DT.Name = "txt_TRO_RIGHT_START_DT";
             this.txt_TRO_RIGHT_START_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txt_TRO_LEFT_START_DT
             // 
-            this.txt_TRO_LEFT_START_DT.Location = new System.Drawing.Point(352, 358);
+            this.txt_TRO_LEFT_START_DT.Location = new System.Drawing.Point(348, 126);
             this.txt_TRO_LEFT_START_DT.Name = "txt_TRO_LEFT_START_DT";
             this.txt_TRO_LEFT_START_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_STOP_DT
             // 
-            this.txtFVAL_STOP_DT.Location = new System.Drawing.Point(522, 358);
+            this.txtFVAL_STOP_DT.Location = new System.Drawing.Point(8, 168);
             this.txtFVAL_STOP_DT.Name = "txtFVAL_STOP_DT";
             this.txtFVAL_STOP_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_START_DT
             // 
-            this.txtFVAL_START_DT.Location = new System.Drawing.Point(692, 358);
+            this.txtFVAL_START_DT.Location = new System.Drawing.Point(178, 168);
             this.txtFVAL_START_DT.Name = "txtFVAL_START_DT";
             this.txtFVAL_START_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_STOP_DT
             // 
-            this.txtLVAL_STOP_DT.Location = new System.Drawing.Point(862, 358);
+            this.txtLVAL_STOP_DT.Location = new System.Drawing.Point(348, 168);
             this.txtLVAL_STOP_DT.Name = "txtLVAL_STOP_DT";
             this.txtLVAL_STOP_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_START_DT
             // 
-            this.txtLVAL_START_DT.Location = new System.Drawing.Point(12, 384);
+            this.txtLVAL_START_DT.Location = new System.Drawing.Point(8, 210);
             this.txtLVAL_START_DT.Name = "txtLVAL_START_DT";
             this.txtLVAL_START_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // label46
             // 
-            this.label46.Location = new System.Drawing.Point(182, 384);
+            this.label46.Location = new System.Drawing.Point(178, 191);
             this.label46.Name = "label46";
             this.label46.AutoSize = false;
-            this.label46.Size = new System.Drawing.Size(160, 20);
-            this.label46.Text = "Label46";
+            this.label46.Size = new System.Drawing.Size(160, 14);
+            this.label46.Text = "FVAL STOP OS Q";
             // 
             // txtFVAL_STOP_OS_Q
             // 
-            this.txtFVAL_STOP_OS_Q.Location = new System.Drawing.Point(352, 384);
+            this.txtFVAL_STOP_OS_Q.Location = new System.Drawing.Point(178, 207);
             this.txtFVAL_STOP_OS_Q.Name = "txtFVAL_STOP_OS_Q";
             this.txtFVAL_STOP_OS_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label47
             // 
-            this.label47.Location = new System.Drawing.Point(522, 384);
+            this.label47.Location = new System.Drawing.Point(348, 191);
             this.label47.Name = "label47";
             this.label47.AutoSize = false;
-            this.label47.Size = new System.Drawing.Size(160, 20);
-            this.label47.Text = "Label47";
+            this.label47.Size = new System.Drawing.Size(160, 14);
+            this.label47.Text = "FVAL START OS Q";
             // 
             // txtFVAL_START_OS_Q
             // 
-            this.txtFVAL_START_OS_Q.Location = new System.Drawing.Point(692, 384);
+            this.txtFVAL_START_OS_Q.Location = new System.Drawing.Point(348, 207);
             this.txtFVAL_START_OS_Q.Name = "txtFVAL_START_OS_Q";
             this.txtFVAL_START_OS_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label48
             // 
-            this.label48.Location = new System.Drawing.Point(862, 384);
+            this.label48.Location = new System.Drawing.Point(8, 233);
             this.label48.Name = "label48";
             this.label48.AutoSize = false;
-            this.label48.Size = new System.Drawing.Size(160, 20);
-            this.label48.Text = "Label48";
+            this.label48.Size = new System.Drawing.Size(160, 14);
+            this.label48.Text = "LVAL STOP OS Q";
             // 
             // txtLVAL_STOP_OS_Q
             // 
-            this.txtLVAL_STOP_OS_Q.Location = new System.Drawing.Point(12, 410);
+            this.txtLVAL_STOP_OS_Q.Location = new System.Drawing.Point(8, 249);
             this.txtLVAL_STOP_OS_Q.Name = "txtLVAL_STOP_OS_Q";
             this.txtLVAL_STOP_OS_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label49
             // 
-            this.label49.Location = new System.Drawing.Point(182, 410);
+            this.label49.Location = new System.Drawing.Point(178, 233);
             this.label49.Name = "label49";
             this.label49.AutoSize = false;
-            this.label49.Size = new System.Drawing.Size(160, 20);
-            this.label49.Text = "Label49";
+            this.label49.Size = new System.Drawing.Size(160, 14);
+            this.label49.Text = "LVAL START OS Q";
             // 
             // txtLVAL_START_OS_Q
             // 
-            this.txtLVAL_START_OS_Q.Location = new System.Drawing.Point(352, 410);
+            this.txtLVAL_START_OS_Q.Location = new System.Drawing.Point(178, 249);
             this.txtLVAL_START_OS_Q.Name = "txtLVAL_START_OS_Q";
             this.txtLVAL_START_OS_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label50
             // 
-            this.label50.Location = new System.Drawing.Point(522, 410);
+            this.label50.Location = new System.Drawing.Point(348, 233);
             this.label50.Name = "label50";
             this.label50.AutoSize = false;
-            this.label50.Size = new System.Drawing.Size(160, 20);
-            this.label50.Text = "Label50";
+            this.label50.Size = new System.Drawing.Size(160, 14);
+            this.label50.Text = "SNR RIGHT AFED Q";
             // 
             // txtSNR_RIGHT_AFED_Q
             // 
-            this.txtSNR_RIGHT_AFED_Q.Location = new System.Drawing.Point(692, 410);
+            this.txtSNR_RIGHT_AFED_Q.Location = new System.Drawing.Point(348, 249);
             this.txtSNR_RIGHT_AFED_Q.Name = "txtSNR_RIGHT_AFED_Q";
             this.txtSNR_RIGHT_AFED_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label51
             // 
-            this.label51.Location = new System.Drawing.Point(862, 410);
+            this.label51.Location = new System.Drawing.Point(8, 275);
             this.label51.Name = "label51";
             this.label51.AutoSize = false;
-            this.label51.Size = new System.Drawing.Size(160, 20);
-            this.label51.Text = "Label51";
+            this.label51.Size = new System.Drawing.Size(160, 14);
+            this.label51.Text = "SNR LEFT AFEC Q";
             // 
             // txtSNR_LEFT_AFEC_Q
             // 
-            this.txtSNR_LEFT_AFEC_Q.Location = new System.Drawing.Point(12, 436);
+            this.txtSNR_LEFT_AFEC_Q.Location = new System.Drawing.Point(8, 291);
             this.txtSNR_LEFT_AFEC_Q.Name = "txtSNR_LEFT_AFEC_Q";
             this.txtSNR_LEFT_AFEC_Q.Size = new System.Drawing.Size(100, 20);
             // 
             // label53
             // 
-            this.label53.Location = new System.Drawing.Point(182, 436);
+            this.label53.Location = new System.Drawing.Point(178, 275);
             this.label53.Name = "label53";
             this.label53.AutoSize = false;
-            this.label53.Size = new System.Drawing.Size(160, 20);
-            this.label53.Text = "Label53";
+            this.label53.Size = new System.Drawing.Size(160, 14);
+            this.label53.Text = "Internal FVAL Len Q";
             // 
             // txtInternalFVALLenQ
             // 
-            this.txtInternalFVALLenQ.Location = new System.Drawing.Point(352, 436);
+            this.txtInternalFVALLenQ.Location = new System.Drawing.Point(178, 291);
             this.txtInternalFVALLenQ.Name = "txtInternalFVALLenQ";
             this.txtInternalFVALLenQ.Size = new System.Drawing.Size(100, 20);
             // 
             // label54
             // 
-            this.label54.Location = new System.Drawing.Point(522, 436);
+            this.label54.Location = new System.Drawing.Point(348, 275);
             this.label54.Name = "label54";
             this.label54.AutoSize = false;
-            this.label54.Size = new System.Drawing.Size(160, 20);
-            this.label54.Text = "Label54";
+            this.label54.Size = new System.Drawing.Size(160, 14);
+            this.label54.Text = "Internal LVAL Len Q";
             // 
             // txtInternalLVALLenQ
             // 
-            this.txtInternalLVALLenQ.Location = new System.Drawing.Point(692, 436);
+            this.txtInternalLVALLenQ.Location = new System.Drawing.Point(348, 291);
             this.txtInternalLVALLenQ.Name = "txtInternalLVALLenQ";
             this.txtInternalLVALLenQ.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_STOP_OS_DT
             // 
-            this.txtFVAL_STOP_OS_DT.Location = new System.Drawing.Point(862, 436);
+            this.txtFVAL_STOP_OS_DT.Location = new System.Drawing.Point(178, 210);
             this.txtFVAL_STOP_OS_DT.Name = "txtFVAL_STOP_OS_DT";
             this.txtFVAL_STOP_OS_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_START_OS_DT
             // 
-            this.txtFVAL_START_OS_DT.Location = new System.Drawing.Point(12, 462);
+            this.txtFVAL_START_OS_DT.Location = new System.Drawing.Point(348, 210);
             this.txtFVAL_START_OS_DT.Name = "txtFVAL_START_OS_DT";
             this.txtFVAL_START_OS_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_STOP_OS_DT
             // 
-            this.txtLVAL_STOP_OS_DT.Location = new System.Drawing.Point(182, 462);
+            this.txtLVAL_STOP_OS_DT.Location = new System.Drawing.Point(8, 252);
             this.txtLVAL_STOP_OS_DT.Name = "txtLVAL_STOP_OS_DT";
             this.txtLVAL_STOP_OS_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_START_OS_DT
             // 
-            this.txtLVAL_START_OS_DT.Location = new System.Drawing.Point(352, 462);
+            this.txtLVAL_START_OS_DT.Location = new System.Drawing.Point(178, 252);
             this.txtLVAL_START_OS_DT.Name = "txtLVAL_START_OS_DT";
             this.txtLVAL_START_OS_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // label59
             // 
-            this.label59.Location = new System.Drawing.Point(522, 462);
+            this.label59.Location = new System.Drawing.Point(348, 236);
             this.label59.Name = "label59";
             this.label59.AutoSize = false;
-            this.label59.Size = new System.Drawing.Size(160, 20);
-            this.label59.Text = "Label59";
+            this.label59.Size = new System.Drawing.Size(160, 14);
+            this.label59.Text = "Internal LVAL Len DT";
             // 
             // txtInternalLVALLenDT
             // 
-            this.txtInternalLVALLenDT.Location = new System.Drawing.Point(692, 462);
+            this.txtInternalLVALLenDT.Location = new System.Drawing.Point(348, 252);
             this.txtInternalLVALLenDT.Name = "txtInternalLVALLenDT";
             this.txtInternalLVALLenDT.Size = new System.Drawing.Size(100, 20);
             // 
             // label60
             // 
-            this.label60.Location = new System.Drawing.Point(862, 462);
+            this.label60.Location = new System.Drawing.Point(8, 278);
             this.label60.Name = "label60";
             this.label60.AutoSize = false;
-            this.label60.Size = new System.Drawing.Size(160, 20);
-            this.label60.Text = "Label60";
+            this.label60.Size = new System.Drawing.Size(160, 14);
+            this.label60.Text = "Internal FVAL Len DT";
             // 
             // txtInternalFVALLenDT
             // 
-            this.txtInternalFVALLenDT.Location = new System.Drawing.Point(12, 488);
+            this.txtInternalFVALLenDT.Location = new System.Drawing.Point(8, 294);
             this.txtInternalFVALLenDT.Name = "txtInternalFVALLenDT";
             this.txtInternalFVALLenDT.Size = new System.Drawing.Size(100, 20);
             // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.label62);
+            this.groupBox5.Controls.Add(this.txtInternalLVALLenST);
+            this.groupBox5.Controls.Add(this.txtFVAL_STOP_OS_ST);
+            this.groupBox5.Controls.Add(this.label64);
+            this.groupBox5.Controls.Add(this.txtInternalFVALLenST);
+            this.groupBox5.Controls.Add(this.txtFVAL_START_OS_ST);
+            this.groupBox5.Controls.Add(this.txtLVAL_STOP_OS_ST);
+            this.groupBox5.Controls.Add(this.txtLVAL_START_OS_ST);
+            this.groupBox5.Controls.Add(this.txtPDM_V_OFFSET_ST);
+            this.groupBox5.Controls.Add(this.txtPDM_H_OFFSET_ST);
+            this.groupBox5.Controls.Add(this.cmdEEReadSingle);
+            this.groupBox5.Controls.Add(this.cmdEEWriteSingle);
+            this.groupBox5.Controls.Add(this.txtFVAL_STOP_ST);
+            this.groupBox5.Controls.Add(this.txtFVAL_START_ST);
+            this.groupBox5.Controls.Add(this.txtLVAL_STOP_ST);
+            this.groupBox5.Controls.Add(this.txtLVAL_START_ST);
+            this.groupBox5.Controls.Add(this.txt_SNR_ST);
+            this.groupBox5.Location = new System.Drawing.Point(12, 713);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(526, 242);
+            this.groupBox5.Text = "EEPROM Single";
+            // 
             // label62
             // 
-            this.label62.Location = new System.Drawing.Point(182, 488);
+            this.label62.Location = new System.Drawing.Point(8, 20);
             this.label62.Name = "label62";
             this.label62.AutoSize = false;
-            this.label62.Size = new System.Drawing.Size(160, 20);
-            this.label62.Text = "Label62";
+            this.label62.Size = new System.Drawing.Size(160, 14);
+            this.label62.Text = "Internal LVAL Len ST";
             // 
             // txtInternalLVALLenST
             // 
-            this.txtInternalLVALLenST.Location = new System.Drawing.Point(352, 488);
+            this.txtInternalLVALLenST.Location = new System.Drawing.Point(8, 36);
             this.txtInternalLVALLenST.Name = "txtInternalLVALLenST";
             this.txtInternalLVALLenST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_STOP_OS_ST
             // 
-            this.txtFVAL_STOP_OS_ST.Location = new System.Drawing.Point(522, 488);
+            this.txtFVAL_STOP_OS_ST.Location = new System.Drawing.Point(178, 36);
             this.txtFVAL_STOP_OS_ST.Name = "txtFVAL_STOP_OS_ST";
             this.txtFVAL_STOP_OS_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // label64
             // 
-            this.label64.Location = new System.Drawing.Point(692, 488);
+            this.label64.Location = new System.Drawing.Point(348, 20);
             this.label64.Name = "label64";
             this.label64.AutoSize = false;
-            this.label64.Size = new System.Drawing.Size(160, 20);
-            this.label64.Text = "Label64";
+            this.label64.Size = new System.Drawing.Size(160, 14);
+            this.label64.Text = "Internal FVAL Len ST";
             // 
             // txtInternalFVALLenST
             // 
-            this.txtInternalFVALLenST.Location = new System.Drawing.Point(862, 488);
+            this.txtInternalFVALLenST.Location = new System.Drawing.Point(348, 36);
             this.txtInternalFVALLenST.Name = "txtInternalFVALLenST";
             this.txtInternalFVALLenST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_START_OS_ST
             // 
-            this.txtFVAL_START_OS_ST.Location = new System.Drawing.Point(12, 514);
+            this.txtFVAL_START_OS_ST.Location = new System.Drawing.Point(8, 78);
             this.txtFVAL_START_OS_ST.Name = "txtFVAL_START_OS_ST";
             this.txtFVAL_START_OS_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_STOP_OS_ST
             // 
-            this.txtLVAL_STOP_OS_ST.Location = new System.Drawing.Point(182, 514);
+            this.txtLVAL_STOP_OS_ST.Location = new System.Drawing.Point(178, 78);
             this.txtLVAL_STOP_OS_ST.Name = "txtLVAL_STOP_OS_ST";
             this.txtLVAL_STOP_OS_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_START_OS_ST
             // 
-            this.txtLVAL_START_OS_ST.Location = new System.Drawing.Point(352, 514);
+            this.txtLVAL_START_OS_ST.Location = new System.Drawing.Point(348, 78);
             this.txtLVAL_START_OS_ST.Name = "txtLVAL_START_OS_ST";
             this.txtLVAL_START_OS_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPDM_V_OFFSET_ST
             // 
-            this.txtPDM_V_OFFSET_ST.Location = new System.Drawing.Point(522, 514);
+            this.txtPDM_V_OFFSET_ST.Location = new System.Drawing.Point(8, 120);
             this.txtPDM_V_OFFSET_ST.Name = "txtPDM_V_OFFSET_ST";
             this.txtPDM_V_OFFSET_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPDM_H_OFFSET_ST
             // 
-            this.txtPDM_H_OFFSET_ST.Location = new System.Drawing.Point(692, 514);
+            this.txtPDM_H_OFFSET_ST.Location = new System.Drawing.Point(178, 120);
             this.txtPDM_H_OFFSET_ST.Name = "txtPDM_H_OFFSET_ST";
             this.txtPDM_H_OFFSET_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdEEReadSingle
             // 
-            this.cmdEEReadSingle.Location = new System.Drawing.Point(862, 514);
+            this.cmdEEReadSingle.Location = new System.Drawing.Point(348, 120);
             this.cmdEEReadSingle.Name = "cmdEEReadSingle";
             this.cmdEEReadSingle.Size = new System.Drawing.Size(150, 23);
             this.cmdEEReadSingle.Text = "EE Read Single";
@@ -1111,7 +1275,7 @@ namespace CameraControlApp
             // 
             // cmdEEWriteSingle
             // 
-            this.cmdEEWriteSingle.Location = new System.Drawing.Point(12, 543);
+            this.cmdEEWriteSingle.Location = new System.Drawing.Point(8, 165);
             this.cmdEEWriteSingle.Name = "cmdEEWriteSingle";
             this.cmdEEWriteSingle.Size = new System.Drawing.Size(150, 23);
             this.cmdEEWriteSingle.Text = "EE Write Single";
@@ -1119,242 +1283,133 @@ namespace CameraControlApp
             // 
             // txtFVAL_STOP_ST
             // 
-            this.txtFVAL_STOP_ST.Location = new System.Drawing.Point(182, 543);
+            this.txtFVAL_STOP_ST.Location = new System.Drawing.Point(178, 165);
             this.txtFVAL_STOP_ST.Name = "txtFVAL_STOP_ST";
             this.txtFVAL_STOP_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVAL_START_ST
             // 
-            this.txtFVAL_START_ST.Location = new System.Drawing.Point(352, 543);
+            this.txtFVAL_START_ST.Location = new System.Drawing.Point(348, 165);
             this.txtFVAL_START_ST.Name = "txtFVAL_START_ST";
             this.txtFVAL_START_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_STOP_ST
             // 
-            this.txtLVAL_STOP_ST.Location = new System.Drawing.Point(522, 543);
+            this.txtLVAL_STOP_ST.Location = new System.Drawing.Point(8, 210);
             this.txtLVAL_STOP_ST.Name = "txtLVAL_STOP_ST";
             this.txtLVAL_STOP_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVAL_START_ST
             // 
-            this.txtLVAL_START_ST.Location = new System.Drawing.Point(692, 543);
+            this.txtLVAL_START_ST.Location = new System.Drawing.Point(178, 210);
             this.txtLVAL_START_ST.Name = "txtLVAL_START_ST";
             this.txtLVAL_START_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txt_SNR_ST
             // 
-            this.txt_SNR_ST.Location = new System.Drawing.Point(862, 543);
+            this.txt_SNR_ST.Location = new System.Drawing.Point(348, 210);
             this.txt_SNR_ST.Name = "txt_SNR_ST";
             this.txt_SNR_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGA_HCLK_ST
             // 
-            this.txtFPGA_HCLK_ST.Location = new System.Drawing.Point(12, 572);
+            this.txtFPGA_HCLK_ST.Location = new System.Drawing.Point(348, 204);
             this.txtFPGA_HCLK_ST.Name = "txtFPGA_HCLK_ST";
             this.txtFPGA_HCLK_ST.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGA_HCLK_DT
             // 
-            this.txtFPGA_HCLK_DT.Location = new System.Drawing.Point(182, 572);
+            this.txtFPGA_HCLK_DT.Location = new System.Drawing.Point(8, 249);
             this.txtFPGA_HCLK_DT.Name = "txtFPGA_HCLK_DT";
             this.txtFPGA_HCLK_DT.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGA_FVAL
             // 
-            this.txtFPGA_FVAL.Location = new System.Drawing.Point(352, 572);
+            this.txtFPGA_FVAL.Location = new System.Drawing.Point(178, 249);
             this.txtFPGA_FVAL.Name = "txtFPGA_FVAL";
             this.txtFPGA_FVAL.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGA_LVAL
             // 
-            this.txtFPGA_LVAL.Location = new System.Drawing.Point(522, 572);
+            this.txtFPGA_LVAL.Location = new System.Drawing.Point(348, 249);
             this.txtFPGA_LVAL.Name = "txtFPGA_LVAL";
             this.txtFPGA_LVAL.Size = new System.Drawing.Size(100, 20);
             // 
             // label90
             // 
-            this.label90.Location = new System.Drawing.Point(692, 572);
+            this.label90.Location = new System.Drawing.Point(8, 275);
             this.label90.Name = "label90";
             this.label90.AutoSize = false;
-            this.label90.Size = new System.Drawing.Size(160, 20);
-            this.label90.Text = "Label90";
+            this.label90.Size = new System.Drawing.Size(160, 14);
+            this.label90.Text = "Black Len";
             // 
             // txtBlackLen
             // 
-            this.txtBlackLen.Location = new System.Drawing.Point(862, 572);
+            this.txtBlackLen.Location = new System.Drawing.Point(8, 291);
             this.txtBlackLen.Name = "txtBlackLen";
             this.txtBlackLen.Size = new System.Drawing.Size(100, 20);
             // 
             // label89
             // 
-            this.label89.Location = new System.Drawing.Point(12, 598);
+            this.label89.Location = new System.Drawing.Point(178, 275);
             this.label89.Name = "label89";
             this.label89.AutoSize = false;
-            this.label89.Size = new System.Drawing.Size(160, 20);
-            this.label89.Text = "Label89";
+            this.label89.Size = new System.Drawing.Size(160, 14);
+            this.label89.Text = "Black Start";
             // 
             // txtBlackStart
             // 
-            this.txtBlackStart.Location = new System.Drawing.Point(182, 598);
+            this.txtBlackStart.Location = new System.Drawing.Point(178, 291);
             this.txtBlackStart.Name = "txtBlackStart";
             this.txtBlackStart.Size = new System.Drawing.Size(100, 20);
             // 
             // label88
             // 
-            this.label88.Location = new System.Drawing.Point(352, 598);
+            this.label88.Location = new System.Drawing.Point(348, 275);
             this.label88.Name = "label88";
             this.label88.AutoSize = false;
-            this.label88.Size = new System.Drawing.Size(160, 20);
-            this.label88.Text = "Label88";
+            this.label88.Size = new System.Drawing.Size(160, 14);
+            this.label88.Text = "Hblk Len";
             // 
             // txtHblkLen
             // 
-            this.txtHblkLen.Location = new System.Drawing.Point(522, 598);
+            this.txtHblkLen.Location = new System.Drawing.Point(348, 291);
             this.txtHblkLen.Name = "txtHblkLen";
             this.txtHblkLen.Size = new System.Drawing.Size(100, 20);
             // 
             // label91
             // 
-            this.label91.Location = new System.Drawing.Point(692, 598);
+            this.label91.Location = new System.Drawing.Point(8, 317);
             this.label91.Name = "label91";
             this.label91.AutoSize = false;
-            this.label91.Size = new System.Drawing.Size(160, 20);
-            this.label91.Text = "Label91";
+            this.label91.Size = new System.Drawing.Size(160, 14);
+            this.label91.Text = "Binning Offset";
             // 
             // txtBinningOffset
             // 
-            this.txtBinningOffset.Location = new System.Drawing.Point(862, 598);
+            this.txtBinningOffset.Location = new System.Drawing.Point(8, 333);
             this.txtBinningOffset.Name = "txtBinningOffset";
             this.txtBinningOffset.Size = new System.Drawing.Size(100, 20);
             // 
             // frmInfo
             // 
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1200, 642);
-            this.Controls.Add(this.txtSensorSN);
-            this.Controls.Add(this.txtSN);
-            this.Controls.Add(this.txtSubstrate);
-            this.Controls.Add(this.txtuCMinor);
-            this.Controls.Add(this.txtMicro);
-            this.Controls.Add(this.txtHardwareRev);
-            this.Controls.Add(this.txtModel);
-            this.Controls.Add(this.txtTGMinor);
-            this.Controls.Add(this.txtFPGARev);
-            this.Controls.Add(this.txtClock_Rate);
-            this.Controls.Add(this.richtxtNotesSD);
-            this.Controls.Add(this.cmdRead);
-            this.Controls.Add(this.cmdWrite);
-            this.Controls.Add(this.txtLVALStart);
-            this.Controls.Add(this.label22);
-            this.Controls.Add(this.txtT_B_CrackLoc);
-            this.Controls.Add(this.txtL_R_CrackLoc);
-            this.Controls.Add(this.txtSNR_Size);
-            this.Controls.Add(this.label19);
-            this.Controls.Add(this.txtSNR_Right);
-            this.Controls.Add(this.txtSNR_Left);
-            this.Controls.Add(this.txtTROSize);
-            this.Controls.Add(this.txtTRORightStart);
-            this.Controls.Add(this.txtTROLeftStart);
-            this.Controls.Add(this.txtFVALStop);
-            this.Controls.Add(this.txtFVALStart);
-            this.Controls.Add(this.txtLVALStop);
-            this.Controls.Add(this.cmdSysRead);
-            this.Controls.Add(this.cmdSysWrite);
-            this.Controls.Add(this.cmdEEReadQuad);
-            this.Controls.Add(this.cmdEEWriteQuad);
-            this.Controls.Add(this.label28);
-            this.Controls.Add(this.txtSNR_RIGHT_AFEB_Q);
-            this.Controls.Add(this.label29);
-            this.Controls.Add(this.txtSNR_LEFT_AFEA_Q);
-            this.Controls.Add(this.label30);
-            this.Controls.Add(this.txt_TRO_SIZE_Q);
-            this.Controls.Add(this.label31);
-            this.Controls.Add(this.txt_TRO_RIGHT_START_Q);
-            this.Controls.Add(this.label32);
-            this.Controls.Add(this.txt_TRO_LEFT_START_Q);
-            this.Controls.Add(this.label33);
-            this.Controls.Add(this.txtFVAL_STOP_Q);
-            this.Controls.Add(this.label34);
-            this.Controls.Add(this.txtFVAL_START_Q);
-            this.Controls.Add(this.label35);
-            this.Controls.Add(this.txtLVAL_STOP_Q);
-            this.Controls.Add(this.label36);
-            this.Controls.Add(this.txtLVAL_START_Q);
-            this.Controls.Add(this.label23);
-            this.Controls.Add(this.txtPDM_V_OFFSET_Q);
-            this.Controls.Add(this.label25);
-            this.Controls.Add(this.txtPDM_H_OFFSET_Q);
-            this.Controls.Add(this.txtPDM_V_OFFSET_DT);
-            this.Controls.Add(this.txtPDM_H_OFFSET_DT);
-            this.Controls.Add(this.cmdEEReadDual);
-            this.Controls.Add(this.cmdEEWriteDual);
-            this.Controls.Add(this.txtSNR_RIGHT_DT);
-            this.Controls.Add(this.txtSNR_LEFT_DT);
-            this.Controls.Add(this.txt_TRO_SIZE_DT);
-            this.Controls.Add(this.txt_TRO_RIGHT_START_DT);
-            this.Controls.Add(this.txt_TRO_LEFT_START_DT);
-            this.Controls.Add(this.txtFVAL_STOP_DT);
-            this.Controls.Add(this.txtFVAL_START_DT);
-            this.Controls.Add(this.txtLVAL_STOP_DT);
-            this.Controls.Add(this.txtLVAL_START_DT);
-            this.Controls.Add(this.label46);
-            this.Controls.Add(this.txtFVAL_STOP_OS_Q);
-            this.Controls.Add(this.label47);
-            this.Controls.Add(this.txtFVAL_START_OS_Q);
-            this.Controls.Add(this.label48);
-            this.Controls.Add(this.txtLVAL_STOP_OS_Q);
-            this.Controls.Add(this.label49);
-            this.Controls.Add(this.txtLVAL_START_OS_Q);
-            this.Controls.Add(this.label50);
-            this.Controls.Add(this.txtSNR_RIGHT_AFED_Q);
-            this.Controls.Add(this.label51);
-            this.Controls.Add(this.txtSNR_LEFT_AFEC_Q);
-            this.Controls.Add(this.label53);
-            this.Controls.Add(this.txtInternalFVALLenQ);
-            this.Controls.Add(this.label54);
-            this.Controls.Add(this.txtInternalLVALLenQ);
-            this.Controls.Add(this.txtFVAL_STOP_OS_DT);
-            this.Controls.Add(this.txtFVAL_START_OS_DT);
-            this.Controls.Add(this.txtLVAL_STOP_OS_DT);
-            this.Controls.Add(this.txtLVAL_START_OS_DT);
-            this.Controls.Add(this.label59);
-            this.Controls.Add(this.txtInternalLVALLenDT);
-            this.Controls.Add(this.label60);
-            this.Controls.Add(this.txtInternalFVALLenDT);
-            this.Controls.Add(this.label62);
-            this.Controls.Add(this.txtInternalLVALLenST);
-            this.Controls.Add(this.txtFVAL_STOP_OS_ST);
-            this.Controls.Add(this.label64);
-            this.Controls.Add(this.txtInternalFVALLenST);
-            this.Controls.Add(this.txtFVAL_START_OS_ST);
-            this.Controls.Add(this.txtLVAL_STOP_OS_ST);
-            this.Controls.Add(this.txtLVAL_START_OS_ST);
-            this.Controls.Add(this.txtPDM_V_OFFSET_ST);
-            this.Controls.Add(this.txtPDM_H_OFFSET_ST);
-            this.Controls.Add(this.cmdEEReadSingle);
-            this.Controls.Add(this.cmdEEWriteSingle);
-            this.Controls.Add(this.txtFVAL_STOP_ST);
-            this.Controls.Add(this.txtFVAL_START_ST);
-            this.Controls.Add(this.txtLVAL_STOP_ST);
-            this.Controls.Add(this.txtLVAL_START_ST);
-            this.Controls.Add(this.txt_SNR_ST);
-            this.Controls.Add(this.txtFPGA_HCLK_ST);
-            this.Controls.Add(this.txtFPGA_HCLK_DT);
-            this.Controls.Add(this.txtFPGA_FVAL);
-            this.Controls.Add(this.txtFPGA_LVAL);
-            this.Controls.Add(this.label90);
-            this.Controls.Add(this.txtBlackLen);
-            this.Controls.Add(this.label89);
-            this.Controls.Add(this.txtBlackStart);
-            this.Controls.Add(this.label88);
-            this.Controls.Add(this.txtHblkLen);
-            this.Controls.Add(this.label91);
-            this.Controls.Add(this.txtBinningOffset);
+            this.ClientSize = new System.Drawing.Size(1200, 860);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.groupBox5);
             this.Name = "frmInfo";
             this.Text = "Camera Data";
             this.Load += new System.EventHandler(this.frmInfo_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox5.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-}
+    }
 }

@@ -557,6 +557,7 @@ namespace CameraControlApp
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.richtxtNotesSD = new System.Windows.Forms.RichTextBox();
             this.cmdRead = new System.Windows.Forms.Button();
             this.cmdWrite = new System.Windows.Forms.Button();
@@ -567,6 +568,7 @@ namespace CameraControlApp
             this.txtMicro = new System.Windows.Forms.TextBox();
             this.txtHardwareRev = new System.Windows.Forms.TextBox();
             this.txtModel = new System.Windows.Forms.TextBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.txtWDLVALHigh = new System.Windows.Forms.TextBox();
             this.txtWDLVALLow = new System.Windows.Forms.TextBox();
             this.cmdSysRead = new System.Windows.Forms.Button();
@@ -579,10 +581,12 @@ namespace CameraControlApp
             this.txtWDStartSeq = new System.Windows.Forms.TextBox();
             this.txtFVALLowTime = new System.Windows.Forms.TextBox();
             this.txtLinesPerFrm = new System.Windows.Forms.TextBox();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.txtStart_Y = new System.Windows.Forms.TextBox();
             this.txtStop_X = new System.Windows.Forms.TextBox();
             this.txtStart_X = new System.Windows.Forms.TextBox();
             this.txtStop_Y = new System.Windows.Forms.TextBox();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.TxtRefVoltage = new System.Windows.Forms.TextBox();
             this.TxtDACLow = new System.Windows.Forms.TextBox();
             this.TxtDACHigh = new System.Windows.Forms.TextBox();
@@ -647,6 +651,7 @@ namespace CameraControlApp
             this.txtOffset1_eeprom_Odd = new System.Windows.Forms.TextBox();
             this.TxtPGAGain = new System.Windows.Forms.TextBox();
             this.TxtPGAGain_eeprom = new System.Windows.Forms.TextBox();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.richHSVTable = new System.Windows.Forms.RichTextBox();
             this.cmdReadHSVStatus = new System.Windows.Forms.Button();
             this.txtOffsetWinLoc = new System.Windows.Forms.TextBox();
@@ -690,6 +695,11 @@ namespace CameraControlApp
             this.chk40MhzEnable = new System.Windows.Forms.CheckBox();
             this.chk30MhzEnable = new System.Windows.Forms.CheckBox();
             this.chk20MhzEnable = new System.Windows.Forms.CheckBox();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.groupBox6.SuspendLayout();
             this.groupBox7.SuspendLayout();
             this.groupBox8.SuspendLayout();
             this.groupBox9.SuspendLayout();
@@ -697,15 +707,37 @@ namespace CameraControlApp
             this.groupBox11.SuspendLayout();
             this.SuspendLayout();
             // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.richtxtNotesSD);
+            this.groupBox1.Controls.Add(this.cmdRead);
+            this.groupBox1.Controls.Add(this.cmdWrite);
+            this.groupBox1.Controls.Add(this.txtClock_Rate);
+            this.groupBox1.Controls.Add(this.txtTGMinor);
+            this.groupBox1.Controls.Add(this.txtFPGARev);
+            this.groupBox1.Controls.Add(this.txtuCMinor);
+            this.groupBox1.Controls.Add(this.txtMicro);
+            this.groupBox1.Controls.Add(this.txtHardwareRev);
+            this.groupBox1.Controls.Add(this.txtModel);
+            this.groupBox1.Controls.Add(this.label16);
+            this.groupBox1.Controls.Add(this.txtAplhaNumertic);
+            this.groupBox1.Controls.Add(this.comboCamOutPut);
+            this.groupBox1.Controls.Add(this.txtFPGAFileName);
+            this.groupBox1.Controls.Add(this.txtMircoFileName);
+            this.groupBox1.Location = new System.Drawing.Point(12, 6);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(526, 320);
+            this.groupBox1.Text = "Camera Information";
+            // 
             // richtxtNotesSD
             // 
-            this.richtxtNotesSD.Location = new System.Drawing.Point(12, 6);
+            this.richtxtNotesSD.Location = new System.Drawing.Point(8, 36);
             this.richtxtNotesSD.Name = "richtxtNotesSD";
             this.richtxtNotesSD.Size = new System.Drawing.Size(330, 100);
             // 
             // cmdRead
             // 
-            this.cmdRead.Location = new System.Drawing.Point(352, 6);
+            this.cmdRead.Location = new System.Drawing.Point(348, 36);
             this.cmdRead.Name = "cmdRead";
             this.cmdRead.Size = new System.Drawing.Size(150, 23);
             this.cmdRead.Text = "Read";
@@ -713,7 +745,7 @@ namespace CameraControlApp
             // 
             // cmdWrite
             // 
-            this.cmdWrite.Location = new System.Drawing.Point(522, 6);
+            this.cmdWrite.Location = new System.Drawing.Point(8, 158);
             this.cmdWrite.Name = "cmdWrite";
             this.cmdWrite.Size = new System.Drawing.Size(150, 23);
             this.cmdWrite.Text = "Write";
@@ -721,61 +753,82 @@ namespace CameraControlApp
             // 
             // txtClock_Rate
             // 
-            this.txtClock_Rate.Location = new System.Drawing.Point(692, 6);
+            this.txtClock_Rate.Location = new System.Drawing.Point(178, 158);
             this.txtClock_Rate.Name = "txtClock_Rate";
             this.txtClock_Rate.Size = new System.Drawing.Size(100, 20);
             // 
             // txtTGMinor
             // 
-            this.txtTGMinor.Location = new System.Drawing.Point(862, 6);
+            this.txtTGMinor.Location = new System.Drawing.Point(348, 158);
             this.txtTGMinor.Name = "txtTGMinor";
             this.txtTGMinor.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGARev
             // 
-            this.txtFPGARev.Location = new System.Drawing.Point(12, 112);
+            this.txtFPGARev.Location = new System.Drawing.Point(8, 203);
             this.txtFPGARev.Name = "txtFPGARev";
             this.txtFPGARev.Size = new System.Drawing.Size(100, 20);
             // 
             // txtuCMinor
             // 
-            this.txtuCMinor.Location = new System.Drawing.Point(182, 112);
+            this.txtuCMinor.Location = new System.Drawing.Point(178, 203);
             this.txtuCMinor.Name = "txtuCMinor";
             this.txtuCMinor.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMicro
             // 
-            this.txtMicro.Location = new System.Drawing.Point(352, 112);
+            this.txtMicro.Location = new System.Drawing.Point(348, 203);
             this.txtMicro.Name = "txtMicro";
             this.txtMicro.Size = new System.Drawing.Size(100, 20);
             // 
             // txtHardwareRev
             // 
-            this.txtHardwareRev.Location = new System.Drawing.Point(522, 112);
+            this.txtHardwareRev.Location = new System.Drawing.Point(8, 245);
             this.txtHardwareRev.Name = "txtHardwareRev";
             this.txtHardwareRev.Size = new System.Drawing.Size(100, 20);
             // 
             // txtModel
             // 
-            this.txtModel.Location = new System.Drawing.Point(692, 112);
+            this.txtModel.Location = new System.Drawing.Point(178, 245);
             this.txtModel.Name = "txtModel";
             this.txtModel.Size = new System.Drawing.Size(100, 20);
             // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.txtWDLVALHigh);
+            this.groupBox2.Controls.Add(this.txtWDLVALLow);
+            this.groupBox2.Controls.Add(this.cmdSysRead);
+            this.groupBox2.Controls.Add(this.cmdSysWrite);
+            this.groupBox2.Controls.Add(this.txtFVALStop);
+            this.groupBox2.Controls.Add(this.txtFVALStart);
+            this.groupBox2.Controls.Add(this.txtLVALStop);
+            this.groupBox2.Controls.Add(this.txtLVALStart);
+            this.groupBox2.Controls.Add(this.txtReadoutStart);
+            this.groupBox2.Controls.Add(this.txtWDStartSeq);
+            this.groupBox2.Controls.Add(this.txtFVALLowTime);
+            this.groupBox2.Controls.Add(this.txtLinesPerFrm);
+            this.groupBox2.Controls.Add(this.txtSPIxBF);
+            this.groupBox2.Controls.Add(this.txtSPIxBE);
+            this.groupBox2.Location = new System.Drawing.Point(546, 6);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(526, 242);
+            this.groupBox2.Text = "System Configuration";
+            // 
             // txtWDLVALHigh
             // 
-            this.txtWDLVALHigh.Location = new System.Drawing.Point(862, 112);
+            this.txtWDLVALHigh.Location = new System.Drawing.Point(8, 36);
             this.txtWDLVALHigh.Name = "txtWDLVALHigh";
             this.txtWDLVALHigh.Size = new System.Drawing.Size(100, 20);
             // 
             // txtWDLVALLow
             // 
-            this.txtWDLVALLow.Location = new System.Drawing.Point(12, 138);
+            this.txtWDLVALLow.Location = new System.Drawing.Point(178, 36);
             this.txtWDLVALLow.Name = "txtWDLVALLow";
             this.txtWDLVALLow.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdSysRead
             // 
-            this.cmdSysRead.Location = new System.Drawing.Point(182, 138);
+            this.cmdSysRead.Location = new System.Drawing.Point(348, 36);
             this.cmdSysRead.Name = "cmdSysRead";
             this.cmdSysRead.Size = new System.Drawing.Size(150, 23);
             this.cmdSysRead.Text = "Sys Read";
@@ -783,7 +836,7 @@ namespace CameraControlApp
             // 
             // cmdSysWrite
             // 
-            this.cmdSysWrite.Location = new System.Drawing.Point(352, 138);
+            this.cmdSysWrite.Location = new System.Drawing.Point(8, 81);
             this.cmdSysWrite.Name = "cmdSysWrite";
             this.cmdSysWrite.Size = new System.Drawing.Size(150, 23);
             this.cmdSysWrite.Text = "Sys Write";
@@ -791,97 +844,178 @@ namespace CameraControlApp
             // 
             // txtFVALStop
             // 
-            this.txtFVALStop.Location = new System.Drawing.Point(522, 138);
+            this.txtFVALStop.Location = new System.Drawing.Point(178, 81);
             this.txtFVALStop.Name = "txtFVALStop";
             this.txtFVALStop.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVALStart
             // 
-            this.txtFVALStart.Location = new System.Drawing.Point(692, 138);
+            this.txtFVALStart.Location = new System.Drawing.Point(348, 81);
             this.txtFVALStart.Name = "txtFVALStart";
             this.txtFVALStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVALStop
             // 
-            this.txtLVALStop.Location = new System.Drawing.Point(862, 138);
+            this.txtLVALStop.Location = new System.Drawing.Point(8, 126);
             this.txtLVALStop.Name = "txtLVALStop";
             this.txtLVALStop.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLVALStart
             // 
-            this.txtLVALStart.Location = new System.Drawing.Point(12, 167);
+            this.txtLVALStart.Location = new System.Drawing.Point(178, 126);
             this.txtLVALStart.Name = "txtLVALStart";
             this.txtLVALStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtReadoutStart
             // 
-            this.txtReadoutStart.Location = new System.Drawing.Point(182, 167);
+            this.txtReadoutStart.Location = new System.Drawing.Point(348, 126);
             this.txtReadoutStart.Name = "txtReadoutStart";
             this.txtReadoutStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtWDStartSeq
             // 
-            this.txtWDStartSeq.Location = new System.Drawing.Point(352, 167);
+            this.txtWDStartSeq.Location = new System.Drawing.Point(8, 168);
             this.txtWDStartSeq.Name = "txtWDStartSeq";
             this.txtWDStartSeq.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFVALLowTime
             // 
-            this.txtFVALLowTime.Location = new System.Drawing.Point(522, 167);
+            this.txtFVALLowTime.Location = new System.Drawing.Point(178, 168);
             this.txtFVALLowTime.Name = "txtFVALLowTime";
             this.txtFVALLowTime.Size = new System.Drawing.Size(100, 20);
             // 
             // txtLinesPerFrm
             // 
-            this.txtLinesPerFrm.Location = new System.Drawing.Point(692, 167);
+            this.txtLinesPerFrm.Location = new System.Drawing.Point(348, 168);
             this.txtLinesPerFrm.Name = "txtLinesPerFrm";
             this.txtLinesPerFrm.Size = new System.Drawing.Size(100, 20);
             // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.txtStart_Y);
+            this.groupBox3.Controls.Add(this.txtStop_X);
+            this.groupBox3.Controls.Add(this.txtStart_X);
+            this.groupBox3.Controls.Add(this.txtStop_Y);
+            this.groupBox3.Controls.Add(this.TxtRefVoltage);
+            this.groupBox3.Controls.Add(this.TxtDACLow);
+            this.groupBox3.Controls.Add(this.TxtDACHigh);
+            this.groupBox3.Controls.Add(this.cmdWrCmos);
+            this.groupBox3.Controls.Add(this.cmdRdCmos);
+            this.groupBox3.Controls.Add(this.TxtOutputAmp);
+            this.groupBox3.Controls.Add(this.TxtOutputBuf);
+            this.groupBox3.Controls.Add(this.TxtColPrecharge);
+            this.groupBox3.Controls.Add(this.TxtColBus);
+            this.groupBox3.Controls.Add(this.TxtColCDS);
+            this.groupBox3.Controls.Add(this.TxtColDrivers);
+            this.groupBox3.Controls.Add(this.TxtClamp);
+            this.groupBox3.Controls.Add(this.txtOffset8);
+            this.groupBox3.Controls.Add(this.txtOffset7);
+            this.groupBox3.Controls.Add(this.txtOffset6);
+            this.groupBox3.Controls.Add(this.txtOffset5);
+            this.groupBox3.Controls.Add(this.txtOffset4);
+            this.groupBox3.Controls.Add(this.txtOffset3);
+            this.groupBox3.Controls.Add(this.txtOffset2);
+            this.groupBox3.Controls.Add(this.txtOffset1);
+            this.groupBox3.Controls.Add(this.txtOffset8_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset7_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset6_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset5_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset4_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset3_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset2_Odd);
+            this.groupBox3.Controls.Add(this.txtOffset1_Odd);
+            this.groupBox3.Controls.Add(this.TxtPGAGain);
+            this.groupBox3.Controls.Add(this.txtOffsetWinLoc);
+            this.groupBox3.Location = new System.Drawing.Point(12, 334);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(526, 533);
+            this.groupBox3.Text = "CMOS Sensor";
+            // 
             // txtStart_Y
             // 
-            this.txtStart_Y.Location = new System.Drawing.Point(862, 167);
+            this.txtStart_Y.Location = new System.Drawing.Point(8, 36);
             this.txtStart_Y.Name = "txtStart_Y";
             this.txtStart_Y.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStop_X
             // 
-            this.txtStop_X.Location = new System.Drawing.Point(12, 193);
+            this.txtStop_X.Location = new System.Drawing.Point(178, 36);
             this.txtStop_X.Name = "txtStop_X";
             this.txtStop_X.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStart_X
             // 
-            this.txtStart_X.Location = new System.Drawing.Point(182, 193);
+            this.txtStart_X.Location = new System.Drawing.Point(348, 36);
             this.txtStart_X.Name = "txtStart_X";
             this.txtStart_X.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStop_Y
             // 
-            this.txtStop_Y.Location = new System.Drawing.Point(352, 193);
+            this.txtStop_Y.Location = new System.Drawing.Point(8, 78);
             this.txtStop_Y.Name = "txtStop_Y";
             this.txtStop_Y.Size = new System.Drawing.Size(100, 20);
             // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.cmdWrCmosEeprom);
+            this.groupBox5.Controls.Add(this.cmdRdCmosEeprom);
+            this.groupBox5.Controls.Add(this.TxtOutputAmp_eeprom);
+            this.groupBox5.Controls.Add(this.TxtOutputBuf_eeprom);
+            this.groupBox5.Controls.Add(this.TxtColPrecharge_eeprom);
+            this.groupBox5.Controls.Add(this.TxtColBus_eeprom);
+            this.groupBox5.Controls.Add(this.TxtColCDS_eeprom);
+            this.groupBox5.Controls.Add(this.TxtColDrivers_eeprom);
+            this.groupBox5.Controls.Add(this.TxtClamp_eeprom);
+            this.groupBox5.Controls.Add(this.TxtRefVoltage_eeprom);
+            this.groupBox5.Controls.Add(this.TxtDACLow_eeprom);
+            this.groupBox5.Controls.Add(this.TxtDACHigh_eeprom);
+            this.groupBox5.Controls.Add(this.txtStop_X_eeprom);
+            this.groupBox5.Controls.Add(this.txtStart_X_eeprom);
+            this.groupBox5.Controls.Add(this.txtStop_Y_eeprom);
+            this.groupBox5.Controls.Add(this.txtStart_Y_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset8_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset7_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset6_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset5_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset4_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset3_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset2_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset1_eeprom);
+            this.groupBox5.Controls.Add(this.txtOffset8_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset7_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset6_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset5_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset4_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset3_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset2_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.txtOffset1_eeprom_Odd);
+            this.groupBox5.Controls.Add(this.TxtPGAGain_eeprom);
+            this.groupBox5.Location = new System.Drawing.Point(546, 334);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(526, 491);
+            this.groupBox5.Text = "CMOS EEPROM";
+            // 
             // TxtRefVoltage
             // 
-            this.TxtRefVoltage.Location = new System.Drawing.Point(522, 193);
+            this.TxtRefVoltage.Location = new System.Drawing.Point(178, 78);
             this.TxtRefVoltage.Name = "TxtRefVoltage";
             this.TxtRefVoltage.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtDACLow
             // 
-            this.TxtDACLow.Location = new System.Drawing.Point(692, 193);
+            this.TxtDACLow.Location = new System.Drawing.Point(348, 78);
             this.TxtDACLow.Name = "TxtDACLow";
             this.TxtDACLow.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtDACHigh
             // 
-            this.TxtDACHigh.Location = new System.Drawing.Point(862, 193);
+            this.TxtDACHigh.Location = new System.Drawing.Point(8, 120);
             this.TxtDACHigh.Name = "TxtDACHigh";
             this.TxtDACHigh.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdWrCmos
             // 
-            this.cmdWrCmos.Location = new System.Drawing.Point(12, 219);
+            this.cmdWrCmos.Location = new System.Drawing.Point(178, 120);
             this.cmdWrCmos.Name = "cmdWrCmos";
             this.cmdWrCmos.Size = new System.Drawing.Size(150, 23);
             this.cmdWrCmos.Text = "Wr Cmos";
@@ -889,7 +1023,7 @@ namespace CameraControlApp
             // 
             // cmdRdCmos
             // 
-            this.cmdRdCmos.Location = new System.Drawing.Point(182, 219);
+            this.cmdRdCmos.Location = new System.Drawing.Point(348, 120);
             this.cmdRdCmos.Name = "cmdRdCmos";
             this.cmdRdCmos.Size = new System.Drawing.Size(150, 23);
             this.cmdRdCmos.Text = "Rd Cmos";
@@ -897,49 +1031,49 @@ namespace CameraControlApp
             // 
             // TxtOutputAmp
             // 
-            this.TxtOutputAmp.Location = new System.Drawing.Point(352, 219);
+            this.TxtOutputAmp.Location = new System.Drawing.Point(8, 165);
             this.TxtOutputAmp.Name = "TxtOutputAmp";
             this.TxtOutputAmp.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtOutputBuf
             // 
-            this.TxtOutputBuf.Location = new System.Drawing.Point(522, 219);
+            this.TxtOutputBuf.Location = new System.Drawing.Point(178, 165);
             this.TxtOutputBuf.Name = "TxtOutputBuf";
             this.TxtOutputBuf.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColPrecharge
             // 
-            this.TxtColPrecharge.Location = new System.Drawing.Point(692, 219);
+            this.TxtColPrecharge.Location = new System.Drawing.Point(348, 165);
             this.TxtColPrecharge.Name = "TxtColPrecharge";
             this.TxtColPrecharge.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColBus
             // 
-            this.TxtColBus.Location = new System.Drawing.Point(862, 219);
+            this.TxtColBus.Location = new System.Drawing.Point(8, 207);
             this.TxtColBus.Name = "TxtColBus";
             this.TxtColBus.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColCDS
             // 
-            this.TxtColCDS.Location = new System.Drawing.Point(12, 248);
+            this.TxtColCDS.Location = new System.Drawing.Point(178, 207);
             this.TxtColCDS.Name = "TxtColCDS";
             this.TxtColCDS.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColDrivers
             // 
-            this.TxtColDrivers.Location = new System.Drawing.Point(182, 248);
+            this.TxtColDrivers.Location = new System.Drawing.Point(348, 207);
             this.TxtColDrivers.Name = "TxtColDrivers";
             this.TxtColDrivers.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtClamp
             // 
-            this.TxtClamp.Location = new System.Drawing.Point(352, 248);
+            this.TxtClamp.Location = new System.Drawing.Point(8, 249);
             this.TxtClamp.Name = "TxtClamp";
             this.TxtClamp.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdWrCmosEeprom
             // 
-            this.cmdWrCmosEeprom.Location = new System.Drawing.Point(522, 248);
+            this.cmdWrCmosEeprom.Location = new System.Drawing.Point(8, 36);
             this.cmdWrCmosEeprom.Name = "cmdWrCmosEeprom";
             this.cmdWrCmosEeprom.Size = new System.Drawing.Size(150, 23);
             this.cmdWrCmosEeprom.Text = "Wr Cmos Eeprom";
@@ -947,7 +1081,7 @@ namespace CameraControlApp
             // 
             // cmdRdCmosEeprom
             // 
-            this.cmdRdCmosEeprom.Location = new System.Drawing.Point(692, 248);
+            this.cmdRdCmosEeprom.Location = new System.Drawing.Point(178, 36);
             this.cmdRdCmosEeprom.Name = "cmdRdCmosEeprom";
             this.cmdRdCmosEeprom.Size = new System.Drawing.Size(150, 23);
             this.cmdRdCmosEeprom.Text = "Rd Cmos Eeprom";
@@ -955,313 +1089,322 @@ namespace CameraControlApp
             // 
             // TxtOutputAmp_eeprom
             // 
-            this.TxtOutputAmp_eeprom.Location = new System.Drawing.Point(862, 248);
+            this.TxtOutputAmp_eeprom.Location = new System.Drawing.Point(348, 36);
             this.TxtOutputAmp_eeprom.Name = "TxtOutputAmp_eeprom";
             this.TxtOutputAmp_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtOutputBuf_eeprom
             // 
-            this.TxtOutputBuf_eeprom.Location = new System.Drawing.Point(12, 277);
+            this.TxtOutputBuf_eeprom.Location = new System.Drawing.Point(8, 81);
             this.TxtOutputBuf_eeprom.Name = "TxtOutputBuf_eeprom";
             this.TxtOutputBuf_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColPrecharge_eeprom
             // 
-            this.TxtColPrecharge_eeprom.Location = new System.Drawing.Point(182, 277);
+            this.TxtColPrecharge_eeprom.Location = new System.Drawing.Point(178, 81);
             this.TxtColPrecharge_eeprom.Name = "TxtColPrecharge_eeprom";
             this.TxtColPrecharge_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColBus_eeprom
             // 
-            this.TxtColBus_eeprom.Location = new System.Drawing.Point(352, 277);
+            this.TxtColBus_eeprom.Location = new System.Drawing.Point(348, 81);
             this.TxtColBus_eeprom.Name = "TxtColBus_eeprom";
             this.TxtColBus_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColCDS_eeprom
             // 
-            this.TxtColCDS_eeprom.Location = new System.Drawing.Point(522, 277);
+            this.TxtColCDS_eeprom.Location = new System.Drawing.Point(8, 123);
             this.TxtColCDS_eeprom.Name = "TxtColCDS_eeprom";
             this.TxtColCDS_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtColDrivers_eeprom
             // 
-            this.TxtColDrivers_eeprom.Location = new System.Drawing.Point(692, 277);
+            this.TxtColDrivers_eeprom.Location = new System.Drawing.Point(178, 123);
             this.TxtColDrivers_eeprom.Name = "TxtColDrivers_eeprom";
             this.TxtColDrivers_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtClamp_eeprom
             // 
-            this.TxtClamp_eeprom.Location = new System.Drawing.Point(862, 277);
+            this.TxtClamp_eeprom.Location = new System.Drawing.Point(348, 123);
             this.TxtClamp_eeprom.Name = "TxtClamp_eeprom";
             this.TxtClamp_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtRefVoltage_eeprom
             // 
-            this.TxtRefVoltage_eeprom.Location = new System.Drawing.Point(12, 303);
+            this.TxtRefVoltage_eeprom.Location = new System.Drawing.Point(8, 165);
             this.TxtRefVoltage_eeprom.Name = "TxtRefVoltage_eeprom";
             this.TxtRefVoltage_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtDACLow_eeprom
             // 
-            this.TxtDACLow_eeprom.Location = new System.Drawing.Point(182, 303);
+            this.TxtDACLow_eeprom.Location = new System.Drawing.Point(178, 165);
             this.TxtDACLow_eeprom.Name = "TxtDACLow_eeprom";
             this.TxtDACLow_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtDACHigh_eeprom
             // 
-            this.TxtDACHigh_eeprom.Location = new System.Drawing.Point(352, 303);
+            this.TxtDACHigh_eeprom.Location = new System.Drawing.Point(348, 165);
             this.TxtDACHigh_eeprom.Name = "TxtDACHigh_eeprom";
             this.TxtDACHigh_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStop_X_eeprom
             // 
-            this.txtStop_X_eeprom.Location = new System.Drawing.Point(522, 303);
+            this.txtStop_X_eeprom.Location = new System.Drawing.Point(8, 207);
             this.txtStop_X_eeprom.Name = "txtStop_X_eeprom";
             this.txtStop_X_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStart_X_eeprom
             // 
-            this.txtStart_X_eeprom.Location = new System.Drawing.Point(692, 303);
+            this.txtStart_X_eeprom.Location = new System.Drawing.Point(178, 207);
             this.txtStart_X_eeprom.Name = "txtStart_X_eeprom";
             this.txtStart_X_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStop_Y_eeprom
             // 
-            this.txtStop_Y_eeprom.Location = new System.Drawing.Point(862, 303);
+            this.txtStop_Y_eeprom.Location = new System.Drawing.Point(348, 207);
             this.txtStop_Y_eeprom.Name = "txtStop_Y_eeprom";
             this.txtStop_Y_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStart_Y_eeprom
             // 
-            this.txtStart_Y_eeprom.Location = new System.Drawing.Point(12, 329);
+            this.txtStart_Y_eeprom.Location = new System.Drawing.Point(8, 249);
             this.txtStart_Y_eeprom.Name = "txtStart_Y_eeprom";
             this.txtStart_Y_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset8
             // 
-            this.txtOffset8.Location = new System.Drawing.Point(182, 329);
+            this.txtOffset8.Location = new System.Drawing.Point(178, 249);
             this.txtOffset8.Name = "txtOffset8";
             this.txtOffset8.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset7
             // 
-            this.txtOffset7.Location = new System.Drawing.Point(352, 329);
+            this.txtOffset7.Location = new System.Drawing.Point(348, 249);
             this.txtOffset7.Name = "txtOffset7";
             this.txtOffset7.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset6
             // 
-            this.txtOffset6.Location = new System.Drawing.Point(522, 329);
+            this.txtOffset6.Location = new System.Drawing.Point(8, 291);
             this.txtOffset6.Name = "txtOffset6";
             this.txtOffset6.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset5
             // 
-            this.txtOffset5.Location = new System.Drawing.Point(692, 329);
+            this.txtOffset5.Location = new System.Drawing.Point(178, 291);
             this.txtOffset5.Name = "txtOffset5";
             this.txtOffset5.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset4
             // 
-            this.txtOffset4.Location = new System.Drawing.Point(862, 329);
+            this.txtOffset4.Location = new System.Drawing.Point(348, 291);
             this.txtOffset4.Name = "txtOffset4";
             this.txtOffset4.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset3
             // 
-            this.txtOffset3.Location = new System.Drawing.Point(12, 355);
+            this.txtOffset3.Location = new System.Drawing.Point(8, 333);
             this.txtOffset3.Name = "txtOffset3";
             this.txtOffset3.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset2
             // 
-            this.txtOffset2.Location = new System.Drawing.Point(182, 355);
+            this.txtOffset2.Location = new System.Drawing.Point(178, 333);
             this.txtOffset2.Name = "txtOffset2";
             this.txtOffset2.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset1
             // 
-            this.txtOffset1.Location = new System.Drawing.Point(352, 355);
+            this.txtOffset1.Location = new System.Drawing.Point(348, 333);
             this.txtOffset1.Name = "txtOffset1";
             this.txtOffset1.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset8_eeprom
             // 
-            this.txtOffset8_eeprom.Location = new System.Drawing.Point(522, 355);
+            this.txtOffset8_eeprom.Location = new System.Drawing.Point(178, 249);
             this.txtOffset8_eeprom.Name = "txtOffset8_eeprom";
             this.txtOffset8_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset7_eeprom
             // 
-            this.txtOffset7_eeprom.Location = new System.Drawing.Point(692, 355);
+            this.txtOffset7_eeprom.Location = new System.Drawing.Point(348, 249);
             this.txtOffset7_eeprom.Name = "txtOffset7_eeprom";
             this.txtOffset7_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset6_eeprom
             // 
-            this.txtOffset6_eeprom.Location = new System.Drawing.Point(862, 355);
+            this.txtOffset6_eeprom.Location = new System.Drawing.Point(8, 291);
             this.txtOffset6_eeprom.Name = "txtOffset6_eeprom";
             this.txtOffset6_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset5_eeprom
             // 
-            this.txtOffset5_eeprom.Location = new System.Drawing.Point(12, 381);
+            this.txtOffset5_eeprom.Location = new System.Drawing.Point(178, 291);
             this.txtOffset5_eeprom.Name = "txtOffset5_eeprom";
             this.txtOffset5_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset4_eeprom
             // 
-            this.txtOffset4_eeprom.Location = new System.Drawing.Point(182, 381);
+            this.txtOffset4_eeprom.Location = new System.Drawing.Point(348, 291);
             this.txtOffset4_eeprom.Name = "txtOffset4_eeprom";
             this.txtOffset4_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset3_eeprom
             // 
-            this.txtOffset3_eeprom.Location = new System.Drawing.Point(352, 381);
+            this.txtOffset3_eeprom.Location = new System.Drawing.Point(8, 333);
             this.txtOffset3_eeprom.Name = "txtOffset3_eeprom";
             this.txtOffset3_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset2_eeprom
             // 
-            this.txtOffset2_eeprom.Location = new System.Drawing.Point(522, 381);
+            this.txtOffset2_eeprom.Location = new System.Drawing.Point(178, 333);
             this.txtOffset2_eeprom.Name = "txtOffset2_eeprom";
             this.txtOffset2_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset1_eeprom
             // 
-            this.txtOffset1_eeprom.Location = new System.Drawing.Point(692, 381);
+            this.txtOffset1_eeprom.Location = new System.Drawing.Point(348, 333);
             this.txtOffset1_eeprom.Name = "txtOffset1_eeprom";
             this.txtOffset1_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSPIxBF
             // 
-            this.txtSPIxBF.Location = new System.Drawing.Point(862, 381);
+            this.txtSPIxBF.Location = new System.Drawing.Point(8, 210);
             this.txtSPIxBF.Name = "txtSPIxBF";
             this.txtSPIxBF.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSPIxBE
             // 
-            this.txtSPIxBE.Location = new System.Drawing.Point(12, 407);
+            this.txtSPIxBE.Location = new System.Drawing.Point(178, 210);
             this.txtSPIxBE.Name = "txtSPIxBE";
             this.txtSPIxBE.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset8_Odd
             // 
-            this.txtOffset8_Odd.Location = new System.Drawing.Point(182, 407);
+            this.txtOffset8_Odd.Location = new System.Drawing.Point(8, 375);
             this.txtOffset8_Odd.Name = "txtOffset8_Odd";
             this.txtOffset8_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset7_Odd
             // 
-            this.txtOffset7_Odd.Location = new System.Drawing.Point(352, 407);
+            this.txtOffset7_Odd.Location = new System.Drawing.Point(178, 375);
             this.txtOffset7_Odd.Name = "txtOffset7_Odd";
             this.txtOffset7_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset6_Odd
             // 
-            this.txtOffset6_Odd.Location = new System.Drawing.Point(522, 407);
+            this.txtOffset6_Odd.Location = new System.Drawing.Point(348, 375);
             this.txtOffset6_Odd.Name = "txtOffset6_Odd";
             this.txtOffset6_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset5_Odd
             // 
-            this.txtOffset5_Odd.Location = new System.Drawing.Point(692, 407);
+            this.txtOffset5_Odd.Location = new System.Drawing.Point(8, 417);
             this.txtOffset5_Odd.Name = "txtOffset5_Odd";
             this.txtOffset5_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset4_Odd
             // 
-            this.txtOffset4_Odd.Location = new System.Drawing.Point(862, 407);
+            this.txtOffset4_Odd.Location = new System.Drawing.Point(178, 417);
             this.txtOffset4_Odd.Name = "txtOffset4_Odd";
             this.txtOffset4_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset3_Odd
             // 
-            this.txtOffset3_Odd.Location = new System.Drawing.Point(12, 433);
+            this.txtOffset3_Odd.Location = new System.Drawing.Point(348, 417);
             this.txtOffset3_Odd.Name = "txtOffset3_Odd";
             this.txtOffset3_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset2_Odd
             // 
-            this.txtOffset2_Odd.Location = new System.Drawing.Point(182, 433);
+            this.txtOffset2_Odd.Location = new System.Drawing.Point(8, 459);
             this.txtOffset2_Odd.Name = "txtOffset2_Odd";
             this.txtOffset2_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset1_Odd
             // 
-            this.txtOffset1_Odd.Location = new System.Drawing.Point(352, 433);
+            this.txtOffset1_Odd.Location = new System.Drawing.Point(178, 459);
             this.txtOffset1_Odd.Name = "txtOffset1_Odd";
             this.txtOffset1_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset8_eeprom_Odd
             // 
-            this.txtOffset8_eeprom_Odd.Location = new System.Drawing.Point(522, 433);
+            this.txtOffset8_eeprom_Odd.Location = new System.Drawing.Point(8, 375);
             this.txtOffset8_eeprom_Odd.Name = "txtOffset8_eeprom_Odd";
             this.txtOffset8_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset7_eeprom_Odd
             // 
-            this.txtOffset7_eeprom_Odd.Location = new System.Drawing.Point(692, 433);
+            this.txtOffset7_eeprom_Odd.Location = new System.Drawing.Point(178, 375);
             this.txtOffset7_eeprom_Odd.Name = "txtOffset7_eeprom_Odd";
             this.txtOffset7_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset6_eeprom_Odd
             // 
-            this.txtOffset6_eeprom_Odd.Location = new System.Drawing.Point(862, 433);
+            this.txtOffset6_eeprom_Odd.Location = new System.Drawing.Point(348, 375);
             this.txtOffset6_eeprom_Odd.Name = "txtOffset6_eeprom_Odd";
             this.txtOffset6_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset5_eeprom_Odd
             // 
-            this.txtOffset5_eeprom_Odd.Location = new System.Drawing.Point(12, 459);
+            this.txtOffset5_eeprom_Odd.Location = new System.Drawing.Point(8, 417);
             this.txtOffset5_eeprom_Odd.Name = "txtOffset5_eeprom_Odd";
             this.txtOffset5_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset4_eeprom_Odd
             // 
-            this.txtOffset4_eeprom_Odd.Location = new System.Drawing.Point(182, 459);
+            this.txtOffset4_eeprom_Odd.Location = new System.Drawing.Point(178, 417);
             this.txtOffset4_eeprom_Odd.Name = "txtOffset4_eeprom_Odd";
             this.txtOffset4_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset3_eeprom_Odd
             // 
-            this.txtOffset3_eeprom_Odd.Location = new System.Drawing.Point(352, 459);
+            this.txtOffset3_eeprom_Odd.Location = new System.Drawing.Point(348, 417);
             this.txtOffset3_eeprom_Odd.Name = "txtOffset3_eeprom_Odd";
             this.txtOffset3_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset2_eeprom_Odd
             // 
-            this.txtOffset2_eeprom_Odd.Location = new System.Drawing.Point(522, 459);
+            this.txtOffset2_eeprom_Odd.Location = new System.Drawing.Point(8, 459);
             this.txtOffset2_eeprom_Odd.Name = "txtOffset2_eeprom_Odd";
             this.txtOffset2_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // txtOffset1_eeprom_Odd
             // 
-            this.txtOffset1_eeprom_Odd.Location = new System.Drawing.Point(692, 459);
+            this.txtOffset1_eeprom_Odd.Location = new System.Drawing.Point(178, 459);
             this.txtOffset1_eeprom_Odd.Name = "txtOffset1_eeprom_Odd";
             this.txtOffset1_eeprom_Odd.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtPGAGain
             // 
-            this.TxtPGAGain.Location = new System.Drawing.Point(862, 459);
+            this.TxtPGAGain.Location = new System.Drawing.Point(348, 459);
             this.TxtPGAGain.Name = "TxtPGAGain";
             this.TxtPGAGain.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtPGAGain_eeprom
             // 
-            this.TxtPGAGain_eeprom.Location = new System.Drawing.Point(12, 485);
+            this.TxtPGAGain_eeprom.Location = new System.Drawing.Point(348, 459);
             this.TxtPGAGain_eeprom.Name = "TxtPGAGain_eeprom";
             this.TxtPGAGain_eeprom.Size = new System.Drawing.Size(100, 20);
             // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.richHSVTable);
+            this.groupBox6.Controls.Add(this.cmdReadHSVStatus);
+            this.groupBox6.Location = new System.Drawing.Point(12, 875);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(526, 148);
+            this.groupBox6.Text = "HSV Status";
+            // 
             // richHSVTable
             // 
-            this.richHSVTable.Location = new System.Drawing.Point(182, 485);
+            this.richHSVTable.Location = new System.Drawing.Point(8, 36);
             this.richHSVTable.Name = "richHSVTable";
             this.richHSVTable.Size = new System.Drawing.Size(330, 100);
             // 
             // cmdReadHSVStatus
             // 
-            this.cmdReadHSVStatus.Location = new System.Drawing.Point(522, 485);
+            this.cmdReadHSVStatus.Location = new System.Drawing.Point(348, 36);
             this.cmdReadHSVStatus.Name = "cmdReadHSVStatus";
             this.cmdReadHSVStatus.Size = new System.Drawing.Size(150, 23);
             this.cmdReadHSVStatus.Text = "Read HSV Status";
@@ -1269,7 +1412,7 @@ namespace CameraControlApp
             // 
             // txtOffsetWinLoc
             // 
-            this.txtOffsetWinLoc.Location = new System.Drawing.Point(692, 485);
+            this.txtOffsetWinLoc.Location = new System.Drawing.Point(8, 501);
             this.txtOffsetWinLoc.Name = "txtOffsetWinLoc";
             this.txtOffsetWinLoc.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1277,24 +1420,21 @@ namespace CameraControlApp
             // 
             this.groupBox7.Controls.Add(this.listBox_Interrupt);
             this.groupBox7.Controls.Add(this.ChkIntHigh);
-            this.groupBox7.Controls.Add(this.label16);
-            this.groupBox7.Controls.Add(this.txtAplhaNumertic);
-            this.groupBox7.Controls.Add(this.comboCamOutPut);
-            this.groupBox7.Location = new System.Drawing.Point(12, 597);
+            this.groupBox7.Location = new System.Drawing.Point(546, 875);
             this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(526, 154);
-            this.groupBox7.Text = "Group Box7";
+            this.groupBox7.Size = new System.Drawing.Size(526, 143);
+            this.groupBox7.Text = "Interrupts";
             // 
             // listBox_Interrupt
             // 
-            this.listBox_Interrupt.Location = new System.Drawing.Point(8, 20);
+            this.listBox_Interrupt.Location = new System.Drawing.Point(8, 36);
             this.listBox_Interrupt.Name = "listBox_Interrupt";
             this.listBox_Interrupt.Size = new System.Drawing.Size(150, 95);
             this.listBox_Interrupt.SelectedIndexChanged += new System.EventHandler(this.listBox_Interrupt_SelectedIndexChanged);
             // 
             // ChkIntHigh
             // 
-            this.ChkIntHigh.Location = new System.Drawing.Point(178, 20);
+            this.ChkIntHigh.Location = new System.Drawing.Point(178, 36);
             this.ChkIntHigh.Name = "ChkIntHigh";
             this.ChkIntHigh.AutoSize = false;
             this.ChkIntHigh.Size = new System.Drawing.Size(160, 20);
@@ -1303,21 +1443,21 @@ namespace CameraControlApp
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(348, 20);
+            this.label16.Location = new System.Drawing.Point(348, 229);
             this.label16.Name = "label16";
             this.label16.AutoSize = false;
-            this.label16.Size = new System.Drawing.Size(160, 20);
-            this.label16.Text = "Label16";
+            this.label16.Size = new System.Drawing.Size(160, 14);
+            this.label16.Text = "Aplha Numertic";
             // 
             // txtAplhaNumertic
             // 
-            this.txtAplhaNumertic.Location = new System.Drawing.Point(8, 121);
+            this.txtAplhaNumertic.Location = new System.Drawing.Point(348, 245);
             this.txtAplhaNumertic.Name = "txtAplhaNumertic";
             this.txtAplhaNumertic.Size = new System.Drawing.Size(100, 20);
             // 
             // comboCamOutPut
             // 
-            this.comboCamOutPut.Location = new System.Drawing.Point(178, 121);
+            this.comboCamOutPut.Location = new System.Drawing.Point(8, 287);
             this.comboCamOutPut.Name = "comboCamOutPut";
             this.comboCamOutPut.Size = new System.Drawing.Size(150, 21);
             this.comboCamOutPut.SelectedIndexChanged += new System.EventHandler(this.comboCamOutPut_SelectedIndexChanged);
@@ -1330,14 +1470,14 @@ namespace CameraControlApp
             this.groupBox8.Controls.Add(this.chkSequencer);
             this.groupBox8.Controls.Add(this.chkColor);
             this.groupBox8.Controls.Add(this.chkTEC);
-            this.groupBox8.Location = new System.Drawing.Point(546, 597);
+            this.groupBox8.Location = new System.Drawing.Point(12, 1031);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(526, 81);
-            this.groupBox8.Text = "Group Box8";
+            this.groupBox8.Size = new System.Drawing.Size(526, 113);
+            this.groupBox8.Text = "Variant";
             // 
             // cmdReadVariant
             // 
-            this.cmdReadVariant.Location = new System.Drawing.Point(8, 20);
+            this.cmdReadVariant.Location = new System.Drawing.Point(8, 36);
             this.cmdReadVariant.Name = "cmdReadVariant";
             this.cmdReadVariant.Size = new System.Drawing.Size(150, 23);
             this.cmdReadVariant.Text = "Read Variant";
@@ -1345,7 +1485,7 @@ namespace CameraControlApp
             // 
             // cmdWriteVariant
             // 
-            this.cmdWriteVariant.Location = new System.Drawing.Point(178, 20);
+            this.cmdWriteVariant.Location = new System.Drawing.Point(178, 36);
             this.cmdWriteVariant.Name = "cmdWriteVariant";
             this.cmdWriteVariant.Size = new System.Drawing.Size(150, 23);
             this.cmdWriteVariant.Text = "Write Variant";
@@ -1353,7 +1493,7 @@ namespace CameraControlApp
             // 
             // chkShutter
             // 
-            this.chkShutter.Location = new System.Drawing.Point(348, 20);
+            this.chkShutter.Location = new System.Drawing.Point(348, 36);
             this.chkShutter.Name = "chkShutter";
             this.chkShutter.AutoSize = false;
             this.chkShutter.Size = new System.Drawing.Size(160, 20);
@@ -1361,7 +1501,7 @@ namespace CameraControlApp
             // 
             // chkSequencer
             // 
-            this.chkSequencer.Location = new System.Drawing.Point(8, 49);
+            this.chkSequencer.Location = new System.Drawing.Point(8, 81);
             this.chkSequencer.Name = "chkSequencer";
             this.chkSequencer.AutoSize = false;
             this.chkSequencer.Size = new System.Drawing.Size(160, 20);
@@ -1369,7 +1509,7 @@ namespace CameraControlApp
             // 
             // chkColor
             // 
-            this.chkColor.Location = new System.Drawing.Point(178, 49);
+            this.chkColor.Location = new System.Drawing.Point(178, 81);
             this.chkColor.Name = "chkColor";
             this.chkColor.AutoSize = false;
             this.chkColor.Size = new System.Drawing.Size(160, 20);
@@ -1377,7 +1517,7 @@ namespace CameraControlApp
             // 
             // chkTEC
             // 
-            this.chkTEC.Location = new System.Drawing.Point(348, 49);
+            this.chkTEC.Location = new System.Drawing.Point(348, 81);
             this.chkTEC.Name = "chkTEC";
             this.chkTEC.AutoSize = false;
             this.chkTEC.Size = new System.Drawing.Size(160, 20);
@@ -1394,40 +1534,38 @@ namespace CameraControlApp
             this.groupBox9.Controls.Add(this.txtShadingTable);
             this.groupBox9.Controls.Add(this.txtSkipCount);
             this.groupBox9.Controls.Add(this.txtRowsInGroup);
-            this.groupBox9.Controls.Add(this.txtFPGAFileName);
-            this.groupBox9.Controls.Add(this.txtMircoFileName);
-            this.groupBox9.Location = new System.Drawing.Point(12, 759);
+            this.groupBox9.Location = new System.Drawing.Point(546, 1031);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(526, 133);
-            this.groupBox9.Text = "Group Box9";
+            this.groupBox9.Size = new System.Drawing.Size(526, 155);
+            this.groupBox9.Text = "HSV Table";
             // 
             // txtStopRow
             // 
-            this.txtStopRow.Location = new System.Drawing.Point(8, 20);
+            this.txtStopRow.Location = new System.Drawing.Point(8, 36);
             this.txtStopRow.Name = "txtStopRow";
             this.txtStopRow.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStartRow
             // 
-            this.txtStartRow.Location = new System.Drawing.Point(178, 20);
+            this.txtStartRow.Location = new System.Drawing.Point(178, 36);
             this.txtStartRow.Name = "txtStartRow";
             this.txtStartRow.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStopColumn
             // 
-            this.txtStopColumn.Location = new System.Drawing.Point(348, 20);
+            this.txtStopColumn.Location = new System.Drawing.Point(348, 36);
             this.txtStopColumn.Name = "txtStopColumn";
             this.txtStopColumn.Size = new System.Drawing.Size(100, 20);
             // 
             // txtStartColumn
             // 
-            this.txtStartColumn.Location = new System.Drawing.Point(8, 46);
+            this.txtStartColumn.Location = new System.Drawing.Point(8, 78);
             this.txtStartColumn.Name = "txtStartColumn";
             this.txtStartColumn.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdReadParameters
             // 
-            this.cmdReadParameters.Location = new System.Drawing.Point(178, 46);
+            this.cmdReadParameters.Location = new System.Drawing.Point(178, 78);
             this.cmdReadParameters.Name = "cmdReadParameters";
             this.cmdReadParameters.Size = new System.Drawing.Size(150, 23);
             this.cmdReadParameters.Text = "Read Parameters";
@@ -1435,7 +1573,7 @@ namespace CameraControlApp
             // 
             // cmdWriteParameters
             // 
-            this.cmdWriteParameters.Location = new System.Drawing.Point(348, 46);
+            this.cmdWriteParameters.Location = new System.Drawing.Point(348, 78);
             this.cmdWriteParameters.Name = "cmdWriteParameters";
             this.cmdWriteParameters.Size = new System.Drawing.Size(150, 23);
             this.cmdWriteParameters.Text = "Write Parameters";
@@ -1443,31 +1581,31 @@ namespace CameraControlApp
             // 
             // txtShadingTable
             // 
-            this.txtShadingTable.Location = new System.Drawing.Point(8, 75);
+            this.txtShadingTable.Location = new System.Drawing.Point(8, 123);
             this.txtShadingTable.Name = "txtShadingTable";
             this.txtShadingTable.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSkipCount
             // 
-            this.txtSkipCount.Location = new System.Drawing.Point(178, 75);
+            this.txtSkipCount.Location = new System.Drawing.Point(178, 123);
             this.txtSkipCount.Name = "txtSkipCount";
             this.txtSkipCount.Size = new System.Drawing.Size(100, 20);
             // 
             // txtRowsInGroup
             // 
-            this.txtRowsInGroup.Location = new System.Drawing.Point(348, 75);
+            this.txtRowsInGroup.Location = new System.Drawing.Point(348, 123);
             this.txtRowsInGroup.Name = "txtRowsInGroup";
             this.txtRowsInGroup.Size = new System.Drawing.Size(100, 20);
             // 
             // txtFPGAFileName
             // 
-            this.txtFPGAFileName.Location = new System.Drawing.Point(8, 101);
+            this.txtFPGAFileName.Location = new System.Drawing.Point(178, 287);
             this.txtFPGAFileName.Name = "txtFPGAFileName";
             this.txtFPGAFileName.Size = new System.Drawing.Size(100, 20);
             // 
             // txtMircoFileName
             // 
-            this.txtMircoFileName.Location = new System.Drawing.Point(178, 101);
+            this.txtMircoFileName.Location = new System.Drawing.Point(348, 287);
             this.txtMircoFileName.Name = "txtMircoFileName";
             this.txtMircoFileName.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1483,14 +1621,14 @@ namespace CameraControlApp
             this.groupBox10.Controls.Add(this.txtPair_4);
             this.groupBox10.Controls.Add(this.txtPair_2);
             this.groupBox10.Controls.Add(this.txtPair_0);
-            this.groupBox10.Location = new System.Drawing.Point(546, 759);
+            this.groupBox10.Location = new System.Drawing.Point(12, 1194);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(526, 133);
-            this.groupBox10.Text = "Group Box10";
+            this.groupBox10.Size = new System.Drawing.Size(526, 197);
+            this.groupBox10.Text = "Static Idelay";
             // 
             // cmdWriteStaticIdelay
             // 
-            this.cmdWriteStaticIdelay.Location = new System.Drawing.Point(8, 20);
+            this.cmdWriteStaticIdelay.Location = new System.Drawing.Point(8, 36);
             this.cmdWriteStaticIdelay.Name = "cmdWriteStaticIdelay";
             this.cmdWriteStaticIdelay.Size = new System.Drawing.Size(150, 23);
             this.cmdWriteStaticIdelay.Text = "Write Static Idelay";
@@ -1498,7 +1636,7 @@ namespace CameraControlApp
             // 
             // cmdReadStaticIdelay
             // 
-            this.cmdReadStaticIdelay.Location = new System.Drawing.Point(178, 20);
+            this.cmdReadStaticIdelay.Location = new System.Drawing.Point(178, 36);
             this.cmdReadStaticIdelay.Name = "cmdReadStaticIdelay";
             this.cmdReadStaticIdelay.Size = new System.Drawing.Size(150, 23);
             this.cmdReadStaticIdelay.Text = "Read Static Idelay";
@@ -1506,49 +1644,49 @@ namespace CameraControlApp
             // 
             // txtPair_7
             // 
-            this.txtPair_7.Location = new System.Drawing.Point(348, 20);
+            this.txtPair_7.Location = new System.Drawing.Point(348, 36);
             this.txtPair_7.Name = "txtPair_7";
             this.txtPair_7.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_5
             // 
-            this.txtPair_5.Location = new System.Drawing.Point(8, 49);
+            this.txtPair_5.Location = new System.Drawing.Point(8, 81);
             this.txtPair_5.Name = "txtPair_5";
             this.txtPair_5.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_3
             // 
-            this.txtPair_3.Location = new System.Drawing.Point(178, 49);
+            this.txtPair_3.Location = new System.Drawing.Point(178, 81);
             this.txtPair_3.Name = "txtPair_3";
             this.txtPair_3.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_1
             // 
-            this.txtPair_1.Location = new System.Drawing.Point(348, 49);
+            this.txtPair_1.Location = new System.Drawing.Point(348, 81);
             this.txtPair_1.Name = "txtPair_1";
             this.txtPair_1.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_6
             // 
-            this.txtPair_6.Location = new System.Drawing.Point(8, 75);
+            this.txtPair_6.Location = new System.Drawing.Point(8, 123);
             this.txtPair_6.Name = "txtPair_6";
             this.txtPair_6.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_4
             // 
-            this.txtPair_4.Location = new System.Drawing.Point(178, 75);
+            this.txtPair_4.Location = new System.Drawing.Point(178, 123);
             this.txtPair_4.Name = "txtPair_4";
             this.txtPair_4.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_2
             // 
-            this.txtPair_2.Location = new System.Drawing.Point(348, 75);
+            this.txtPair_2.Location = new System.Drawing.Point(348, 123);
             this.txtPair_2.Name = "txtPair_2";
             this.txtPair_2.Size = new System.Drawing.Size(100, 20);
             // 
             // txtPair_0
             // 
-            this.txtPair_0.Location = new System.Drawing.Point(8, 101);
+            this.txtPair_0.Location = new System.Drawing.Point(8, 165);
             this.txtPair_0.Name = "txtPair_0";
             this.txtPair_0.Size = new System.Drawing.Size(100, 20);
             // 
@@ -1557,14 +1695,14 @@ namespace CameraControlApp
             this.groupBox11.Controls.Add(this.chk40MhzEnable);
             this.groupBox11.Controls.Add(this.chk30MhzEnable);
             this.groupBox11.Controls.Add(this.chk20MhzEnable);
-            this.groupBox11.Location = new System.Drawing.Point(12, 900);
+            this.groupBox11.Location = new System.Drawing.Point(546, 1194);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(526, 52);
-            this.groupBox11.Text = "Group Box11";
+            this.groupBox11.Size = new System.Drawing.Size(526, 68);
+            this.groupBox11.Text = "Serdes Phase";
             // 
             // chk40MhzEnable
             // 
-            this.chk40MhzEnable.Location = new System.Drawing.Point(8, 20);
+            this.chk40MhzEnable.Location = new System.Drawing.Point(8, 36);
             this.chk40MhzEnable.Name = "chk40MhzEnable";
             this.chk40MhzEnable.AutoSize = false;
             this.chk40MhzEnable.Size = new System.Drawing.Size(160, 20);
@@ -1573,7 +1711,7 @@ namespace CameraControlApp
             // 
             // chk30MhzEnable
             // 
-            this.chk30MhzEnable.Location = new System.Drawing.Point(178, 20);
+            this.chk30MhzEnable.Location = new System.Drawing.Point(178, 36);
             this.chk30MhzEnable.Name = "chk30MhzEnable";
             this.chk30MhzEnable.AutoSize = false;
             this.chk30MhzEnable.Size = new System.Drawing.Size(160, 20);
@@ -1582,7 +1720,7 @@ namespace CameraControlApp
             // 
             // chk20MhzEnable
             // 
-            this.chk20MhzEnable.Location = new System.Drawing.Point(348, 20);
+            this.chk20MhzEnable.Location = new System.Drawing.Point(348, 36);
             this.chk20MhzEnable.Name = "chk20MhzEnable";
             this.chk20MhzEnable.AutoSize = false;
             this.chk20MhzEnable.Size = new System.Drawing.Size(160, 20);
@@ -1593,99 +1731,11 @@ namespace CameraControlApp
             // 
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 860);
-            this.Controls.Add(this.richtxtNotesSD);
-            this.Controls.Add(this.cmdRead);
-            this.Controls.Add(this.cmdWrite);
-            this.Controls.Add(this.txtClock_Rate);
-            this.Controls.Add(this.txtTGMinor);
-            this.Controls.Add(this.txtFPGARev);
-            this.Controls.Add(this.txtuCMinor);
-            this.Controls.Add(this.txtMicro);
-            this.Controls.Add(this.txtHardwareRev);
-            this.Controls.Add(this.txtModel);
-            this.Controls.Add(this.txtWDLVALHigh);
-            this.Controls.Add(this.txtWDLVALLow);
-            this.Controls.Add(this.cmdSysRead);
-            this.Controls.Add(this.cmdSysWrite);
-            this.Controls.Add(this.txtFVALStop);
-            this.Controls.Add(this.txtFVALStart);
-            this.Controls.Add(this.txtLVALStop);
-            this.Controls.Add(this.txtLVALStart);
-            this.Controls.Add(this.txtReadoutStart);
-            this.Controls.Add(this.txtWDStartSeq);
-            this.Controls.Add(this.txtFVALLowTime);
-            this.Controls.Add(this.txtLinesPerFrm);
-            this.Controls.Add(this.txtStart_Y);
-            this.Controls.Add(this.txtStop_X);
-            this.Controls.Add(this.txtStart_X);
-            this.Controls.Add(this.txtStop_Y);
-            this.Controls.Add(this.TxtRefVoltage);
-            this.Controls.Add(this.TxtDACLow);
-            this.Controls.Add(this.TxtDACHigh);
-            this.Controls.Add(this.cmdWrCmos);
-            this.Controls.Add(this.cmdRdCmos);
-            this.Controls.Add(this.TxtOutputAmp);
-            this.Controls.Add(this.TxtOutputBuf);
-            this.Controls.Add(this.TxtColPrecharge);
-            this.Controls.Add(this.TxtColBus);
-            this.Controls.Add(this.TxtColCDS);
-            this.Controls.Add(this.TxtColDrivers);
-            this.Controls.Add(this.TxtClamp);
-            this.Controls.Add(this.cmdWrCmosEeprom);
-            this.Controls.Add(this.cmdRdCmosEeprom);
-            this.Controls.Add(this.TxtOutputAmp_eeprom);
-            this.Controls.Add(this.TxtOutputBuf_eeprom);
-            this.Controls.Add(this.TxtColPrecharge_eeprom);
-            this.Controls.Add(this.TxtColBus_eeprom);
-            this.Controls.Add(this.TxtColCDS_eeprom);
-            this.Controls.Add(this.TxtColDrivers_eeprom);
-            this.Controls.Add(this.TxtClamp_eeprom);
-            this.Controls.Add(this.TxtRefVoltage_eeprom);
-            this.Controls.Add(this.TxtDACLow_eeprom);
-            this.Controls.Add(this.TxtDACHigh_eeprom);
-            this.Controls.Add(this.txtStop_X_eeprom);
-            this.Controls.Add(this.txtStart_X_eeprom);
-            this.Controls.Add(this.txtStop_Y_eeprom);
-            this.Controls.Add(this.txtStart_Y_eeprom);
-            this.Controls.Add(this.txtOffset8);
-            this.Controls.Add(this.txtOffset7);
-            this.Controls.Add(this.txtOffset6);
-            this.Controls.Add(this.txtOffset5);
-            this.Controls.Add(this.txtOffset4);
-            this.Controls.Add(this.txtOffset3);
-            this.Controls.Add(this.txtOffset2);
-            this.Controls.Add(this.txtOffset1);
-            this.Controls.Add(this.txtOffset8_eeprom);
-            this.Controls.Add(this.txtOffset7_eeprom);
-            this.Controls.Add(this.txtOffset6_eeprom);
-            this.Controls.Add(this.txtOffset5_eeprom);
-            this.Controls.Add(this.txtOffset4_eeprom);
-            this.Controls.Add(this.txtOffset3_eeprom);
-            this.Controls.Add(this.txtOffset2_eeprom);
-            this.Controls.Add(this.txtOffset1_eeprom);
-            this.Controls.Add(this.txtSPIxBF);
-            this.Controls.Add(this.txtSPIxBE);
-            this.Controls.Add(this.txtOffset8_Odd);
-            this.Controls.Add(this.txtOffset7_Odd);
-            this.Controls.Add(this.txtOffset6_Odd);
-            this.Controls.Add(this.txtOffset5_Odd);
-            this.Controls.Add(this.txtOffset4_Odd);
-            this.Controls.Add(this.txtOffset3_Odd);
-            this.Controls.Add(this.txtOffset2_Odd);
-            this.Controls.Add(this.txtOffset1_Odd);
-            this.Controls.Add(this.txtOffset8_eeprom_Odd);
-            this.Controls.Add(this.txtOffset7_eeprom_Odd);
-            this.Controls.Add(this.txtOffset6_eeprom_Odd);
-            this.Controls.Add(this.txtOffset5_eeprom_Odd);
-            this.Controls.Add(this.txtOffset4_eeprom_Odd);
-            this.Controls.Add(this.txtOffset3_eeprom_Odd);
-            this.Controls.Add(this.txtOffset2_eeprom_Odd);
-            this.Controls.Add(this.txtOffset1_eeprom_Odd);
-            this.Controls.Add(this.TxtPGAGain);
-            this.Controls.Add(this.TxtPGAGain_eeprom);
-            this.Controls.Add(this.richHSVTable);
-            this.Controls.Add(this.cmdReadHSVStatus);
-            this.Controls.Add(this.txtOffsetWinLoc);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBox5);
+            this.Controls.Add(this.groupBox6);
             this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.groupBox8);
             this.Controls.Add(this.groupBox9);
@@ -1694,6 +1744,11 @@ namespace CameraControlApp
             this.Name = "frmInfoHSV";
             this.Text = "Camera Data";
             this.Load += new System.EventHandler(this.frmInfoHSV_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox6.ResumeLayout(false);
             this.groupBox7.ResumeLayout(false);
             this.groupBox8.ResumeLayout(false);
             this.groupBox9.ResumeLayout(false);
@@ -1702,5 +1757,5 @@ namespace CameraControlApp
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-}
+    }
 }
