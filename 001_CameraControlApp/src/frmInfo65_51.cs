@@ -1,14 +1,14 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmInfo65_51 : Form
+    /// <summary>
+    /// Camera Data for the CMV-65M and CMV-51M (0065, 0052): frmInfoCMV50M, whose serial number string
+    /// at 0x5020 is also theirs (CONST ALPHA_NUM_SERIAL_NUM_RMOD_65_51_CMOS). Named for the opener's lookup.
+    /// </summary>
+    public class frmInfo65_51 : frmInfoCMV50M
     {
         public frmInfo65_51()
         {
             Name = "frmInfo65_51";
-            Text = "frmInfo65_51";
         }
     }
 }

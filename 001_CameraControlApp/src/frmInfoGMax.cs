@@ -1,14 +1,14 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmInfoGMax : Form
+    /// <summary>
+    /// Camera Data for the GMax (0066): the program treats it as a 0065 (MenuOptions_CMV65,
+    /// FetchSerialNumer), so this is frmInfo65_51. Named for the opener's lookup.
+    /// </summary>
+    public class frmInfoGMax : frmInfo65_51
     {
         public frmInfoGMax()
         {
             Name = "frmInfoGMax";
-            Text = "frmInfoGMax";
         }
     }
 }
