@@ -430,7 +430,7 @@ namespace CameraControlApp
             {
                 foreach (Form myform in System.Windows.Forms.Application.OpenForms)
                 {
-                    if (myform.Name == "frmModeReg_HSV")
+                    if (myform.Name == "FrmModeReg_HSV")
                     {
                         formOpen = true;
                         myform.Focus();

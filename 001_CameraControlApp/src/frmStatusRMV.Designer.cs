@@ -321,6 +321,7 @@ namespace CameraControlApp
             this.cmdIBIT.TabIndex = 9;
             this.cmdIBIT.Text = "IBIT";
             this.cmdIBIT.UseVisualStyleBackColor = true;
+            this.cmdIBIT.Click += new System.EventHandler(this.cmdIBIT_Click);
             // 
             // cmdIBITLearn
             // 
@@ -330,6 +331,7 @@ namespace CameraControlApp
             this.cmdIBITLearn.TabIndex = 10;
             this.cmdIBITLearn.Text = "IBIT Learn";
             this.cmdIBITLearn.UseVisualStyleBackColor = true;
+            this.cmdIBITLearn.Click += new System.EventHandler(this.cmdIBITLearn_Click);
             // 
             // grpStatsReg5
             // 
