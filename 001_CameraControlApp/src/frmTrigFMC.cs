@@ -1,14 +1,15 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmTrigFMC : Form
+    /// <summary>
+    /// FMC parameters (0016 with the fmc switch, where the trigger and strobe item is hidden): the trigger
+    /// and strobe window.
+    /// </summary>
+    public class frmTrigFMC : frmTriggerStrobeTG3
     {
         public frmTrigFMC()
         {
+            // The opener finds an open window by this name.
             Name = "frmTrigFMC";
-            Text = "frmTrigFMC";
         }
     }
 }

@@ -1,14 +1,14 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmTriggerStrobe : Form
+    /// <summary>
+    /// Trigger and strobe setup for 00EF, 00F1 and 0047: the trigger and strobe window of the other types.
+    /// </summary>
+    public class frmTriggerStrobe : frmTriggerStrobeTG3
     {
         public frmTriggerStrobe()
         {
+            // The opener finds an open window by this name.
             Name = "frmTriggerStrobe";
-            Text = "frmTriggerStrobe";
         }
     }
 }
