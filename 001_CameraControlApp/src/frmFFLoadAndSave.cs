@@ -1,14 +1,15 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmFFLoadAndSave : Form
+    /// <summary>
+    /// FF Load and Save: the firmware loader, whose 71M flat-field group saves and loads the flat-field .fff
+    /// file.
+    /// </summary>
+    public class frmFFLoadAndSave : frmFirmwareLoader
     {
         public frmFFLoadAndSave()
         {
+            // The opener finds an open window by this name.
             Name = "frmFFLoadAndSave";
-            Text = "frmFFLoadAndSave";
         }
     }
 }
