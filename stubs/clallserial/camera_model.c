@@ -6,6 +6,9 @@
  * w 03/0C latches DDDD; w 03/0D stores the latch as a word at address DDDD, w 03/0E its low byte;
  * r 03/0D reads the word at DDDD, r 03/0E the byte as 00XX. 03/8D is the word port of a second
  * (CCD board) EEPROM. r C0/0N answers a seeded string (the raw string read of Common.cs).
+ * PDC flash: the defect page frame {F00ff0000 + 256 bytes in hex + KK} fills the page buffer;
+ * w 64/00 erases the PDC flash, w 64/01 stores the buffer to page DDDD, r 64/01 loads page DDDD
+ * into the buffer, r/w 62/II reads/writes the buffer word at byte II (little-endian).
  * Other frames starting with '{' get "!". The micro firmware loader and the boot-load app
  * handshakes ({wffff000000}, "@&$", Intel-HEX lines) are answered as a loader that accepts every line.
  *
@@ -29,6 +32,7 @@ static unsigned short reg[0x10000];           /* TT<<8 | II */
 static struct { unsigned key, val; } sel[MAXSEL]; /* key TT<<24 | II<<16 | DDDD */
 static int nsel;
 static unsigned char ee[0x10000], ee2[0x10000];
+static unsigned char pdc[0x1000][256], page_buf[256]; /* PDC flash pages and its page buffer */
 static unsigned latch;
 static char str[16][128];
 static char loader; /* 'm' micro firmware loader, 'b' boot-load app, 0 none */
@@ -69,6 +73,8 @@ int cam_load_seed(const char *path)
     memset(reg, 0, sizeof reg);
     memset(ee, 0xFF, sizeof ee);
     memset(ee2, 0xFF, sizeof ee2);
+    memset(pdc, 0xFF, sizeof pdc);
+    memset(page_buf, 0xFF, sizeof page_buf);
     memset(str, 0, sizeof str);
     nsel = 0;
     latch = 0;
@@ -120,6 +126,10 @@ static unsigned cam_read(unsigned t, unsigned i, unsigned d)
         return ee2[d] | ee2[(d + 1) & 0xFFFF] << 8;
     if (t == 0x03 && i == 0x0E)
         return ee[d];
+    if (t == 0x64 && i == 0x01)
+        memcpy(page_buf, pdc[d & 0xFFF], 256);
+    if (t == 0x62)
+        return page_buf[i] | page_buf[(i + 1) & 0xFF] << 8;
     for (int k = 0; k < nsel; k++)
         if (sel[k].key == key)
             return sel[k].val;
@@ -137,6 +147,14 @@ static void cam_write(unsigned t, unsigned i, unsigned d)
     }
     if (t == 0x03 && i == 0x0E)
         ee[d] = latch & 0xFF;
+    if (t == 0x64 && i == 0x00)
+        memset(pdc, 0xFF, sizeof pdc);
+    if (t == 0x64 && i == 0x01)
+        memcpy(pdc[d & 0xFFF], page_buf, 256);
+    if (t == 0x62) {
+        page_buf[i] = d & 0xFF;
+        page_buf[(i + 1) & 0xFF] = d >> 8;
+    }
     reg[t << 8 | i] = d;
 }
 
@@ -159,6 +177,11 @@ int cam_frame(const char *f, char *out)
     }
     if (f[0] != '{')
         return 0;
+    if (f[1] == 'F' && n >= 10 + 512) { /* defect page frame: the page buffer */
+        for (int k = 0; k < 256; k++)
+            page_buf[k] = hexn(f + 10 + 2 * k, 2);
+        return sprintf(out, "!");
+    }
     if ((f[1] != 'r' && f[1] != 'w') || n < 10)
         return sprintf(out, "!");
     t = hexn(f + 2, 2);
