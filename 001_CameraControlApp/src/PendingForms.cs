@@ -4,5 +4,4 @@ using System.Windows.Forms;
 namespace CameraControlApp
 {
     public class frmFirmwareLoader : Form { }
-    public class frmPDC_COL_HSV : Form { }
 }

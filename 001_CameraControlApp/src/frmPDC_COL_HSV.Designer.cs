@@ -196,17 +196,13 @@ namespace CameraControlApp
         #endregion
 	
 
-        private System.Windows.Forms.Button cmdDumpCDCPathAB;
-        private System.Windows.Forms.Button cmdDumpCDCPathCD;
-        private System.Windows.Forms.Button cmdDumpPDCPathAB;
-        private System.Windows.Forms.Button cmdDumpPDCPathCD;
-        private System.Windows.Forms.Button cmdResetAdd;
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.radColumnType = new System.Windows.Forms.RadioButton();
             this.radPixelType = new System.Windows.Forms.RadioButton();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.cmdSort = new System.Windows.Forms.Button();
             this.cmdClearAll = new System.Windows.Forms.Button();
             this.cmdDelete = new System.Windows.Forms.Button();
@@ -225,6 +221,7 @@ namespace CameraControlApp
             this.txtRow = new System.Windows.Forms.TextBox();
             this.txtCol = new System.Windows.Forms.TextBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.radBlack = new System.Windows.Forms.RadioButton();
             this.radWhite = new System.Windows.Forms.RadioButton();
             this.cmdLForm = new System.Windows.Forms.Button();
             this.CmdXHair = new System.Windows.Forms.Button();
@@ -236,11 +233,13 @@ namespace CameraControlApp
             this.txtHOffsetFull = new System.Windows.Forms.TextBox();
             this.cmdResetDefect = new System.Windows.Forms.Button();
             this.cmdSoftTrigger = new System.Windows.Forms.Button();
+            this.cmdReadFromCamera = new System.Windows.Forms.Button();
             this.cmdWriteToCamera = new System.Windows.Forms.Button();
             this.chkCDM = new System.Windows.Forms.CheckBox();
             this.chkCommonPDC = new System.Windows.Forms.CheckBox();
             this.label16 = new System.Windows.Forms.Label();
             this.radRowType = new System.Windows.Forms.RadioButton();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.radRow3 = new System.Windows.Forms.RadioButton();
             this.radRow0 = new System.Windows.Forms.RadioButton();
             this.radRow2 = new System.Windows.Forms.RadioButton();
@@ -291,18 +290,26 @@ namespace CameraControlApp
             this.txt_FPGA_data_paths = new System.Windows.Forms.TextBox();
             this.txtRowStart = new System.Windows.Forms.TextBox();
             this.txtColStart = new System.Windows.Forms.TextBox();
-            this.cmdDumpCDCPathAB = new System.Windows.Forms.Button();
-            this.cmdDumpCDCPathCD = new System.Windows.Forms.Button();
-            this.cmdDumpPDCPathAB = new System.Windows.Forms.Button();
-            this.cmdDumpPDCPathCD = new System.Windows.Forms.Button();
-            this.cmdResetAdd = new System.Windows.Forms.Button();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
             this.groupBox4.SuspendLayout();
+            this.groupBox5.SuspendLayout();
             this.Group_Cycle_Value.SuspendLayout();
             this.SuspendLayout();
             // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.radColumnType);
+            this.groupBox1.Controls.Add(this.radPixelType);
+            this.groupBox1.Controls.Add(this.radRowType);
+            this.groupBox1.Location = new System.Drawing.Point(12, 498);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(526, 52);
+            this.groupBox1.Text = "Group Box1";
+            // 
             // radColumnType
             // 
-            this.radColumnType.Location = new System.Drawing.Point(12, 6);
+            this.radColumnType.Location = new System.Drawing.Point(8, 20);
             this.radColumnType.Name = "radColumnType";
             this.radColumnType.AutoSize = false;
             this.radColumnType.Size = new System.Drawing.Size(160, 20);
@@ -311,16 +318,43 @@ namespace CameraControlApp
             // 
             // radPixelType
             // 
-            this.radPixelType.Location = new System.Drawing.Point(182, 6);
+            this.radPixelType.Location = new System.Drawing.Point(178, 20);
             this.radPixelType.Name = "radPixelType";
             this.radPixelType.AutoSize = false;
             this.radPixelType.Size = new System.Drawing.Size(160, 20);
             this.radPixelType.Text = "Rad Pixel Type";
             this.radPixelType.CheckedChanged += new System.EventHandler(this.radPixelType_CheckedChanged);
             // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.cmdSort);
+            this.groupBox2.Controls.Add(this.cmdClearAll);
+            this.groupBox2.Controls.Add(this.cmdDelete);
+            this.groupBox2.Controls.Add(this.cmdAdd);
+            this.groupBox2.Controls.Add(this.rad10);
+            this.groupBox2.Controls.Add(this.rad9);
+            this.groupBox2.Controls.Add(this.rad8);
+            this.groupBox2.Controls.Add(this.rad7);
+            this.groupBox2.Controls.Add(this.rad6);
+            this.groupBox2.Controls.Add(this.rad5);
+            this.groupBox2.Controls.Add(this.rad4);
+            this.groupBox2.Controls.Add(this.rad3);
+            this.groupBox2.Controls.Add(this.rad2);
+            this.groupBox2.Controls.Add(this.rad1);
+            this.groupBox2.Controls.Add(this.rad0);
+            this.groupBox2.Controls.Add(this.txtRow);
+            this.groupBox2.Controls.Add(this.txtCol);
+            this.groupBox2.Controls.Add(this.label16);
+            this.groupBox2.Controls.Add(this.rad14);
+            this.groupBox2.Controls.Add(this.rad13);
+            this.groupBox2.Location = new System.Drawing.Point(546, 498);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(526, 214);
+            this.groupBox2.Text = "Group Box2";
+            // 
             // cmdSort
             // 
-            this.cmdSort.Location = new System.Drawing.Point(352, 6);
+            this.cmdSort.Location = new System.Drawing.Point(8, 20);
             this.cmdSort.Name = "cmdSort";
             this.cmdSort.Size = new System.Drawing.Size(150, 23);
             this.cmdSort.Text = "Sort";
@@ -328,7 +362,7 @@ namespace CameraControlApp
             // 
             // cmdClearAll
             // 
-            this.cmdClearAll.Location = new System.Drawing.Point(522, 6);
+            this.cmdClearAll.Location = new System.Drawing.Point(178, 20);
             this.cmdClearAll.Name = "cmdClearAll";
             this.cmdClearAll.Size = new System.Drawing.Size(150, 23);
             this.cmdClearAll.Text = "Clear All";
@@ -336,7 +370,7 @@ namespace CameraControlApp
             // 
             // cmdDelete
             // 
-            this.cmdDelete.Location = new System.Drawing.Point(692, 6);
+            this.cmdDelete.Location = new System.Drawing.Point(348, 20);
             this.cmdDelete.Name = "cmdDelete";
             this.cmdDelete.Size = new System.Drawing.Size(150, 23);
             this.cmdDelete.Text = "Delete";
@@ -344,7 +378,7 @@ namespace CameraControlApp
             // 
             // cmdAdd
             // 
-            this.cmdAdd.Location = new System.Drawing.Point(862, 6);
+            this.cmdAdd.Location = new System.Drawing.Point(8, 49);
             this.cmdAdd.Name = "cmdAdd";
             this.cmdAdd.Size = new System.Drawing.Size(150, 23);
             this.cmdAdd.Text = "Add";
@@ -352,7 +386,7 @@ namespace CameraControlApp
             // 
             // rad10
             // 
-            this.rad10.Location = new System.Drawing.Point(12, 35);
+            this.rad10.Location = new System.Drawing.Point(178, 49);
             this.rad10.Name = "rad10";
             this.rad10.AutoSize = false;
             this.rad10.Size = new System.Drawing.Size(160, 20);
@@ -360,7 +394,7 @@ namespace CameraControlApp
             // 
             // rad9
             // 
-            this.rad9.Location = new System.Drawing.Point(182, 35);
+            this.rad9.Location = new System.Drawing.Point(348, 49);
             this.rad9.Name = "rad9";
             this.rad9.AutoSize = false;
             this.rad9.Size = new System.Drawing.Size(160, 20);
@@ -368,7 +402,7 @@ namespace CameraControlApp
             // 
             // rad8
             // 
-            this.rad8.Location = new System.Drawing.Point(352, 35);
+            this.rad8.Location = new System.Drawing.Point(8, 78);
             this.rad8.Name = "rad8";
             this.rad8.AutoSize = false;
             this.rad8.Size = new System.Drawing.Size(160, 20);
@@ -376,7 +410,7 @@ namespace CameraControlApp
             // 
             // rad7
             // 
-            this.rad7.Location = new System.Drawing.Point(522, 35);
+            this.rad7.Location = new System.Drawing.Point(178, 78);
             this.rad7.Name = "rad7";
             this.rad7.AutoSize = false;
             this.rad7.Size = new System.Drawing.Size(160, 20);
@@ -384,7 +418,7 @@ namespace CameraControlApp
             // 
             // rad6
             // 
-            this.rad6.Location = new System.Drawing.Point(692, 35);
+            this.rad6.Location = new System.Drawing.Point(348, 78);
             this.rad6.Name = "rad6";
             this.rad6.AutoSize = false;
             this.rad6.Size = new System.Drawing.Size(160, 20);
@@ -392,7 +426,7 @@ namespace CameraControlApp
             // 
             // rad5
             // 
-            this.rad5.Location = new System.Drawing.Point(862, 35);
+            this.rad5.Location = new System.Drawing.Point(8, 104);
             this.rad5.Name = "rad5";
             this.rad5.AutoSize = false;
             this.rad5.Size = new System.Drawing.Size(160, 20);
@@ -400,7 +434,7 @@ namespace CameraControlApp
             // 
             // rad4
             // 
-            this.rad4.Location = new System.Drawing.Point(12, 61);
+            this.rad4.Location = new System.Drawing.Point(178, 104);
             this.rad4.Name = "rad4";
             this.rad4.AutoSize = false;
             this.rad4.Size = new System.Drawing.Size(160, 20);
@@ -408,7 +442,7 @@ namespace CameraControlApp
             // 
             // rad3
             // 
-            this.rad3.Location = new System.Drawing.Point(182, 61);
+            this.rad3.Location = new System.Drawing.Point(348, 104);
             this.rad3.Name = "rad3";
             this.rad3.AutoSize = false;
             this.rad3.Size = new System.Drawing.Size(160, 20);
@@ -416,7 +450,7 @@ namespace CameraControlApp
             // 
             // rad2
             // 
-            this.rad2.Location = new System.Drawing.Point(352, 61);
+            this.rad2.Location = new System.Drawing.Point(8, 130);
             this.rad2.Name = "rad2";
             this.rad2.AutoSize = false;
             this.rad2.Size = new System.Drawing.Size(160, 20);
@@ -424,7 +458,7 @@ namespace CameraControlApp
             // 
             // rad1
             // 
-            this.rad1.Location = new System.Drawing.Point(522, 61);
+            this.rad1.Location = new System.Drawing.Point(178, 130);
             this.rad1.Name = "rad1";
             this.rad1.AutoSize = false;
             this.rad1.Size = new System.Drawing.Size(160, 20);
@@ -433,7 +467,7 @@ namespace CameraControlApp
             // 
             // rad0
             // 
-            this.rad0.Location = new System.Drawing.Point(692, 61);
+            this.rad0.Location = new System.Drawing.Point(348, 130);
             this.rad0.Name = "rad0";
             this.rad0.AutoSize = false;
             this.rad0.Size = new System.Drawing.Size(160, 20);
@@ -442,82 +476,39 @@ namespace CameraControlApp
             // 
             // txtRow
             // 
-            this.txtRow.Location = new System.Drawing.Point(862, 61);
+            this.txtRow.Location = new System.Drawing.Point(8, 156);
             this.txtRow.Name = "txtRow";
             this.txtRow.Size = new System.Drawing.Size(100, 20);
             // 
             // txtCol
             // 
-            this.txtCol.Location = new System.Drawing.Point(12, 87);
+            this.txtCol.Location = new System.Drawing.Point(178, 156);
             this.txtCol.Name = "txtCol";
             this.txtCol.Size = new System.Drawing.Size(100, 20);
             // 
             // groupBox4
             // 
+            this.groupBox4.Controls.Add(this.radBlack);
             this.groupBox4.Controls.Add(this.radWhite);
             this.groupBox4.Controls.Add(this.cmdLForm);
             this.groupBox4.Controls.Add(this.CmdXHair);
-            this.groupBox4.Controls.Add(this.richTxtPDM);
-            this.groupBox4.Controls.Add(this.cmdWriteOffsets);
-            this.groupBox4.Controls.Add(this.cmdReadOffsets);
-            this.groupBox4.Controls.Add(this.txtColOffsetFull);
-            this.groupBox4.Controls.Add(this.txtVOffsetFull);
-            this.groupBox4.Controls.Add(this.txtHOffsetFull);
-            this.groupBox4.Controls.Add(this.cmdResetDefect);
-            this.groupBox4.Controls.Add(this.cmdSoftTrigger);
-            this.groupBox4.Controls.Add(this.cmdWriteToCamera);
-            this.groupBox4.Controls.Add(this.chkCDM);
-            this.groupBox4.Controls.Add(this.chkCommonPDC);
-            this.groupBox4.Controls.Add(this.label16);
-            this.groupBox4.Controls.Add(this.radRowType);
-            this.groupBox4.Controls.Add(this.radRow3);
-            this.groupBox4.Controls.Add(this.radRow0);
-            this.groupBox4.Controls.Add(this.radRow2);
-            this.groupBox4.Controls.Add(this.radRow1);
-            this.groupBox4.Controls.Add(this.chkRDM);
             this.groupBox4.Controls.Add(this.cmdSplater);
-            this.groupBox4.Controls.Add(this.richTextPDC);
-            this.groupBox4.Controls.Add(this.richTextPDC2);
-            this.groupBox4.Controls.Add(this.cmdPDCCopy);
-            this.groupBox4.Controls.Add(this.cmdDumpSPISector);
-            this.groupBox4.Controls.Add(this.txtSPISector);
-            this.groupBox4.Controls.Add(this.txtSPIPage);
-            this.groupBox4.Controls.Add(this.label14);
-            this.groupBox4.Controls.Add(this.label13);
-            this.groupBox4.Controls.Add(this.label12);
-            this.groupBox4.Controls.Add(this.label11);
-            this.groupBox4.Controls.Add(this.label10);
-            this.groupBox4.Controls.Add(this.label9);
-            this.groupBox4.Controls.Add(this.label20);
-            this.groupBox4.Controls.Add(this.label19);
-            this.groupBox4.Controls.Add(this.label17);
-            this.groupBox4.Controls.Add(this.label18);
-            this.groupBox4.Controls.Add(this.label15);
-            this.groupBox4.Controls.Add(this.cmdDumpRAM);
-            this.groupBox4.Controls.Add(this.TxtFPGA_RAM);
-            this.groupBox4.Controls.Add(this.TxtSPI_Reg);
-            this.groupBox4.Controls.Add(this.comboBox_SPI_REG);
-            this.groupBox4.Controls.Add(this.chkViewAsByte);
-            this.groupBox4.Controls.Add(this.label23);
-            this.groupBox4.Controls.Add(this.button1);
-            this.groupBox4.Controls.Add(this.TxtVer);
-            this.groupBox4.Controls.Add(this.TxtHor);
-            this.groupBox4.Controls.Add(this.progressWrite);
-            this.groupBox4.Controls.Add(this.labelBaudStatus);
-            this.groupBox4.Controls.Add(this.txtColSplit);
-            this.groupBox4.Controls.Add(this.txtHSplit);
-            this.groupBox4.Controls.Add(this.rad14);
-            this.groupBox4.Controls.Add(this.rad13);
-            this.groupBox4.Controls.Add(this.txtCycle);
-            this.groupBox4.Controls.Add(this.trkCycle);
-            this.groupBox4.Location = new System.Drawing.Point(12, 119);
+            this.groupBox4.Location = new System.Drawing.Point(12, 720);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(526, 847);
+            this.groupBox4.Size = new System.Drawing.Size(526, 84);
             this.groupBox4.Text = "Group Box4";
+            // 
+            // radBlack
+            // 
+            this.radBlack.Location = new System.Drawing.Point(8, 20);
+            this.radBlack.Name = "radBlack";
+            this.radBlack.AutoSize = false;
+            this.radBlack.Size = new System.Drawing.Size(160, 20);
+            this.radBlack.Text = "Rad Black";
             // 
             // radWhite
             // 
-            this.radWhite.Location = new System.Drawing.Point(8, 20);
+            this.radWhite.Location = new System.Drawing.Point(178, 20);
             this.radWhite.Name = "radWhite";
             this.radWhite.AutoSize = false;
             this.radWhite.Size = new System.Drawing.Size(160, 20);
@@ -525,7 +516,7 @@ namespace CameraControlApp
             // 
             // cmdLForm
             // 
-            this.cmdLForm.Location = new System.Drawing.Point(178, 20);
+            this.cmdLForm.Location = new System.Drawing.Point(348, 20);
             this.cmdLForm.Name = "cmdLForm";
             this.cmdLForm.Size = new System.Drawing.Size(150, 23);
             this.cmdLForm.Text = "L Form";
@@ -533,7 +524,7 @@ namespace CameraControlApp
             // 
             // CmdXHair
             // 
-            this.CmdXHair.Location = new System.Drawing.Point(348, 20);
+            this.CmdXHair.Location = new System.Drawing.Point(8, 49);
             this.CmdXHair.Name = "CmdXHair";
             this.CmdXHair.Size = new System.Drawing.Size(150, 23);
             this.CmdXHair.Text = "Cmd X Hair";
@@ -541,13 +532,13 @@ namespace CameraControlApp
             // 
             // richTxtPDM
             // 
-            this.richTxtPDM.Location = new System.Drawing.Point(8, 49);
+            this.richTxtPDM.Location = new System.Drawing.Point(12, 6);
             this.richTxtPDM.Name = "richTxtPDM";
             this.richTxtPDM.Size = new System.Drawing.Size(330, 100);
             // 
             // cmdWriteOffsets
             // 
-            this.cmdWriteOffsets.Location = new System.Drawing.Point(348, 49);
+            this.cmdWriteOffsets.Location = new System.Drawing.Point(352, 6);
             this.cmdWriteOffsets.Name = "cmdWriteOffsets";
             this.cmdWriteOffsets.Size = new System.Drawing.Size(150, 23);
             this.cmdWriteOffsets.Text = "Write Offsets";
@@ -555,7 +546,7 @@ namespace CameraControlApp
             // 
             // cmdReadOffsets
             // 
-            this.cmdReadOffsets.Location = new System.Drawing.Point(8, 155);
+            this.cmdReadOffsets.Location = new System.Drawing.Point(522, 6);
             this.cmdReadOffsets.Name = "cmdReadOffsets";
             this.cmdReadOffsets.Size = new System.Drawing.Size(150, 23);
             this.cmdReadOffsets.Text = "Read Offsets";
@@ -563,25 +554,25 @@ namespace CameraControlApp
             // 
             // txtColOffsetFull
             // 
-            this.txtColOffsetFull.Location = new System.Drawing.Point(178, 155);
+            this.txtColOffsetFull.Location = new System.Drawing.Point(692, 6);
             this.txtColOffsetFull.Name = "txtColOffsetFull";
             this.txtColOffsetFull.Size = new System.Drawing.Size(100, 20);
             // 
             // txtVOffsetFull
             // 
-            this.txtVOffsetFull.Location = new System.Drawing.Point(348, 155);
+            this.txtVOffsetFull.Location = new System.Drawing.Point(862, 6);
             this.txtVOffsetFull.Name = "txtVOffsetFull";
             this.txtVOffsetFull.Size = new System.Drawing.Size(100, 20);
             // 
             // txtHOffsetFull
             // 
-            this.txtHOffsetFull.Location = new System.Drawing.Point(8, 184);
+            this.txtHOffsetFull.Location = new System.Drawing.Point(12, 112);
             this.txtHOffsetFull.Name = "txtHOffsetFull";
             this.txtHOffsetFull.Size = new System.Drawing.Size(100, 20);
             // 
             // cmdResetDefect
             // 
-            this.cmdResetDefect.Location = new System.Drawing.Point(178, 184);
+            this.cmdResetDefect.Location = new System.Drawing.Point(182, 112);
             this.cmdResetDefect.Name = "cmdResetDefect";
             this.cmdResetDefect.Size = new System.Drawing.Size(150, 23);
             this.cmdResetDefect.Text = "Reset Defect";
@@ -589,15 +580,23 @@ namespace CameraControlApp
             // 
             // cmdSoftTrigger
             // 
-            this.cmdSoftTrigger.Location = new System.Drawing.Point(348, 184);
+            this.cmdSoftTrigger.Location = new System.Drawing.Point(352, 112);
             this.cmdSoftTrigger.Name = "cmdSoftTrigger";
             this.cmdSoftTrigger.Size = new System.Drawing.Size(150, 23);
             this.cmdSoftTrigger.Text = "Soft Trigger";
             this.cmdSoftTrigger.Click += new System.EventHandler(this.cmdSoftTrigger_Click);
             // 
+            // cmdReadFromCamera
+            // 
+            this.cmdReadFromCamera.Location = new System.Drawing.Point(522, 112);
+            this.cmdReadFromCamera.Name = "cmdReadFromCamera";
+            this.cmdReadFromCamera.Size = new System.Drawing.Size(150, 23);
+            this.cmdReadFromCamera.Text = "Read From Camera";
+            this.cmdReadFromCamera.Click += new System.EventHandler(this.cmdReadFromCamera_Click);
+            // 
             // cmdWriteToCamera
             // 
-            this.cmdWriteToCamera.Location = new System.Drawing.Point(8, 213);
+            this.cmdWriteToCamera.Location = new System.Drawing.Point(692, 112);
             this.cmdWriteToCamera.Name = "cmdWriteToCamera";
             this.cmdWriteToCamera.Size = new System.Drawing.Size(150, 23);
             this.cmdWriteToCamera.Text = "Write To Camera";
@@ -605,7 +604,7 @@ namespace CameraControlApp
             // 
             // chkCDM
             // 
-            this.chkCDM.Location = new System.Drawing.Point(178, 213);
+            this.chkCDM.Location = new System.Drawing.Point(862, 112);
             this.chkCDM.Name = "chkCDM";
             this.chkCDM.AutoSize = false;
             this.chkCDM.Size = new System.Drawing.Size(160, 20);
@@ -614,7 +613,7 @@ namespace CameraControlApp
             // 
             // chkCommonPDC
             // 
-            this.chkCommonPDC.Location = new System.Drawing.Point(348, 213);
+            this.chkCommonPDC.Location = new System.Drawing.Point(12, 141);
             this.chkCommonPDC.Name = "chkCommonPDC";
             this.chkCommonPDC.AutoSize = false;
             this.chkCommonPDC.Size = new System.Drawing.Size(160, 20);
@@ -623,7 +622,7 @@ namespace CameraControlApp
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(8, 242);
+            this.label16.Location = new System.Drawing.Point(348, 156);
             this.label16.Name = "label16";
             this.label16.AutoSize = false;
             this.label16.Size = new System.Drawing.Size(160, 20);
@@ -631,16 +630,27 @@ namespace CameraControlApp
             // 
             // radRowType
             // 
-            this.radRowType.Location = new System.Drawing.Point(178, 242);
+            this.radRowType.Location = new System.Drawing.Point(348, 20);
             this.radRowType.Name = "radRowType";
             this.radRowType.AutoSize = false;
             this.radRowType.Size = new System.Drawing.Size(160, 20);
             this.radRowType.Text = "Rad Row Type";
             this.radRowType.CheckedChanged += new System.EventHandler(this.radRowType_CheckedChanged);
             // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.radRow3);
+            this.groupBox5.Controls.Add(this.radRow0);
+            this.groupBox5.Controls.Add(this.radRow2);
+            this.groupBox5.Controls.Add(this.radRow1);
+            this.groupBox5.Location = new System.Drawing.Point(546, 720);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(526, 78);
+            this.groupBox5.Text = "Group Box5";
+            // 
             // radRow3
             // 
-            this.radRow3.Location = new System.Drawing.Point(348, 242);
+            this.radRow3.Location = new System.Drawing.Point(8, 20);
             this.radRow3.Name = "radRow3";
             this.radRow3.AutoSize = false;
             this.radRow3.Size = new System.Drawing.Size(160, 20);
@@ -649,7 +659,7 @@ namespace CameraControlApp
             // 
             // radRow0
             // 
-            this.radRow0.Location = new System.Drawing.Point(8, 268);
+            this.radRow0.Location = new System.Drawing.Point(178, 20);
             this.radRow0.Name = "radRow0";
             this.radRow0.AutoSize = false;
             this.radRow0.Size = new System.Drawing.Size(160, 20);
@@ -658,7 +668,7 @@ namespace CameraControlApp
             // 
             // radRow2
             // 
-            this.radRow2.Location = new System.Drawing.Point(178, 268);
+            this.radRow2.Location = new System.Drawing.Point(348, 20);
             this.radRow2.Name = "radRow2";
             this.radRow2.AutoSize = false;
             this.radRow2.Size = new System.Drawing.Size(160, 20);
@@ -667,7 +677,7 @@ namespace CameraControlApp
             // 
             // radRow1
             // 
-            this.radRow1.Location = new System.Drawing.Point(348, 268);
+            this.radRow1.Location = new System.Drawing.Point(8, 46);
             this.radRow1.Name = "radRow1";
             this.radRow1.AutoSize = false;
             this.radRow1.Size = new System.Drawing.Size(160, 20);
@@ -676,7 +686,7 @@ namespace CameraControlApp
             // 
             // chkRDM
             // 
-            this.chkRDM.Location = new System.Drawing.Point(8, 294);
+            this.chkRDM.Location = new System.Drawing.Point(182, 141);
             this.chkRDM.Name = "chkRDM";
             this.chkRDM.AutoSize = false;
             this.chkRDM.Size = new System.Drawing.Size(160, 20);
@@ -685,7 +695,7 @@ namespace CameraControlApp
             // 
             // cmdSplater
             // 
-            this.cmdSplater.Location = new System.Drawing.Point(178, 294);
+            this.cmdSplater.Location = new System.Drawing.Point(178, 49);
             this.cmdSplater.Name = "cmdSplater";
             this.cmdSplater.Size = new System.Drawing.Size(150, 23);
             this.cmdSplater.Text = "Splater";
@@ -693,19 +703,19 @@ namespace CameraControlApp
             // 
             // richTextPDC
             // 
-            this.richTextPDC.Location = new System.Drawing.Point(8, 323);
+            this.richTextPDC.Location = new System.Drawing.Point(352, 141);
             this.richTextPDC.Name = "richTextPDC";
             this.richTextPDC.Size = new System.Drawing.Size(330, 100);
             // 
             // richTextPDC2
             // 
-            this.richTextPDC2.Location = new System.Drawing.Point(8, 429);
+            this.richTextPDC2.Location = new System.Drawing.Point(692, 141);
             this.richTextPDC2.Name = "richTextPDC2";
             this.richTextPDC2.Size = new System.Drawing.Size(330, 100);
             // 
             // cmdPDCCopy
             // 
-            this.cmdPDCCopy.Location = new System.Drawing.Point(348, 429);
+            this.cmdPDCCopy.Location = new System.Drawing.Point(12, 247);
             this.cmdPDCCopy.Name = "cmdPDCCopy";
             this.cmdPDCCopy.Size = new System.Drawing.Size(150, 23);
             this.cmdPDCCopy.Text = "PDC Copy";
@@ -713,7 +723,7 @@ namespace CameraControlApp
             // 
             // cmdDumpSPISector
             // 
-            this.cmdDumpSPISector.Location = new System.Drawing.Point(8, 535);
+            this.cmdDumpSPISector.Location = new System.Drawing.Point(182, 247);
             this.cmdDumpSPISector.Name = "cmdDumpSPISector";
             this.cmdDumpSPISector.Size = new System.Drawing.Size(150, 23);
             this.cmdDumpSPISector.Text = "Dump SPI Sector";
@@ -721,19 +731,19 @@ namespace CameraControlApp
             // 
             // txtSPISector
             // 
-            this.txtSPISector.Location = new System.Drawing.Point(178, 535);
+            this.txtSPISector.Location = new System.Drawing.Point(352, 247);
             this.txtSPISector.Name = "txtSPISector";
             this.txtSPISector.Size = new System.Drawing.Size(100, 20);
             // 
             // txtSPIPage
             // 
-            this.txtSPIPage.Location = new System.Drawing.Point(348, 535);
+            this.txtSPIPage.Location = new System.Drawing.Point(522, 247);
             this.txtSPIPage.Name = "txtSPIPage";
             this.txtSPIPage.Size = new System.Drawing.Size(100, 20);
             // 
             // label14
             // 
-            this.label14.Location = new System.Drawing.Point(8, 564);
+            this.label14.Location = new System.Drawing.Point(692, 247);
             this.label14.Name = "label14";
             this.label14.AutoSize = false;
             this.label14.Size = new System.Drawing.Size(160, 20);
@@ -741,7 +751,7 @@ namespace CameraControlApp
             // 
             // label13
             // 
-            this.label13.Location = new System.Drawing.Point(178, 564);
+            this.label13.Location = new System.Drawing.Point(862, 247);
             this.label13.Name = "label13";
             this.label13.AutoSize = false;
             this.label13.Size = new System.Drawing.Size(160, 20);
@@ -749,7 +759,7 @@ namespace CameraControlApp
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(348, 564);
+            this.label12.Location = new System.Drawing.Point(12, 276);
             this.label12.Name = "label12";
             this.label12.AutoSize = false;
             this.label12.Size = new System.Drawing.Size(160, 20);
@@ -757,7 +767,7 @@ namespace CameraControlApp
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(8, 590);
+            this.label11.Location = new System.Drawing.Point(182, 276);
             this.label11.Name = "label11";
             this.label11.AutoSize = false;
             this.label11.Size = new System.Drawing.Size(160, 20);
@@ -765,7 +775,7 @@ namespace CameraControlApp
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(178, 590);
+            this.label10.Location = new System.Drawing.Point(352, 276);
             this.label10.Name = "label10";
             this.label10.AutoSize = false;
             this.label10.Size = new System.Drawing.Size(160, 20);
@@ -773,7 +783,7 @@ namespace CameraControlApp
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(348, 590);
+            this.label9.Location = new System.Drawing.Point(522, 276);
             this.label9.Name = "label9";
             this.label9.AutoSize = false;
             this.label9.Size = new System.Drawing.Size(160, 20);
@@ -781,7 +791,7 @@ namespace CameraControlApp
             // 
             // label20
             // 
-            this.label20.Location = new System.Drawing.Point(8, 616);
+            this.label20.Location = new System.Drawing.Point(692, 276);
             this.label20.Name = "label20";
             this.label20.AutoSize = false;
             this.label20.Size = new System.Drawing.Size(160, 20);
@@ -789,7 +799,7 @@ namespace CameraControlApp
             // 
             // label19
             // 
-            this.label19.Location = new System.Drawing.Point(178, 616);
+            this.label19.Location = new System.Drawing.Point(862, 276);
             this.label19.Name = "label19";
             this.label19.AutoSize = false;
             this.label19.Size = new System.Drawing.Size(160, 20);
@@ -797,7 +807,7 @@ namespace CameraControlApp
             // 
             // label17
             // 
-            this.label17.Location = new System.Drawing.Point(348, 616);
+            this.label17.Location = new System.Drawing.Point(12, 302);
             this.label17.Name = "label17";
             this.label17.AutoSize = false;
             this.label17.Size = new System.Drawing.Size(160, 20);
@@ -805,7 +815,7 @@ namespace CameraControlApp
             // 
             // label18
             // 
-            this.label18.Location = new System.Drawing.Point(8, 642);
+            this.label18.Location = new System.Drawing.Point(182, 302);
             this.label18.Name = "label18";
             this.label18.AutoSize = false;
             this.label18.Size = new System.Drawing.Size(160, 20);
@@ -813,7 +823,7 @@ namespace CameraControlApp
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(178, 642);
+            this.label15.Location = new System.Drawing.Point(352, 302);
             this.label15.Name = "label15";
             this.label15.AutoSize = false;
             this.label15.Size = new System.Drawing.Size(160, 20);
@@ -821,7 +831,7 @@ namespace CameraControlApp
             // 
             // cmdDumpRAM
             // 
-            this.cmdDumpRAM.Location = new System.Drawing.Point(348, 642);
+            this.cmdDumpRAM.Location = new System.Drawing.Point(522, 302);
             this.cmdDumpRAM.Name = "cmdDumpRAM";
             this.cmdDumpRAM.Size = new System.Drawing.Size(150, 23);
             this.cmdDumpRAM.Text = "Dump RAM";
@@ -829,26 +839,26 @@ namespace CameraControlApp
             // 
             // TxtFPGA_RAM
             // 
-            this.TxtFPGA_RAM.Location = new System.Drawing.Point(8, 671);
+            this.TxtFPGA_RAM.Location = new System.Drawing.Point(692, 302);
             this.TxtFPGA_RAM.Name = "TxtFPGA_RAM";
             this.TxtFPGA_RAM.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtSPI_Reg
             // 
-            this.TxtSPI_Reg.Location = new System.Drawing.Point(178, 671);
+            this.TxtSPI_Reg.Location = new System.Drawing.Point(862, 302);
             this.TxtSPI_Reg.Name = "TxtSPI_Reg";
             this.TxtSPI_Reg.Size = new System.Drawing.Size(100, 20);
             // 
             // comboBox_SPI_REG
             // 
-            this.comboBox_SPI_REG.Location = new System.Drawing.Point(348, 671);
+            this.comboBox_SPI_REG.Location = new System.Drawing.Point(12, 331);
             this.comboBox_SPI_REG.Name = "comboBox_SPI_REG";
             this.comboBox_SPI_REG.Size = new System.Drawing.Size(150, 21);
             this.comboBox_SPI_REG.SelectedIndexChanged += new System.EventHandler(this.comboBox_SPI_REG_SelectedIndexChanged);
             // 
             // chkViewAsByte
             // 
-            this.chkViewAsByte.Location = new System.Drawing.Point(8, 698);
+            this.chkViewAsByte.Location = new System.Drawing.Point(182, 331);
             this.chkViewAsByte.Name = "chkViewAsByte";
             this.chkViewAsByte.AutoSize = false;
             this.chkViewAsByte.Size = new System.Drawing.Size(160, 20);
@@ -856,7 +866,7 @@ namespace CameraControlApp
             // 
             // label23
             // 
-            this.label23.Location = new System.Drawing.Point(178, 698);
+            this.label23.Location = new System.Drawing.Point(352, 331);
             this.label23.Name = "label23";
             this.label23.AutoSize = false;
             this.label23.Size = new System.Drawing.Size(160, 20);
@@ -864,7 +874,7 @@ namespace CameraControlApp
             // 
             // button1
             // 
-            this.button1.Location = new System.Drawing.Point(348, 698);
+            this.button1.Location = new System.Drawing.Point(522, 331);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(150, 23);
             this.button1.Text = "Button1";
@@ -872,25 +882,25 @@ namespace CameraControlApp
             // 
             // TxtVer
             // 
-            this.TxtVer.Location = new System.Drawing.Point(8, 727);
+            this.TxtVer.Location = new System.Drawing.Point(692, 331);
             this.TxtVer.Name = "TxtVer";
             this.TxtVer.Size = new System.Drawing.Size(100, 20);
             // 
             // TxtHor
             // 
-            this.TxtHor.Location = new System.Drawing.Point(178, 727);
+            this.TxtHor.Location = new System.Drawing.Point(862, 331);
             this.TxtHor.Name = "TxtHor";
             this.TxtHor.Size = new System.Drawing.Size(100, 20);
             // 
             // progressWrite
             // 
-            this.progressWrite.Location = new System.Drawing.Point(8, 753);
+            this.progressWrite.Location = new System.Drawing.Point(12, 360);
             this.progressWrite.Name = "progressWrite";
             this.progressWrite.Size = new System.Drawing.Size(330, 20);
             // 
             // labelBaudStatus
             // 
-            this.labelBaudStatus.Location = new System.Drawing.Point(348, 753);
+            this.labelBaudStatus.Location = new System.Drawing.Point(352, 360);
             this.labelBaudStatus.Name = "labelBaudStatus";
             this.labelBaudStatus.AutoSize = false;
             this.labelBaudStatus.Size = new System.Drawing.Size(160, 20);
@@ -898,19 +908,19 @@ namespace CameraControlApp
             // 
             // txtColSplit
             // 
-            this.txtColSplit.Location = new System.Drawing.Point(8, 779);
+            this.txtColSplit.Location = new System.Drawing.Point(522, 360);
             this.txtColSplit.Name = "txtColSplit";
             this.txtColSplit.Size = new System.Drawing.Size(100, 20);
             // 
             // txtHSplit
             // 
-            this.txtHSplit.Location = new System.Drawing.Point(178, 779);
+            this.txtHSplit.Location = new System.Drawing.Point(692, 360);
             this.txtHSplit.Name = "txtHSplit";
             this.txtHSplit.Size = new System.Drawing.Size(100, 20);
             // 
             // rad14
             // 
-            this.rad14.Location = new System.Drawing.Point(348, 779);
+            this.rad14.Location = new System.Drawing.Point(8, 182);
             this.rad14.Name = "rad14";
             this.rad14.AutoSize = false;
             this.rad14.Size = new System.Drawing.Size(160, 20);
@@ -918,7 +928,7 @@ namespace CameraControlApp
             // 
             // rad13
             // 
-            this.rad13.Location = new System.Drawing.Point(8, 805);
+            this.rad13.Location = new System.Drawing.Point(178, 182);
             this.rad13.Name = "rad13";
             this.rad13.AutoSize = false;
             this.rad13.Size = new System.Drawing.Size(160, 20);
@@ -926,13 +936,13 @@ namespace CameraControlApp
             // 
             // txtCycle
             // 
-            this.txtCycle.Location = new System.Drawing.Point(178, 805);
+            this.txtCycle.Location = new System.Drawing.Point(8, 20);
             this.txtCycle.Name = "txtCycle";
             this.txtCycle.Size = new System.Drawing.Size(100, 20);
             // 
             // trkCycle
             // 
-            this.trkCycle.Location = new System.Drawing.Point(348, 805);
+            this.trkCycle.Location = new System.Drawing.Point(178, 20);
             this.trkCycle.Name = "trkCycle";
             this.trkCycle.AutoSize = false;
             this.trkCycle.Size = new System.Drawing.Size(160, 30);
@@ -941,34 +951,26 @@ namespace CameraControlApp
             // 
             // Group_Cycle_Value
             // 
+            this.Group_Cycle_Value.Controls.Add(this.txtCycle);
+            this.Group_Cycle_Value.Controls.Add(this.trkCycle);
             this.Group_Cycle_Value.Controls.Add(this.txtRowCycle);
             this.Group_Cycle_Value.Controls.Add(this.trkRowCycle);
             this.Group_Cycle_Value.Controls.Add(this.chkBoxRow);
             this.Group_Cycle_Value.Controls.Add(this.chkBoxColOverride);
-            this.Group_Cycle_Value.Controls.Add(this.richTextBox_TestMap);
-            this.Group_Cycle_Value.Controls.Add(this.cmdTestMap);
-            this.Group_Cycle_Value.Controls.Add(this.txt_FPGA_data_paths);
-            this.Group_Cycle_Value.Controls.Add(this.txtRowStart);
-            this.Group_Cycle_Value.Controls.Add(this.txtColStart);
-            this.Group_Cycle_Value.Controls.Add(this.cmdDumpCDCPathAB);
-            this.Group_Cycle_Value.Controls.Add(this.cmdDumpCDCPathCD);
-            this.Group_Cycle_Value.Controls.Add(this.cmdDumpPDCPathAB);
-            this.Group_Cycle_Value.Controls.Add(this.cmdDumpPDCPathCD);
-            this.Group_Cycle_Value.Controls.Add(this.cmdResetAdd);
-            this.Group_Cycle_Value.Location = new System.Drawing.Point(546, 119);
+            this.Group_Cycle_Value.Location = new System.Drawing.Point(12, 812);
             this.Group_Cycle_Value.Name = "Group_Cycle_Value";
-            this.Group_Cycle_Value.Size = new System.Drawing.Size(526, 255);
+            this.Group_Cycle_Value.Size = new System.Drawing.Size(526, 98);
             this.Group_Cycle_Value.Text = "Group Cycle Value";
             // 
             // txtRowCycle
             // 
-            this.txtRowCycle.Location = new System.Drawing.Point(8, 20);
+            this.txtRowCycle.Location = new System.Drawing.Point(348, 20);
             this.txtRowCycle.Name = "txtRowCycle";
             this.txtRowCycle.Size = new System.Drawing.Size(100, 20);
             // 
             // trkRowCycle
             // 
-            this.trkRowCycle.Location = new System.Drawing.Point(178, 20);
+            this.trkRowCycle.Location = new System.Drawing.Point(8, 56);
             this.trkRowCycle.Name = "trkRowCycle";
             this.trkRowCycle.AutoSize = false;
             this.trkRowCycle.Size = new System.Drawing.Size(160, 30);
@@ -977,7 +979,7 @@ namespace CameraControlApp
             // 
             // chkBoxRow
             // 
-            this.chkBoxRow.Location = new System.Drawing.Point(348, 20);
+            this.chkBoxRow.Location = new System.Drawing.Point(178, 56);
             this.chkBoxRow.Name = "chkBoxRow";
             this.chkBoxRow.AutoSize = false;
             this.chkBoxRow.Size = new System.Drawing.Size(160, 20);
@@ -986,7 +988,7 @@ namespace CameraControlApp
             // 
             // chkBoxColOverride
             // 
-            this.chkBoxColOverride.Location = new System.Drawing.Point(8, 56);
+            this.chkBoxColOverride.Location = new System.Drawing.Point(348, 56);
             this.chkBoxColOverride.Name = "chkBoxColOverride";
             this.chkBoxColOverride.AutoSize = false;
             this.chkBoxColOverride.Size = new System.Drawing.Size(160, 20);
@@ -995,13 +997,13 @@ namespace CameraControlApp
             // 
             // richTextBox_TestMap
             // 
-            this.richTextBox_TestMap.Location = new System.Drawing.Point(178, 56);
+            this.richTextBox_TestMap.Location = new System.Drawing.Point(12, 386);
             this.richTextBox_TestMap.Name = "richTextBox_TestMap";
             this.richTextBox_TestMap.Size = new System.Drawing.Size(330, 100);
             // 
             // cmdTestMap
             // 
-            this.cmdTestMap.Location = new System.Drawing.Point(8, 162);
+            this.cmdTestMap.Location = new System.Drawing.Point(352, 386);
             this.cmdTestMap.Name = "cmdTestMap";
             this.cmdTestMap.Size = new System.Drawing.Size(150, 23);
             this.cmdTestMap.Text = "Test Map";
@@ -1009,91 +1011,86 @@ namespace CameraControlApp
             // 
             // txt_FPGA_data_paths
             // 
-            this.txt_FPGA_data_paths.Location = new System.Drawing.Point(178, 162);
+            this.txt_FPGA_data_paths.Location = new System.Drawing.Point(522, 386);
             this.txt_FPGA_data_paths.Name = "txt_FPGA_data_paths";
             this.txt_FPGA_data_paths.Size = new System.Drawing.Size(100, 20);
             // 
             // txtRowStart
             // 
-            this.txtRowStart.Location = new System.Drawing.Point(348, 162);
+            this.txtRowStart.Location = new System.Drawing.Point(692, 386);
             this.txtRowStart.Name = "txtRowStart";
             this.txtRowStart.Size = new System.Drawing.Size(100, 20);
             // 
             // txtColStart
             // 
-            this.txtColStart.Location = new System.Drawing.Point(8, 191);
+            this.txtColStart.Location = new System.Drawing.Point(862, 386);
             this.txtColStart.Name = "txtColStart";
             this.txtColStart.Size = new System.Drawing.Size(100, 20);
-            // 
-            // cmdDumpCDCPathAB
-            // 
-            this.cmdDumpCDCPathAB.Location = new System.Drawing.Point(178, 191);
-            this.cmdDumpCDCPathAB.Name = "cmdDumpCDCPathAB";
-            this.cmdDumpCDCPathAB.Size = new System.Drawing.Size(150, 23);
-            this.cmdDumpCDCPathAB.Text = "Dump CDC Path AB";
-            this.cmdDumpCDCPathAB.Click += new System.EventHandler(this.cmdDumpCDCPathAB_Click);
-            // 
-            // cmdDumpCDCPathCD
-            // 
-            this.cmdDumpCDCPathCD.Location = new System.Drawing.Point(348, 191);
-            this.cmdDumpCDCPathCD.Name = "cmdDumpCDCPathCD";
-            this.cmdDumpCDCPathCD.Size = new System.Drawing.Size(150, 23);
-            this.cmdDumpCDCPathCD.Text = "Dump CDC Path CD";
-            this.cmdDumpCDCPathCD.Click += new System.EventHandler(this.cmdDumpCDCPathCD_Click);
-            // 
-            // cmdDumpPDCPathAB
-            // 
-            this.cmdDumpPDCPathAB.Location = new System.Drawing.Point(8, 220);
-            this.cmdDumpPDCPathAB.Name = "cmdDumpPDCPathAB";
-            this.cmdDumpPDCPathAB.Size = new System.Drawing.Size(150, 23);
-            this.cmdDumpPDCPathAB.Text = "Dump PDC Path AB";
-            this.cmdDumpPDCPathAB.Click += new System.EventHandler(this.cmdDumpPDCPathAB_Click);
-            // 
-            // cmdDumpPDCPathCD
-            // 
-            this.cmdDumpPDCPathCD.Location = new System.Drawing.Point(178, 220);
-            this.cmdDumpPDCPathCD.Name = "cmdDumpPDCPathCD";
-            this.cmdDumpPDCPathCD.Size = new System.Drawing.Size(150, 23);
-            this.cmdDumpPDCPathCD.Text = "Dump PDC Path CD";
-            this.cmdDumpPDCPathCD.Click += new System.EventHandler(this.cmdDumpPDCPathCD_Click);
-            // 
-            // cmdResetAdd
-            // 
-            this.cmdResetAdd.Location = new System.Drawing.Point(348, 220);
-            this.cmdResetAdd.Name = "cmdResetAdd";
-            this.cmdResetAdd.Size = new System.Drawing.Size(150, 23);
-            this.cmdResetAdd.Text = "Reset Add";
-            this.cmdResetAdd.Click += new System.EventHandler(this.cmdResetAdd_Click);
             // 
             // frmPDC_COL_HSV
             // 
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 860);
-            this.Controls.Add(this.radColumnType);
-            this.Controls.Add(this.radPixelType);
-            this.Controls.Add(this.cmdSort);
-            this.Controls.Add(this.cmdClearAll);
-            this.Controls.Add(this.cmdDelete);
-            this.Controls.Add(this.cmdAdd);
-            this.Controls.Add(this.rad10);
-            this.Controls.Add(this.rad9);
-            this.Controls.Add(this.rad8);
-            this.Controls.Add(this.rad7);
-            this.Controls.Add(this.rad6);
-            this.Controls.Add(this.rad5);
-            this.Controls.Add(this.rad4);
-            this.Controls.Add(this.rad3);
-            this.Controls.Add(this.rad2);
-            this.Controls.Add(this.rad1);
-            this.Controls.Add(this.rad0);
-            this.Controls.Add(this.txtRow);
-            this.Controls.Add(this.txtCol);
+            this.Controls.Add(this.richTxtPDM);
+            this.Controls.Add(this.cmdWriteOffsets);
+            this.Controls.Add(this.cmdReadOffsets);
+            this.Controls.Add(this.txtColOffsetFull);
+            this.Controls.Add(this.txtVOffsetFull);
+            this.Controls.Add(this.txtHOffsetFull);
+            this.Controls.Add(this.cmdResetDefect);
+            this.Controls.Add(this.cmdSoftTrigger);
+            this.Controls.Add(this.cmdReadFromCamera);
+            this.Controls.Add(this.cmdWriteToCamera);
+            this.Controls.Add(this.chkCDM);
+            this.Controls.Add(this.chkCommonPDC);
+            this.Controls.Add(this.chkRDM);
+            this.Controls.Add(this.richTextPDC);
+            this.Controls.Add(this.richTextPDC2);
+            this.Controls.Add(this.cmdPDCCopy);
+            this.Controls.Add(this.cmdDumpSPISector);
+            this.Controls.Add(this.txtSPISector);
+            this.Controls.Add(this.txtSPIPage);
+            this.Controls.Add(this.label14);
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label20);
+            this.Controls.Add(this.label19);
+            this.Controls.Add(this.label17);
+            this.Controls.Add(this.label18);
+            this.Controls.Add(this.label15);
+            this.Controls.Add(this.cmdDumpRAM);
+            this.Controls.Add(this.TxtFPGA_RAM);
+            this.Controls.Add(this.TxtSPI_Reg);
+            this.Controls.Add(this.comboBox_SPI_REG);
+            this.Controls.Add(this.chkViewAsByte);
+            this.Controls.Add(this.label23);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.TxtVer);
+            this.Controls.Add(this.TxtHor);
+            this.Controls.Add(this.progressWrite);
+            this.Controls.Add(this.labelBaudStatus);
+            this.Controls.Add(this.txtColSplit);
+            this.Controls.Add(this.txtHSplit);
+            this.Controls.Add(this.richTextBox_TestMap);
+            this.Controls.Add(this.cmdTestMap);
+            this.Controls.Add(this.txt_FPGA_data_paths);
+            this.Controls.Add(this.txtRowStart);
+            this.Controls.Add(this.txtColStart);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.Group_Cycle_Value);
             this.Name = "frmPDC_COL_HSV";
             this.Text = "Defect Editor";
             this.Load += new System.EventHandler(this.frmPDC_COL_HSV_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox2.ResumeLayout(false);
             this.groupBox4.ResumeLayout(false);
+            this.groupBox5.ResumeLayout(false);
             this.Group_Cycle_Value.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
