@@ -31,10 +31,10 @@ namespace CameraControl.Tests
         }
 
         /// <summary>A fresh copy of the seed, so the stand-in starts from it again.</summary>
-        public static void Seed(string type)
+        public static void Seed(string type, params string[] firstLines)
         {
             string copy = Path.Combine(Files, type + "-" + (++starts) + ".seed");
-            File.Copy(Path.Combine(Root, "stubs/clallserial/seeds", type + ".seed"), copy, true);
+            File.WriteAllLines(copy, firstLines.Concat(File.ReadAllLines(Path.Combine(Root, "stubs/clallserial/seeds", type + ".seed"))));
             Environment.SetEnvironmentVariable("CAMERA_SEED", copy);
         }
 
@@ -50,8 +50,14 @@ namespace CameraControl.Tests
         /// <summary>Starts frmMain for a camera type with the program's switches, e.g. Start("00F4", "expert", "mfg").</summary>
         public static frmMain Start(string type, params string[] switches)
         {
+            return StartSeeded(type, new string[0], switches);
+        }
+
+        /// <summary>Start with seed lines that come before (and so win over) the type's own seed.</summary>
+        public static frmMain StartSeeded(string type, string[] seedLines, params string[] switches)
+        {
             CloseAll();
-            Seed(type);
+            Seed(type, seedLines);
             Registry(true);
             string[] args = switches.Concat(Enumerable.Repeat("", 5)).ToArray();
             Global.var.argsLength = switches.Length;

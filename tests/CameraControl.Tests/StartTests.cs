@@ -39,5 +39,29 @@ namespace CameraControl.Tests
             Assert.NotNull(Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", null));
             Assert.Equal("0047", var.CameraType);
         }
+
+        [Fact]
+        public void AnIncompatibleCameraGetsItsBoxAndNoMenus()
+        {
+            frmMain main = null;
+            App.Answering(DialogResult.OK, () => main = App.Start("00EB"));
+            Assert.Equal("00EB", var.CameraType);
+            Assert.False(App.Control<ToolStripMenuItem>(main, "filesToolStripMenuItem").Enabled);
+        }
+
+        [Fact]
+        public void StartUpDisablesPixelCorrectionOnALoaded0048()
+        {
+            App.Answering(DialogResult.OK, () => App.StartSeeded("0048", new[] { "07 00 0008 0044", "04 39 0000 0002", "04 1C 0001" }));
+            Assert.Equal("0006", App.Reg("04", "1C"));
+        }
+
+        [Fact]
+        public void StartUpRewritesTheSensorRegisterOfAnOld00C0()
+        {
+            App.StartSeeded("00C0", new[] { "07 00 0008 0068" });
+            Assert.Equal("033C", App.Reg("FE", "30"));
+            Assert.Equal("033C", App.Reg("03", "0d", "0060"));
+        }
     }
 }
