@@ -1,9 +1,10 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
-
 namespace CameraControlApp
 {
-    public class frmSyncBitCMV120 : Form
+    /// <summary>
+    /// iBIT for 00C0: the 00C0 serdes sync window frmFPGASerdesCMV120 (sync status of ports A-D,
+    /// sync and test pattern), under the name its opener looks up.
+    /// </summary>
+    public class frmSyncBitCMV120 : frmFPGASerdesCMV120
     {
         public frmSyncBitCMV120()
         {
