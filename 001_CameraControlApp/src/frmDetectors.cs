@@ -1,14 +1,23 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
-using System.Windows.Forms;
+using System;
 
 namespace CameraControlApp
 {
-    public class frmDetectors : Form
+    /// <summary>
+    /// Read Detectors: the auto-exposure window (frmRecceWinAE), whose histogram group reads the AE
+    /// detector count and bin counts (5A/70-71); they are read as it opens.
+    /// </summary>
+    public class frmDetectors : frmRecceWinAE
     {
         public frmDetectors()
         {
+            // The opener finds an open window by this name.
             Name = "frmDetectors";
-            Text = "frmDetectors";
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            InvokeOnClick(Controls.Find("cmdAERefresh", true)[0], EventArgs.Empty);
         }
     }
 }
