@@ -1,14 +1,22 @@
-// PLACEHOLDER: the window is not written yet; it only lets the program build.
+using System;
 using System.Windows.Forms;
 
 namespace CameraControlApp
 {
-    public class frmReleaseNotes : Form
+    /// <summary>
+    /// Release Notes. No notes ship with the program, so the window shows what the program can tell
+    /// of itself: its name and version.
+    /// </summary>
+    public partial class frmReleaseNotes : Form
     {
         public frmReleaseNotes()
         {
-            Name = "frmReleaseNotes";
-            Text = "frmReleaseNotes";
+            InitializeComponent();
+        }
+
+        private void frmReleaseNotes_Load(object sender, EventArgs e)
+        {
+            txtNotes.Text = Application.ProductName + "  " + Application.ProductVersion;
         }
     }
 }
