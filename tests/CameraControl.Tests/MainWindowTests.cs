@@ -164,5 +164,20 @@ namespace CameraControl.Tests
             App.Answering(DialogResult.OK, () => App.Click(main, "cmd_GetBaordID"), bid);
             Assert.Equal(var.CameraSerlNum, File.ReadAllLines(bid)[0]);
         }
+
+        [Fact]
+        public void ScreenShotSavesTheADCSensorAndModeWindows()
+        {
+            frmMain main = App.Start("00EF", "expert");
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(App.Files);
+            try
+            {
+                App.Click(main, "screenShotToolStripMenuItem");
+                foreach (string bmp in new[] { "ADC.bmp", "Sensor.bmp", "Mode.bmp" })
+                    Assert.True(File.Exists(bmp), bmp);
+            }
+            finally { Directory.SetCurrentDirectory(cwd); }
+        }
     }
 }
