@@ -13,7 +13,7 @@ ini="$(dirname "$exe")/Serial Ini Files/belbetec_COMMC#.ini"
   && [ -f "$here/stubs/comcamera/libptymodem.so" ] || "$here/build.sh"
 export CAMERA_SEED="$here/stubs/clallserial/seeds/$type.seed"
 [ -f "$CAMERA_SEED" ] || { echo "no seed for camera type $type" >&2; exit 1; }
-export MONO_IOMAP=all
+export MONO_IOMAP="${MONO_IOMAP-all}"
 # Mono's file dialogs open on the desktop folder and, with MONO_IOMAP, stop on an error box without it.
 mkdir -p "$HOME/Desktop"
 export MONO_REGISTRY_PATH="$here/.registry"
