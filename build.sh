@@ -5,7 +5,7 @@ cd "$(dirname "$0")"
 for m in stubs/*/Makefile; do [ -f "$m" ] && make -s -C "$(dirname "$m")"; done
 dotnet build CameraControl.sln -nologo -v q
 if [ "${1:-}" = test ]; then
-  MONO_IOMAP=all xvfb-run -a dotnet test CameraControl.sln --no-build -nologo --filter "Mono!=NoIomap"
+  MONO_IOMAP=all timeout 1800 xvfb-run -a dotnet test CameraControl.sln --no-build -nologo --filter "Mono!=NoIomap"
   # The jobs that go through the program's C:\belbetec_* folders need Mono without MONO_IOMAP (README).
-  xvfb-run -a dotnet test CameraControl.sln --no-build -nologo --filter "Mono=NoIomap"
+  timeout 600 xvfb-run -a dotnet test CameraControl.sln --no-build -nologo --filter "Mono=NoIomap"
 fi

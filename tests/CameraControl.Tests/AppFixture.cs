@@ -119,16 +119,18 @@ namespace CameraControl.Tests
         }
 
         /// <summary>
-        /// Answers every modal dialog that opens while action runs: a file dialog gets the file
-        /// typed into its name box and its Open/Save button pressed; any other dialog (message
-        /// boxes included) is closed with answer.
+        /// Answers every toolkit dialog that opens while action runs: a file dialog gets the file
+        /// typed into its name box and its Open/Save button pressed; any other (message boxes
+        /// included) is closed with answer.
         /// </summary>
         public static void Answering(DialogResult answer, Action action, string file = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                // Only the toolkit's own dialogs: the program's modal windows (a progress window that
+                // opens a file dialog itself, say) are the test's to drive.
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Assembly == typeof(Form).Assembly).ToArray())
                 {
                     ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle != ComboBoxStyle.DropDownList);
                     Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
