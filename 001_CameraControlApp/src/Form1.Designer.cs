@@ -1,0 +1,6 @@
+namespace CameraControlApp
+{
+    partial class Form1
+    {
+    }
+}
