@@ -117,12 +117,12 @@ namespace CameraControlApp
                     baudrate = 0x00000010;
                     Global.var.baud_rate = 4;
                     break;
-                case "203400":
+                case "230400":
                     setBaud230400ToolStripMenuItem.CheckState = CheckState.Checked;
                     baudrate = 0x00000020;
                     Global.var.baud_rate = 5;
                     break;
-                case "406800":
+                case "460800":
                     setBaud460800ToolStripMenuItem.CheckState = CheckState.Checked;
                     baudrate = 0x00000040;
                     Global.var.baud_rate = 6;

@@ -250,9 +250,9 @@ namespace SerialFunctions
                 {              
                 }
             }
-            // The buffer holds 15 chars, but only 14 are read in. The unused char stays '\0'
-            // inside the string built next.
-            Global.@var.myport.Read(receivestring, 0, 14);
+            // Reads the count waited for above (1 for a write's ack, 14 for a read). The unused
+            // chars of the 15-char buffer stay '\0' inside the string built next.
+            Global.@var.myport.Read(receivestring, 0, ack_command ? 1 : 14);
             string cmdAck = new string(receivestring);
             
             if (ack_command)

@@ -14,10 +14,11 @@ namespace CameraControl.Tests
     {
         /// <summary>
         /// The program as run.sh's COM=1 starts it, in a copy of its folder whose shipped ini says
-        /// Use_Serial=True and names the serial stand-in's pty; it identifies the camera through it.
+        /// Use_Serial=True and names the serial stand-in's pty; it identifies the camera through it,
+        /// and the Terminal's writes and reads, typed and clicked as a user does, reach it.
         /// </summary>
         [Fact]
-        public void ComPathStartIdentifiesTheCamera()
+        public void ComPathStartIdentifiesTheCameraAndTheTerminalWritesAndReads()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string root = Path.GetFullPath(Path.Combine(bin, "../../../../.."));
@@ -46,6 +47,20 @@ namespace CameraControl.Tests
                         .FirstOrDefault(l => l.Contains("belbetec Camera Control Application"));
                 }
                 Assert.Contains("RMV USB3 -4050", title);
+                Thread.Sleep(2000);
+                string[] at = title.Split('+');
+                int x = int.Parse(at[at.Length - 2].Trim()) + 12, y = int.Parse(at[at.Length - 1].Trim()) + 65;
+                foreach (string[] w in new[] { new[] { "05", "01", "1A2B" }, new[] { "04", "20", "7F01" } })
+                {
+                    Type(x + 8, y + 104, w[0]);
+                    Type(x + 348, y + 78, w[1]);
+                    Type(x + 178, y + 78, w[2]);
+                    Xdo("mousemove --sync " + (x + 8) + " " + (y + 49) + " click 1");
+                    Assert.Equal("!", Response(x, y));
+                    Type(x + 178, y + 78, "0000");
+                    Xdo("mousemove --sync " + (x + 348) + " " + (y + 20) + " click 1");
+                    Assert.Equal(w[2], Response(x, y));
+                }
             }
             finally
             {
@@ -53,6 +68,34 @@ namespace CameraControl.Tests
                 cam.Kill();
                 Directory.Delete(dir, true);
             }
+        }
+
+        /// <summary>Clicks into the text box whose top-left corner is at x, y and types the text in place of its own.</summary>
+        static void Type(int x, int y, string text)
+        {
+            Xdo("mousemove --sync " + (x + 10) + " " + (y + 10) + " click 1");
+            Xdo("key ctrl+a type " + text);
+        }
+
+        /// <summary>The Terminal's response box, copied out through the clipboard; null while the program does not answer.</summary>
+        static string Response(int x, int y)
+        {
+            Thread.Sleep(1500);
+            Xdo("mousemove --sync " + (x + 358) + " " + (y + 59) + " click 1");
+            Xdo("key ctrl+a ctrl+c");
+            Process clip = Run("xclip", "-o -selection clipboard");
+            if (!clip.WaitForExit(5000))
+            {
+                clip.Kill();
+                return null;
+            }
+            return clip.StandardOutput.ReadToEnd();
+        }
+
+        static void Xdo(string args)
+        {
+            Thread.Sleep(300);
+            Run("xdotool", args).WaitForExit(5000);
         }
 
         static Process Run(string file, string args)

@@ -27,6 +27,16 @@ namespace CameraControl.Tests
             Assert.True(App.Control<ToolStripMenuItem>(main, "cameraDataToolStripMenuItem").Enabled);
         }
 
+        [Theory]
+        [InlineData("230400", 5)]
+        [InlineData("460800", 6)]
+        public void BaudSwitchTicksItsRate(string rate, int index)
+        {
+            frmMain main = App.Start("00F4", "baud=" + rate);
+            Assert.True(App.Control<ToolStripMenuItem>(main, "setBaud" + rate + "ToolStripMenuItem").Checked);
+            Assert.Equal(index, var.baud_rate);
+        }
+
         [Fact]
         public void FirstRunWithoutTheRegistryKeyCreatesIt()
         {
