@@ -11,11 +11,6 @@ namespace CameraControlApp
     {
         #region Globals
         /// <summary>
-        /// These are shared across the whole application. Every handler that opens a dialog stores
-        /// its name at OpenedForms[num_forms] and then increments num_forms, so the array must be
-        /// allocated before any dialog opens.
-        /// </summary>
-        /// <summary>
         /// While true, the handlers that check this flag capture the dialog they have just opened
         /// to a bitmap file, and SaveAsBitmap then disposes it.
         /// </summary>

@@ -33,7 +33,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmReleaseNotes = new CameraControlApp.frmReleaseNotes();
+				frmReleaseNotes = new frmReleaseNotes();
 					OpenedForms[num_forms++] = "frmReleaseNotes";
 
 				
@@ -358,7 +358,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmFFLoadAndSave = new CameraControlApp.frmFFLoadAndSave();
+				frmFFLoadAndSave = new frmFFLoadAndSave();
 					OpenedForms[num_forms++] = "frmFFLoadAndSave";
 				frmFFLoadAndSave.Show();
 			}
@@ -381,7 +381,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmRecceWin = new CameraControlApp.frmRecceWin();
+				frmRecceWin = new frmRecceWin();
 					OpenedForms[num_forms++] = "frmRecceWin";
 				frmRecceWin.Show();
 			}
@@ -404,7 +404,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmTrigFMC = new CameraControlApp.frmTrigFMC();
+				frmTrigFMC = new frmTrigFMC();
 					OpenedForms[num_forms++] = "frmTrigFMC";
 				frmTrigFMC.Show();
 			}
@@ -838,7 +838,7 @@ namespace CameraControlApp
 
 			if (framePreset == false)
 			{
-				frmGMaxSensor = new CameraControlApp.frmGMaxSensor();
+				frmGMaxSensor = new frmGMaxSensor();
 					OpenedForms[num_forms++] = "frmGMaxSensor";
 				frmGMaxSensor.Show();
 			}

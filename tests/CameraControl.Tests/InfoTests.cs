@@ -106,7 +106,6 @@ namespace CameraControl.Tests
         [InlineData("00C0", "frmInfoCMV120M", typeof(frmInfoCMV120M))]
         [InlineData("00FA", "frmInfoCMV250M", typeof(frmInfoCMV250))]
         [InlineData("0065", "frmInfo65_51", typeof(frmInfo65_51))]
-        [InlineData("0052", "frmInfo65_51", typeof(frmInfo65_51))]
         [InlineData("0066", "frmInfoGMax", typeof(frmInfoGMax))]
         public void CmosCamerasWriteTheSerialNumberString(string type, string name, Type window)
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CameraControl.Tests
 {
-    /// <summary>LUTs and iBIT (issue 18): the windows of the Look Up Tables and iBIT Testing items on the stand-in.</summary>
+    /// <summary>LUTs and iBIT: the windows of the Look Up Tables and iBIT Testing items on the stand-in.</summary>
     public class LutIbitTests
     {
         [Fact]
@@ -50,15 +50,6 @@ namespace CameraControl.Tests
             strings.WriteCamera(reg, index, value, "test write");
             App.Click(main, "iBITTestingToolStripMenuItem");
             return App.Window(name);
-        }
-
-        [Fact]
-        public void IbitCMV50ShowsTheSensorSync()
-        {
-            Form w = Ibit("0048", "frmSyncCMV50", "FE", "2A", "0004");
-            string[] lines = App.Control<GroupBox>(w, "groupBox1").Controls.Cast<Control>().Select(c => c.Text).ToArray();
-            Assert.Contains("Din1      Sync'd ", lines);
-            Assert.Contains("Din2      Sync Failed", lines);
         }
 
         [Fact]

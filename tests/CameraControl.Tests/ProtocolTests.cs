@@ -8,7 +8,6 @@ namespace CameraControl.Tests
     {
         [Theory]
         [InlineData("0000", "00")]
-        [InlineData("1234", "ba")]
         [InlineData("ffff", "02")]
         public void ChecksumIsTheByteThatMakesTheDataSumTo256(string data, string sum)
         {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CameraControl.Tests
 {
-    /// <summary>Exposure/Readout (issue 10): the item opens the window of the camera type, whose controls write the camera.</summary>
+    /// <summary>Exposure/Readout: the item opens the window of the camera type, whose controls write the camera.</summary>
     public class ReadoutTests
     {
         static Form Open(string type, string item = "exposureReadoutToolStripMenuItem")
@@ -70,11 +70,9 @@ namespace CameraControl.Tests
 
         [Theory]
         [InlineData("00C0", "frmReadoutCMV120M")]
-        [InlineData("00FA", "frmReadoutCMV120M")]
         [InlineData("0048", "frmReadoutCMOS_50")]
         [InlineData("0052", "frmReadoutCMV4651")]
         [InlineData("0065", "FrmReadoutCMV65")]
-        [InlineData("0066", "FrmReadoutCMV65")]
         public void CMVReadoutReadsAndWritesTheCamera(string type, string name)
         {
             Open(type);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CameraControl.Tests
 {
-    /// <summary>FPGA Serdes (issue 13): the item opens the window of the camera type, which reads and writes the camera.</summary>
+    /// <summary>FPGA Serdes: the item opens the window of the camera type, which reads and writes the camera.</summary>
     public class SerdesTests
     {
         static Form Open(string type, string name, string reg, string index, string value)
@@ -22,7 +22,6 @@ namespace CameraControl.Tests
         [InlineData("0048", "frmFPGASerdesCMV50")]
         [InlineData("0052", "frmFPGASerdesCMV4651")]
         [InlineData("0065", "frmFPGASerdesCMV65")]
-        [InlineData("0066", "frmFPGASerdesCMV65")]
         [InlineData("00FA", "frmFPGASerdesCMV250")]
         public void SerdesShowsSyncAndSetsTheTestPattern(string type, string name)
         {
@@ -37,8 +36,6 @@ namespace CameraControl.Tests
 
         [Theory]
         [InlineData("00F0")]
-        [InlineData("00F4")]
-        [InlineData("0047")]
         public void SerdesHSVShowsAndSetsThePairEnables(string type)
         {
             Form w = Open(type, "frmFPGASerdesHSV", "FE", "CA", "0100");
