@@ -1,22 +1,30 @@
 /* camera_model.c - a plain register-memory camera for the stand-ins: it answers the program's
- * frames {rTTIIDDDDKK} / {wTTIIDDDDKK} (shared/reference/protocol.md sections 2-3).
+ * frames {rTTIIDDDDKK} (read) and {wTTIIDDDDKK} (write): target TT, index II, data DDDD and the
+ * checksum KK = 100 - (DDDD high byte + low byte), low two digits, all hex (a wrong KK is reported
+ * on stderr). A write is answered "!", a read "!{rTTIIVVVVKK}" with the value VVVV and its KK.
  *
  * Writes store DDDD per register TT/II; reads answer a seeded selector value, else the register
  * (its seed or last write), else 0000. EEPROM (byte addressed, words little-endian, blank = FF):
  * w 03/0C latches DDDD; w 03/0D stores the latch as a word at address DDDD, w 03/0E its low byte;
  * r 03/0D reads the word at DDDD, r 03/0E the byte as 00XX. 03/8D is the word port of a second
  * (CCD board) EEPROM. r C0/0N answers a seeded string (the raw string read of Common.cs).
- * PDC flash: the defect page frame {F00ff0000 + 256 bytes in hex + KK} fills the page buffer;
- * w 64/00 erases the PDC flash, w 64/01 stores the buffer to page DDDD, r 64/01 loads page DDDD
- * into the buffer, r/w 62/II reads/writes the buffer word at byte II (little-endian).
+ * Flash: 65536 pages of 256 bytes (blank = FF), 256 pages a sector, and a page buffer.
+ * r 60/04 loads page DDDD into the buffer, w 61/08 stores the buffer to page DDDD, w 61/09 erases
+ * the sector that holds page DDDD; w 61/10 puts the low byte of DDDD at buffer offset DDDD >> 8,
+ * r 60/10 reads the buffer byte at DDDD as 00XX, r/w 62/II reads/writes the buffer word at byte
+ * II (little-endian). The PDC (defect) space is the flash from page 8000 on: r 64/01 loads its
+ * page DDDD into the buffer, w 64/01 stores the buffer there, w 64/00 erases its first sector
+ * (the defect table); the defect page frame {F00ff0000 + 256 bytes in hex + KK} fills the buffer.
  * Other frames starting with '{' get "!". The micro firmware loader and the boot-load app
- * handshakes ({wffff000000}, "@&$", Intel-HEX lines) are answered as a loader that accepts every line.
+ * handshakes ({wffff000000}, "@&$", Intel-HEX lines) are answered as a loader that accepts every
+ * line.
  *
  * Seed file, one entry a line, numbers in hex (targets in upper case), '#' starts a comment line:
  *   TT II VVVV           register TT/II starts as VVVV
  *   TT II DDDD VVVV      the read "r TT II DDDD" answers VVVV (e.g. 07 00 0003 = camera type)
  *   ee AAAA "text"       EEPROM string: length byte at AAAA, 00 at AAAA+1, chars from AAAA+2
  *   ee AAAA HH [HH ...]  EEPROM bytes from AAAA
+ *   flash PPPP HH [HH ...]  flash bytes from the start of page PPPP
  *   str N "text"         the raw string read {rC00N000000}
  *   baudmask HH          the baud rates clGetSupportedBaudRates reports (default 1F)
  */
@@ -32,10 +40,12 @@ static unsigned short reg[0x10000];           /* TT<<8 | II */
 static struct { unsigned key, val; } sel[MAXSEL]; /* key TT<<24 | II<<16 | DDDD */
 static int nsel;
 static unsigned char ee[0x10000], ee2[0x10000];
-static unsigned char pdc[0x1000][256], page_buf[256]; /* PDC flash pages and its page buffer */
+static unsigned char flash[0x10000][256], page_buf[256]; /* flash pages and the page buffer */
 static unsigned latch;
 static char str[16][128];
 static char loader; /* 'm' micro firmware loader, 'b' boot-load app, 0 none */
+
+#define PDC 0x8000 /* first page of the PDC space */
 
 static unsigned hexn(const char *s, int n)
 {
@@ -73,7 +83,7 @@ int cam_load_seed(const char *path)
     memset(reg, 0, sizeof reg);
     memset(ee, 0xFF, sizeof ee);
     memset(ee2, 0xFF, sizeof ee2);
-    memset(pdc, 0xFF, sizeof pdc);
+    memset(flash, 0xFF, sizeof flash);
     memset(page_buf, 0xFF, sizeof page_buf);
     memset(str, 0, sizeof str);
     nsel = 0;
@@ -86,7 +96,13 @@ int cam_load_seed(const char *path)
         p = line + strspn(line, " \t");
         if (!strncmp(p, "baudmask", 8))
             cam_baudmask = strtoul(p + 8, NULL, 16);
-        else if (!strncmp(p, "str", 3)) {
+        else if (!strncmp(p, "flash", 5)) {
+            t = strtoul(p + 5, &p, 16) & 0xFFFF;
+            for (i = 0, v = strtoul(p, &e, 16); e != p && i < 256; v = strtoul(p, &e, 16)) {
+                flash[t][i++] = v;
+                p = e;
+            }
+        } else if (!strncmp(p, "str", 3)) {
             i = strtoul(p + 3, &e, 16) & 15;
             quoted(e, str[i], sizeof str[i] - 1);
         } else if (!strncmp(p, "ee", 2)) {
@@ -127,7 +143,11 @@ static unsigned cam_read(unsigned t, unsigned i, unsigned d)
     if (t == 0x03 && i == 0x0E)
         return ee[d];
     if (t == 0x64 && i == 0x01)
-        memcpy(page_buf, pdc[d & 0xFFF], 256);
+        memcpy(page_buf, flash[(PDC + d) & 0xFFFF], 256);
+    if (t == 0x60 && i == 0x04)
+        memcpy(page_buf, flash[d], 256);
+    if (t == 0x60 && i == 0x10)
+        return page_buf[d & 0xFF];
     if (t == 0x62)
         return page_buf[i] | page_buf[(i + 1) & 0xFF] << 8;
     for (int k = 0; k < nsel; k++)
@@ -148,9 +168,15 @@ static void cam_write(unsigned t, unsigned i, unsigned d)
     if (t == 0x03 && i == 0x0E)
         ee[d] = latch & 0xFF;
     if (t == 0x64 && i == 0x00)
-        memset(pdc, 0xFF, sizeof pdc);
+        memset(flash[PDC], 0xFF, 256 * 256);
     if (t == 0x64 && i == 0x01)
-        memcpy(pdc[d & 0xFFF], page_buf, 256);
+        memcpy(flash[(PDC + d) & 0xFFFF], page_buf, 256);
+    if (t == 0x61 && i == 0x08)
+        memcpy(flash[d], page_buf, 256);
+    if (t == 0x61 && i == 0x09)
+        memset(flash[d & 0xFF00], 0xFF, 256 * 256);
+    if (t == 0x61 && i == 0x10)
+        page_buf[d >> 8] = d & 0xFF;
     if (t == 0x62) {
         page_buf[i] = d & 0xFF;
         page_buf[(i + 1) & 0xFF] = d >> 8;

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -57,16 +58,18 @@ namespace CameraControl.Tests
         }
 
         [Fact]
-        public void SaveFlatFieldThenLoadItWritesTheTablesBack()
+        public void SaveFlatFieldLoadItEditedAndSaveAgainGivesTheEditedWords()
         {
-            // The key the flat-field save looks for at the start of each table (60/10, bytes 0-4).
-            Form loader = Loader("00F0", "60 10 0000 0012", "60 10 0001 0034", "60 10 0002 0056", "60 10 0003 0078", "60 10 0004 009A");
-            strings.WriteCamera("62", "04", "1234", "page word");
+            Form loader = Loader("00F0");
             Run(() => App.Click(loader, "cmdFFF"), File_("ff.fff"));
-            Assert.Equal(3, File.ReadAllLines(File_("ff.fff")).Count(l => l.StartsWith("Sector Number")));
-            strings.WriteCamera("62", "04", "0000", "page word");
+            string[] saved = File.ReadAllLines(File_("ff.fff"));
+            Assert.Equal(3, saved.Count(l => l.StartsWith("Sector Number")));
+            int k = Array.FindLastIndex(saved, l => l.StartsWith("FFT Odd,FFFF,1,"));
+            saved[k] = saved[k].Replace("FFFF", "1234");
+            File.WriteAllLines(File_("ff.fff"), saved);
             Run(() => App.Click(loader, "cmd71MLoadFF"), File_("ff.fff"));
-            Assert.Equal("1234", App.Reg("62", "04"));
+            Run(() => App.Click(loader, "cmdFFF"), File_("again.fff"));
+            Assert.Equal(saved.Where(l => !l.StartsWith("// Date")), File.ReadAllLines(File_("again.fff")).Where(l => !l.StartsWith("// Date")));
         }
     }
 }

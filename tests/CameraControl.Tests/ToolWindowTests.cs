@@ -78,20 +78,20 @@ namespace CameraControl.Tests
         }
 
         [Fact]
-        public void FlashToolReadsWritesAndErasesAConfigFlashPage()
+        public void FlashToolWritesAConfigFlashPageReadsItBackAndErases()
         {
             frmMain main = App.Start("0048", "mfg");
             App.Click(main, "flashToolToolStripMenuItem");
             Form w = App.Window("frmSPIFlashCtrl");
             App.Control<ComboBox>(w, "comboBoxSelectFlash").SelectedIndex = 0;
-            SetCamera("62", "00", "1234");
-            App.Click(w, "cmdReadPage");
-            Assert.Contains("00: 34 12 ", App.Control<RichTextBox>(w, "richTextPDC").Text);
+            App.Control<ComboBox>(w, "comboBoxTestPattern").SelectedIndex = 1;
             Type(w, "txtSPISector", "1A");
             Type(w, "txtSPIPage", "05");
             App.Click(w, "cmdWritePage");
-            Assert.Equal("1A05", App.Reg("61", "08"));
-            Assert.Equal("FFFF", App.Reg("61", "10"));
+            App.Click(w, "cmdReadPage");
+            string shown = App.Control<RichTextBox>(w, "richTextPDC").Text;
+            Assert.Contains("00: FF FE FD FC FB FA F9 F8 ", shown);
+            Assert.EndsWith("F8: 07 06 05 04 03 02 01 00 ", shown);
             App.Click(w, "cmdEraseBlock");
             Assert.Equal("001A", App.Reg("64", "20"));
         }
