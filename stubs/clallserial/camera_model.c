@@ -17,7 +17,9 @@
  * (the defect table); the defect page frame {F00ff0000 + 256 bytes in hex + KK} fills the buffer.
  * Other frames starting with '{' get "!". The micro firmware loader and the boot-load app
  * handshakes ({wffff000000}, "@&$", Intel-HEX lines) are answered as a loader that accepts every
- * line.
+ * line: its version text (seed "loader", default v1.01) followed by '?' and DC1; one starting
+ * with 'V' is the older loader, which follows its version with '2' and '1' (ready for a line),
+ * answers each line with '2' and '1' and the last one with '7'.
  *
  * Seed file, one entry a line, numbers in hex (targets in upper case), '#' starts a comment line:
  *   TT II VVVV           register TT/II starts as VVVV
@@ -26,6 +28,7 @@
  *   ee AAAA HH [HH ...]  EEPROM bytes from AAAA
  *   flash PPPP HH [HH ...]  flash bytes from the start of page PPPP
  *   str N "text"         the raw string read {rC00N000000}
+ *   loader "text"        the loader version text the "@&$" request answers
  *   baudmask HH          the baud rates clGetSupportedBaudRates reports (default 1F)
  */
 #include <stdio.h>
@@ -44,6 +47,7 @@ static unsigned char flash[0x10000][256], page_buf[256]; /* flash pages and the 
 static unsigned latch;
 static char str[16][128];
 static char loader; /* 'm' micro firmware loader, 'b' boot-load app, 0 none */
+static char loader_ver[16]; /* the loader's version text */
 
 #define PDC 0x8000 /* first page of the PDC space */
 
@@ -89,6 +93,7 @@ int cam_load_seed(const char *path)
     nsel = 0;
     latch = 0;
     loader = 0;
+    strcpy(loader_ver, "v1.01");
     cam_baudmask = 0x1F;
     if (!path || !(fp = fopen(path, "r")))
         return path ? -1 : 0;
@@ -96,6 +101,8 @@ int cam_load_seed(const char *path)
         p = line + strspn(line, " \t");
         if (!strncmp(p, "baudmask", 8))
             cam_baudmask = strtoul(p + 8, NULL, 16);
+        else if (!strncmp(p, "loader", 6))
+            quoted(p, loader_ver, sizeof loader_ver - 1);
         else if (!strncmp(p, "flash", 5)) {
             t = strtoul(p + 5, &p, 16) & 0xFFFF;
             for (i = 0, v = strtoul(p, &e, 16); e != p && i < 256; v = strtoul(p, &e, 16)) {
@@ -194,12 +201,14 @@ int cam_frame(const char *f, char *out)
         char ok = loader == 'm' ? '4' : '~', done = loader == 'm' ? '7' : '@';
         if (last)
             loader = 0;
+        if (loader_ver[0] == 'V')
+            return sprintf(out, last ? "7" : "21");
         return last ? sprintf(out, "\x11%c", done) : sprintf(out, "\x13%c\x11", ok);
     }
     if (!strcmp(f, "@&$")) { /* loader version request */
         if (!loader)
             loader = 'b';
-        return sprintf(out, "v1.01?\x11");
+        return sprintf(out, loader_ver[0] == 'V' ? "%s21" : "%s?\x11", loader_ver);
     }
     if (f[0] != '{')
         return 0;

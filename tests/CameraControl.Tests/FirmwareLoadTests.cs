@@ -23,6 +23,16 @@ namespace CameraControl.Tests
             Assert.Equal("micro.hex", strings.ReadCameraString(0x9C00, 0x9C02, "name", 30));
         }
 
+        [Fact]
+        public void LoadMicroRunsTheOlderLoadersHandshake()
+        {
+            Form loader = Loader("00F0", "loader \"V1.00\"");
+            List<string> shown = Run(() => App.Click(loader, "cmdLoadMicro"), File_("micro.hex", Hex));
+            Assert.Equal("REPOWER YOUR CAMERA", shown.Single());
+            Assert.Equal("V1.00", App.Control<TextBox>(loader, "txtMicroVersion").Text);
+            Assert.Equal("0", App.Control<TextBox>(loader, "txtMicroLinesRemain").Text);
+        }
+
         [Fact, Trait("Mono", "NoIomap")]
         public void LoadAssemblyWritesThePartNumberAndRunsTheFactoryFpgaAndMicroLoads()
         {
