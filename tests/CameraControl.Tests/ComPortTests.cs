@@ -20,6 +20,9 @@ namespace CameraControl.Tests
         [Fact]
         public void ComPathStartIdentifiesTheCameraAndTheTerminalWritesAndReads()
         {
+            // This process's own windows would lie over the program's, and its main window has the same title.
+            App.CloseAll();
+            Application.DoEvents();
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string root = Path.GetFullPath(Path.Combine(bin, "../../../../.."));
             string dir = Path.Combine(Path.GetTempPath(), "camtest-com-" + Process.GetCurrentProcess().Id);
