@@ -157,9 +157,7 @@ namespace CameraControl.Tests
         public void BoardIdIsSavedUnderItsName()
         {
             frmMain main = App.Start("00F0", "mfg");
-            for (int i = 0; i < 16; i++)
-                strings.WriteCamera("03", "55", ((int)"BOARD-0000000042"[i]).ToString("X4"), "test");
-            string bid = Temp("BOARD-0000000042.bid");
+            string bid = Temp("HSV-BOARD-000001.bid");
             File.Delete(bid);
             App.Answering(DialogResult.OK, () => App.Click(main, "cmd_GetBaordID"), bid);
             Assert.Equal(var.CameraSerlNum, File.ReadAllLines(bid)[0]);

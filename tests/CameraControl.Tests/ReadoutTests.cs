@@ -68,6 +68,16 @@ namespace CameraControl.Tests
             Assert.Equal("0001", App.Reg("04", "38"));
         }
 
+        [Fact]
+        public void Readout50MOn00F0LoadsToTheExposureAndItsBinningWrites()
+        {
+            Open("00F0", "exposureReadoutToolStripMenuItem1");
+            Form w = App.Window("frm50MReadout");
+            Assert.Equal("100", App.Control<TextBox>(w, "txtTPE").Text);
+            App.Control<TrackBar>(w, "sldHBin").Value = 2;
+            Assert.Equal("0002", App.Reg("04", "29"));
+        }
+
         [Theory]
         [InlineData("00C0", "frmReadoutCMV120M")]
         [InlineData("00FA", "frmReadoutCMV120M")]

@@ -47,8 +47,6 @@ namespace CameraControl.Tests
         public void Generating71MTableRunsTheStatusWindowUntilTheCameraIsDone()
         {
             Form w = Open("00F4", "shadingCorrectionToolStripMenuItem", "frm71MShading", "expert");
-            App.Control<TextBox>(w, "txtRowsInGroup").Text = "16";
-            App.Click(w, "cmdWriteParameters");
             strings.WriteCamera("FE", "AD", "0400", "stand-in: generating");
             strings.WriteCamera("FE", "E0", "0064", "stand-in: position");
             App.Click(w, "cmdGenShadingTable");
@@ -57,6 +55,21 @@ namespace CameraControl.Tests
             ProgressBar bar = App.Control<ProgressBar>(status, "progressBar1");
             Assert.True(Until(() => bar.Value == 100, 5));
             strings.WriteCamera("FE", "AD", "0000", "stand-in: done");
+            Assert.True(Until(() => App.Window("frmShadingGenStatus") == null, 5));
+        }
+
+        [Fact]
+        public void Generating120MTableRunsTheStatusWindowOnThe6ARegisters()
+        {
+            Form w = Open("00C0", "shadingCorrectionToolStripMenuItem", "frm71MShading", "expert");
+            strings.WriteCamera("6A", "18", "0001", "stand-in: generating");
+            strings.WriteCamera("6A", "16", "0064", "stand-in: position");
+            App.Click(w, "cmdGenShadingTable");
+            Form status = App.Window("frmShadingGenStatus");
+            Assert.Equal("belbetec CMV120", App.Control<Label>(status, "label_CamType").Text);
+            ProgressBar bar = App.Control<ProgressBar>(status, "progressBar1");
+            Assert.True(Until(() => bar.Value == 100, 5));
+            strings.WriteCamera("6A", "18", "0000", "stand-in: done");
             Assert.True(Until(() => App.Window("frmShadingGenStatus") == null, 5));
         }
 
