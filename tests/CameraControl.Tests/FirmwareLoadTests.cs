@@ -26,7 +26,7 @@ namespace CameraControl.Tests
         [Fact]
         public void LoadMicroRunsTheOlderLoadersHandshake()
         {
-            Form loader = Loader("00F0", "loader \"V1.00\"");
+            Form loader = Loader("10EB");
             List<string> shown = Run(() => App.Click(loader, "cmdLoadMicro"), File_("micro.hex", Hex));
             Assert.Equal("REPOWER YOUR CAMERA", shown.Single());
             Assert.Equal("V1.00", App.Control<TextBox>(loader, "txtMicroVersion").Text);

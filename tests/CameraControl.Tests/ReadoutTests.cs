@@ -56,26 +56,19 @@ namespace CameraControl.Tests
         }
 
         [Fact]
-        public void Readout50MAndItsAdvancedWindow()
-        {
-            Open("0051", "exposureReadoutToolStripMenuItem1");
-            Form w = App.Window("frm50MReadout");
-            App.Control<CheckBox>(w, "chkFanEnabled").Checked = true;
-            Assert.Equal("0001", App.Reg("56", "00"));
-            App.Click(w, "btnAdvanced");
-            Form adv = App.Window("frm50MAdv");
-            App.Control<CheckBox>(adv, "ChkEnMDGO").Checked = true;
-            Assert.Equal("0001", App.Reg("04", "38"));
-        }
-
-        [Fact]
-        public void Readout50MOn00F0LoadsToTheExposureAndItsBinningWrites()
+        public void Readout50MLoadsToTheExposureAndItAndItsAdvancedWindowWrite()
         {
             Open("00F0", "exposureReadoutToolStripMenuItem1");
             Form w = App.Window("frm50MReadout");
             Assert.Equal("100", App.Control<TextBox>(w, "txtTPE").Text);
             App.Control<TrackBar>(w, "sldHBin").Value = 2;
             Assert.Equal("0002", App.Reg("04", "29"));
+            App.Control<CheckBox>(w, "chkFanEnabled").Checked = true;
+            Assert.Equal("0001", App.Reg("56", "00"));
+            App.Click(w, "btnAdvanced");
+            Form adv = App.Window("frm50MAdv");
+            App.Control<CheckBox>(adv, "ChkEnMDGO").Checked = true;
+            Assert.Equal("0001", App.Reg("04", "38"));
         }
 
         [Theory]
