@@ -1019,7 +1019,7 @@ namespace CameraControlApp
             // double.Parse follows the current culture's decimal separator.
             clockrate = Math.Truncate(clockrate);
 
-            resp = clockrate.ToString("X");
+            resp = ((int)clockrate).ToString("X");
             // adjust to correct # of characters
             resp = SerialFunctions.strings.Make_4(resp);
             // save in camera directly

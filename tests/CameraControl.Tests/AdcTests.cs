@@ -86,6 +86,9 @@ namespace CameraControl.Tests
             App.Control<TrackBar>(w, "sldARGain").Value = 0x40;
             Application.DoEvents();
             Assert.Equal("0040", App.Reg("00", "01"));
+            App.Control<TextBox>(w, "txtClock_Rate").Text = "80.25";
+            App.Click(w, "cmdWrite");
+            Assert.Equal("1F59", App.Reg("03", "0D", "0186"));
         }
     }
 }
