@@ -73,6 +73,10 @@ namespace CameraControl.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 f.Dispose();
+            // What the windows leave (fonts, bitmaps) is freed in libgdiplus by the finalizer thread:
+            // here, while nothing draws, rather than beside the next test's drawing.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         /// <summary>Clicks the menu item or button held in the window's field of that name.</summary>

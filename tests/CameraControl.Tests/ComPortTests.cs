@@ -59,10 +59,10 @@ namespace CameraControl.Tests
                     Type(x + 348, y + 78, w[1]);
                     Type(x + 178, y + 78, w[2]);
                     Xdo("mousemove --sync " + (x + 8) + " " + (y + 49) + " click 1");
-                    Assert.Equal("!", Response(x, y));
+                    Assert.Equal("!", Response(x, y, "!"));
                     Type(x + 178, y + 78, "0000");
                     Xdo("mousemove --sync " + (x + 348) + " " + (y + 20) + " click 1");
-                    Assert.Equal(w[2], Response(x, y));
+                    Assert.Equal(w[2], Response(x, y, w[2]));
                 }
             }
             finally
@@ -80,19 +80,27 @@ namespace CameraControl.Tests
             Xdo("key ctrl+a type " + text);
         }
 
-        /// <summary>The Terminal's response box, copied out through the clipboard; null while the program does not answer.</summary>
-        static string Response(int x, int y)
+        /// <summary>
+        /// The Terminal's response box, copied out through the clipboard until it shows expected (a
+        /// busy machine answers late), at most eight times; null while the program does not answer.
+        /// </summary>
+        static string Response(int x, int y, string expected)
         {
-            Thread.Sleep(1500);
-            Xdo("mousemove --sync " + (x + 358) + " " + (y + 59) + " click 1");
-            Xdo("key ctrl+a ctrl+c");
-            Process clip = Run("xclip", "-o -selection clipboard");
-            if (!clip.WaitForExit(5000))
+            string text = null;
+            for (int i = 0; i < 8 && text != expected; i++)
             {
-                clip.Kill();
-                return null;
+                Thread.Sleep(1500);
+                Xdo("mousemove --sync " + (x + 358) + " " + (y + 59) + " click 1");
+                Xdo("key ctrl+a ctrl+c");
+                Process clip = Run("xclip", "-o -selection clipboard");
+                if (!clip.WaitForExit(5000))
+                {
+                    clip.Kill();
+                    return null;
+                }
+                text = clip.StandardOutput.ReadToEnd();
             }
-            return clip.StandardOutput.ReadToEnd();
+            return text;
         }
 
         static void Xdo(string args)

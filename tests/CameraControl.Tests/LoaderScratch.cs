@@ -71,9 +71,29 @@ namespace CameraControl.Tests
                 }
             };
             timer.Start();
-            try { action(); }
-            catch (Repower) { }
-            finally { timer.Dispose(); }
+            // Mono's DoEvents waits for the next timer when nothing is pending (the echo box is quiet),
+            // but counts a timer whose Tick still runs as due: run inside one, its loops don't idle.
+            Exception failed = null;
+            bool started = false, done = false;
+            Timer pump = new Timer { Interval = 1 };
+            pump.Tick += (s, e) =>
+            {
+                if (started)
+                    return;
+                started = true;
+                try { action(); }
+                catch (Exception x) { failed = x; }
+                done = true;
+            };
+            pump.Start();
+            try
+            {
+                while (!done)
+                    Application.DoEvents();
+            }
+            finally { pump.Dispose(); timer.Dispose(); }
+            if (failed != null && !(failed is Repower))
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
             return shown;
         }
 
