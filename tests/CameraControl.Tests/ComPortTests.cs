@@ -73,16 +73,16 @@ namespace CameraControl.Tests
             }
         }
 
-        /// <summary>Clicks into the text box whose top-left corner is at x, y and types the text in place of its own.</summary>
+        /// <summary>Clicks into the text box whose top-left corner is at x, y and types the text in place of its own, again while the box does not hold it.</summary>
         static void Type(int x, int y, string text)
         {
-            Xdo("mousemove --sync " + (x + 10) + " " + (y + 10) + " click 1");
-            Xdo("key ctrl+a type " + text);
+            for (int i = 0; i < 3 && Copy(x, y) != text; i++)
+                Xdo("key ctrl+a type " + text);
         }
 
         /// <summary>
-        /// The Terminal's response box, copied out through the clipboard until it shows expected (a
-        /// busy machine answers late), at most eight times; null while the program does not answer.
+        /// The Terminal's response box, read until it shows expected (a busy machine answers late),
+        /// at most eight times; null while the program does not answer.
         /// </summary>
         static string Response(int x, int y, string expected)
         {
@@ -90,23 +90,33 @@ namespace CameraControl.Tests
             for (int i = 0; i < 8 && text != expected; i++)
             {
                 Thread.Sleep(1500);
-                Xdo("mousemove --sync " + (x + 358) + " " + (y + 59) + " click 1");
-                Xdo("key ctrl+a ctrl+c");
-                Process clip = Run("xclip", "-o -selection clipboard");
-                if (!clip.WaitForExit(5000))
-                {
-                    clip.Kill();
-                    return null;
-                }
-                text = clip.StandardOutput.ReadToEnd();
+                text = Copy(x + 348, y + 49);
             }
             return text;
         }
 
+        /// <summary>The text of the box whose top-left corner is at x, y, clicked into and copied out through the clipboard; null if nothing answers.</summary>
+        static string Copy(int x, int y)
+        {
+            // No --sync: the pointer may be there already, and xdotool would wait for it to move.
+            Xdo("mousemove " + (x + 10) + " " + (y + 10) + " click 1");
+            Xdo("key ctrl+a ctrl+c");
+            Process clip = Run("xclip", "-o -selection clipboard");
+            if (!clip.WaitForExit(5000))
+            {
+                clip.Kill();
+                return null;
+            }
+            return clip.StandardOutput.ReadToEnd();
+        }
+
+        /// <summary>One xdotool command; one that overruns is stopped, so that it cannot act on a later test's windows.</summary>
         static void Xdo(string args)
         {
             Thread.Sleep(300);
-            Run("xdotool", args).WaitForExit(5000);
+            Process p = Run("xdotool", args);
+            if (!p.WaitForExit(10000))
+                p.Kill();
         }
 
         static Process Run(string file, string args)
