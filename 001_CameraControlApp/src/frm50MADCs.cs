@@ -1035,7 +1035,7 @@ namespace CameraControlApp
             // serial number
 
 
-            resp = SerialFunctions.strings.Make_4(txtSN.Text);
+            resp = SerialFunctions.strings.Make_4(int.Parse(txtSN.Text).ToString("X"));
 
 
 
@@ -1045,7 +1045,7 @@ namespace CameraControlApp
 
 
 
-            resp = SerialFunctions.strings.Make_4(txtSensorSN.Text);
+            resp = SerialFunctions.strings.Make_4(int.Parse(txtSensorSN.Text).ToString("X"));
 
             SerialFunctions.strings.WriteCamera("03", "0c", resp, "Sensor SN");
             // save in EEPROM
@@ -1054,7 +1054,7 @@ namespace CameraControlApp
 
 
             // model
-            resp = SerialFunctions.strings.Make_4(txtModel.Text);
+            resp = SerialFunctions.strings.Make_4(int.Parse(txtModel.Text).ToString("X"));
 
             SerialFunctions.strings.WriteCamera("03", "0c", resp, "Model #");
             // save in EEPROM

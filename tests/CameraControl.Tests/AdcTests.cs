@@ -87,8 +87,11 @@ namespace CameraControl.Tests
             Application.DoEvents();
             Assert.Equal("0040", App.Reg("00", "01"));
             App.Control<TextBox>(w, "txtClock_Rate").Text = "80.25";
+            App.Control<TextBox>(w, "txtModel").Text = "50";
             App.Click(w, "cmdWrite");
             Assert.Equal("1F59", App.Reg("03", "0D", "0186"));
+            Assert.Equal("04D2", App.Reg("03", "0D", "0280"));
+            Assert.Equal("0032", App.Reg("03", "0D", "029A"));
         }
     }
 }
