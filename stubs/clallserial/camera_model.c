@@ -14,7 +14,8 @@
  * r 60/10 reads the buffer byte at DDDD as 00XX, r/w 62/II reads/writes the buffer word at byte
  * II (little-endian). The PDC (defect) space is the flash from page 8000 on: r 64/01 loads its
  * page DDDD into the buffer, w 64/01 stores the buffer there, w 64/00 erases its first sector
- * (the defect table); the defect page frame {F00ff0000 + 256 bytes in hex + KK} fills the buffer.
+ * (the defect table), w 64/20 erases its block DDDD (the 256 pages from its page DDDD << 8);
+ * the defect page frame {F00ff0000 + 256 bytes in hex + KK} fills the buffer.
  * Other frames starting with '{' get "!". The micro firmware loader and the boot-load app
  * handshakes ({wffff000000}, "@&$", Intel-HEX lines) are answered as a loader that accepts every
  * line: its version text (seed "loader", default v1.01) followed by '?' and DC1; one starting
@@ -176,6 +177,8 @@ static void cam_write(unsigned t, unsigned i, unsigned d)
         ee[d] = latch & 0xFF;
     if (t == 0x64 && i == 0x00)
         memset(flash[PDC], 0xFF, 256 * 256);
+    if (t == 0x64 && i == 0x20)
+        memset(flash[(PDC + (d << 8)) & 0xFFFF], 0xFF, 256 * 256);
     if (t == 0x64 && i == 0x01)
         memcpy(flash[(PDC + d) & 0xFFFF], page_buf, 256);
     if (t == 0x61 && i == 0x08)

@@ -92,8 +92,11 @@ namespace CameraControl.Tests
             string shown = App.Control<RichTextBox>(w, "richTextPDC").Text;
             Assert.Contains("00: FF FE FD FC FB FA F9 F8 ", shown);
             Assert.EndsWith("F8: 07 06 05 04 03 02 01 00 ", shown);
+            App.Control<ComboBox>(w, "comboBoxSelectFlash").SelectedIndex = 1;
+            App.Click(w, "cmdWritePage");
             App.Click(w, "cmdEraseBlock");
-            Assert.Equal("001A", App.Reg("64", "20"));
+            App.Click(w, "cmdReadPage");
+            Assert.Contains("00: FF FF FF FF FF FF FF FF ", App.Control<RichTextBox>(w, "richTextPDC").Text);
         }
     }
 }
