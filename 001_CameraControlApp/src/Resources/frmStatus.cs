@@ -652,8 +652,8 @@ namespace CameraControlApp.Resources
 		}
 
 		/// <summary>
-		/// The register 6 group (groupBox1) is a child of the register 5 group, not of the form.
-		/// Its location is therefore relative to grpStatsReg5, and it moves with that group.
+		/// The register 6 group (groupBox1) is a child of the form, placed below the Built In Test
+		/// group. Its location is relative to the form.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -1559,7 +1559,6 @@ namespace CameraControlApp.Resources
 			this.grpStatsReg5.Controls.Add(this.chkStatus5_0);
 			this.grpStatsReg5.Controls.Add(this.chkStatus5_1);
 			this.grpStatsReg5.Controls.Add(this.chkStatus5_2);
-			this.grpStatsReg5.Controls.Add(this.groupBox1);
 			this.grpStatsReg5.Controls.Add(this.chkStatus5_3);
 			this.grpStatsReg5.Controls.Add(this.chkStatus5_4);
 			this.grpStatsReg5.Controls.Add(this.chkStatus5_5);
@@ -1636,7 +1635,7 @@ namespace CameraControlApp.Resources
 			this.groupBox1.Controls.Add(this.chkStatus6_13);
 			this.groupBox1.Controls.Add(this.chkStatus6_14);
 			this.groupBox1.Controls.Add(this.chkStatus6_15);
-			this.groupBox1.Location = new System.Drawing.Point(184, 0);
+			this.groupBox1.Location = new System.Drawing.Point(558, 192);
 			this.groupBox1.Name = "groupBox1";
 			this.groupBox1.Size = new System.Drawing.Size(178, 425);
 			this.groupBox1.TabIndex = 6;
@@ -2009,6 +2008,7 @@ namespace CameraControlApp.Resources
 			this.ClientSize = new System.Drawing.Size(774, 645);
 			this.Controls.Add(this.groupBox3);
 			this.Controls.Add(this.groupBox2);
+			this.Controls.Add(this.groupBox1);
 			this.Controls.Add(this.grpStatsReg5);
 			this.Controls.Add(this.grpStatusReg4);
 			this.Controls.Add(this.grpStatusReg3);
