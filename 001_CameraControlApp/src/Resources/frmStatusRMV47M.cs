@@ -71,7 +71,7 @@ namespace CameraControlApp.Resources
         private System.Windows.Forms.CheckBox chkStatus5_1;
         private System.Windows.Forms.CheckBox chkStatus5_2;
         /// <summary>
-        /// This group holds status register 6 and is nested inside grpStatsReg5.
+        /// This group holds status register 6 and sits in groupBox2, to the right of register 3.
         /// </summary>
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox textStatReg6;
@@ -763,8 +763,8 @@ namespace CameraControlApp.Resources
         }
 
         /// <summary>
-        /// Shows status register 6, whose group box is named groupBox1 and sits inside register 5's
-        /// group.
+        /// Shows status register 6, whose group box is named groupBox1 and sits to the right of
+        /// register 3's group.
         /// </summary>
         private void SetStatus6(string resp)
         {
@@ -1590,7 +1590,7 @@ namespace CameraControlApp.Resources
             this.grpStatsReg5.Controls.Add(this.chkStatus5_0);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_1);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_2);
-            this.grpStatsReg5.Controls.Add(this.groupBox1);
+            this.groupBox2.Controls.Add(this.groupBox1);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_3);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_4);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_5);
@@ -1667,7 +1667,7 @@ namespace CameraControlApp.Resources
             this.groupBox1.Controls.Add(this.chkStatus6_13);
             this.groupBox1.Controls.Add(this.chkStatus6_14);
             this.groupBox1.Controls.Add(this.chkStatus6_15);
-            this.groupBox1.Location = new System.Drawing.Point(184, 0);
+            this.groupBox1.Location = new System.Drawing.Point(558, 19);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(178, 425);
             this.groupBox1.TabIndex = 6;
@@ -2164,7 +2164,7 @@ namespace CameraControlApp.Resources
             this.groupBox2.Controls.Add(this.grpStatusReg2);
             this.groupBox2.Location = new System.Drawing.Point(12, 12);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(664, 646);
+            this.groupBox2.Size = new System.Drawing.Size(742, 646);
             this.groupBox2.TabIndex = 11;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Status Regsiters RMV-47M";
@@ -2204,7 +2204,7 @@ namespace CameraControlApp.Resources
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(693, 674);
+            this.ClientSize = new System.Drawing.Size(771, 674);
             this.Controls.Add(this.groupBox2);
             this.Name = "frmStatusRMV47M";
             this.Text = "frmStatusRMV47M";
