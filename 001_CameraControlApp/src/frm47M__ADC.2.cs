@@ -142,7 +142,7 @@ namespace CameraControlApp
 				SetGainA(sldAGain.Value);
 			}
 			else
-				sldAGain.Value = (int) Global.var.all_hold;
+				sldAGain.Value = Math.Max(sldAGain.Minimum, Math.Min(Global.var.all_hold, sldAGain.Maximum));
 
 
 
@@ -171,7 +171,7 @@ namespace CameraControlApp
 				SetGainB(sldBGain.Value);
 			}
 			else
-				sldBGain.Value = (int) Global.var.all_hold;
+				sldBGain.Value = Math.Max(sldBGain.Minimum, Math.Min(Global.var.all_hold, sldBGain.Maximum));
 
 
 		}
@@ -198,7 +198,7 @@ namespace CameraControlApp
 				SetGainC(sldCGain.Value);
 			}
 			else
-				sldCGain.Value = (int) Global.var.all_hold;
+				sldCGain.Value = Math.Max(sldCGain.Minimum, Math.Min(Global.var.all_hold, sldCGain.Maximum));
 
 
 		}
@@ -226,7 +226,7 @@ namespace CameraControlApp
 				SetGainD(Convert.ToInt32(sldDGain.Value));
 			}
 			else
-				sldDGain.Value = (int) Global.var.all_hold;
+				sldDGain.Value = Math.Max(sldDGain.Minimum, Math.Min(Global.var.all_hold, sldDGain.Maximum));
 
 		}
 
@@ -251,7 +251,7 @@ namespace CameraControlApp
 				SetGainE(sldEGain.Value);
 			}
 			else
-				sldEGain.Value = (int) Global.var.all_hold;
+				sldEGain.Value = Math.Max(sldEGain.Minimum, Math.Min(Global.var.all_hold, sldEGain.Maximum));
 
 
 		}
@@ -278,7 +278,7 @@ namespace CameraControlApp
 				SetGainF(sldFGain.Value);
 			}
 			else
-				sldFGain.Value = (int) Global.var.all_hold;
+				sldFGain.Value = Math.Max(sldFGain.Minimum, Math.Min(Global.var.all_hold, sldFGain.Maximum));
 
 		}
 
@@ -304,7 +304,7 @@ namespace CameraControlApp
 				SetGainG(sldGGain.Value);
 			}
 			else
-				sldGGain.Value = (int) Global.var.all_hold;
+				sldGGain.Value = Math.Max(sldGGain.Minimum, Math.Min(Global.var.all_hold, sldGGain.Maximum));
 
 		}
 
@@ -332,7 +332,7 @@ namespace CameraControlApp
 				SetGainH(sldHGain.Value);
 			}
 			else
-				sldHGain.Value = (int) Global.var.all_hold;
+				sldHGain.Value = Math.Max(sldHGain.Minimum, Math.Min(Global.var.all_hold, sldHGain.Maximum));
 
 		}
 
@@ -430,7 +430,7 @@ namespace CameraControlApp
 				UpdateSample_A(eventSender, eventArgs);
 			}
 			else
-				sldASample.Value = (int) Global.var.all_hold;
+				sldASample.Value = Math.Max(sldASample.Minimum, Math.Min(Global.var.all_hold, sldASample.Maximum));
 
 
 		}
@@ -463,7 +463,7 @@ namespace CameraControlApp
 				UpdateSample_B(eventSender, eventArgs);
 			}
 			else
-				sldBSample.Value = (int) Global.var.all_hold;
+				sldBSample.Value = Math.Max(sldBSample.Minimum, Math.Min(Global.var.all_hold, sldBSample.Maximum));
 
 
 		}
@@ -495,7 +495,7 @@ namespace CameraControlApp
 				UpdateSample_C(eventSender, eventArgs);
 			}
 			else
-				sldCSample.Value = (int) Global.var.all_hold;
+				sldCSample.Value = Math.Max(sldCSample.Minimum, Math.Min(Global.var.all_hold, sldCSample.Maximum));
 
 
 		}
@@ -528,7 +528,7 @@ namespace CameraControlApp
 				UpdateSample_D(eventSender, eventArgs);
 			}
 			else
-				sldDSample.Value = (int) Global.var.all_hold;
+				sldDSample.Value = Math.Max(sldDSample.Minimum, Math.Min(Global.var.all_hold, sldDSample.Maximum));
 
 
 		}
@@ -561,7 +561,7 @@ namespace CameraControlApp
 				UpdateSample_E(eventSender, eventArgs);
 			}
 			else
-				sldESample.Value = (int) Global.var.all_hold;
+				sldESample.Value = Math.Max(sldESample.Minimum, Math.Min(Global.var.all_hold, sldESample.Maximum));
 
 
 		}
@@ -594,7 +594,7 @@ namespace CameraControlApp
 				UpdateSample_F(eventSender, eventArgs);
 			}
 			else
-				sldFSample.Value = (int) Global.var.all_hold;
+				sldFSample.Value = Math.Max(sldFSample.Minimum, Math.Min(Global.var.all_hold, sldFSample.Maximum));
 
 
 		}
@@ -626,7 +626,7 @@ namespace CameraControlApp
 				UpdateSample_G(eventSender, eventArgs);
 			}
 			else
-				sldGSample.Value = (int) Global.var.all_hold;
+				sldGSample.Value = Math.Max(sldGSample.Minimum, Math.Min(Global.var.all_hold, sldGSample.Maximum));
 
 
 		}
@@ -659,7 +659,7 @@ namespace CameraControlApp
 				UpdateSample_H(eventSender, eventArgs);
 			}
 			else
-				sldHSample.Value = (int) Global.var.all_hold;
+				sldHSample.Value = Math.Max(sldHSample.Minimum, Math.Min(Global.var.all_hold, sldHSample.Maximum));
 
 
 		}
@@ -691,7 +691,7 @@ namespace CameraControlApp
 				UpdateClamp_A(eventSender, eventArgs);
 			}
 			else
-				sldAClamp.Value = (int) Global.var.all_hold;
+				sldAClamp.Value = Math.Max(sldAClamp.Minimum, Math.Min(Global.var.all_hold, sldAClamp.Maximum));
 
 
 
@@ -724,7 +724,7 @@ namespace CameraControlApp
 				UpdateClamp_B(eventSender, eventArgs);
 			}
 			else
-				sldBClamp.Value = (int) Global.var.all_hold;
+				sldBClamp.Value = Math.Max(sldBClamp.Minimum, Math.Min(Global.var.all_hold, sldBClamp.Maximum));
 
 
 		}
@@ -756,7 +756,7 @@ namespace CameraControlApp
 				UpdateClamp_C(eventSender, eventArgs);
 			}
 			else
-				sldCClamp.Value = (int) Global.var.all_hold;
+				sldCClamp.Value = Math.Max(sldCClamp.Minimum, Math.Min(Global.var.all_hold, sldCClamp.Maximum));
 
 
 		}
@@ -789,7 +789,7 @@ namespace CameraControlApp
 				UpdateClamp_D(eventSender, eventArgs);
 			}
 			else
-				sldDClamp.Value = (int) Global.var.all_hold;
+				sldDClamp.Value = Math.Max(sldDClamp.Minimum, Math.Min(Global.var.all_hold, sldDClamp.Maximum));
 
 
 		}
@@ -821,7 +821,7 @@ namespace CameraControlApp
 				UpdateClamp_E(eventSender, eventArgs);
 			}
 			else
-				sldEClamp.Value = (int) Global.var.all_hold;
+				sldEClamp.Value = Math.Max(sldEClamp.Minimum, Math.Min(Global.var.all_hold, sldEClamp.Maximum));
 
 
 		}
@@ -853,7 +853,7 @@ namespace CameraControlApp
 				UpdateClamp_F(eventSender, eventArgs);
 			}
 			else
-				sldFClamp.Value = (int) Global.var.all_hold;
+				sldFClamp.Value = Math.Max(sldFClamp.Minimum, Math.Min(Global.var.all_hold, sldFClamp.Maximum));
 
 
 		}
@@ -885,7 +885,7 @@ namespace CameraControlApp
 				UpdateClamp_G(eventSender, eventArgs);
 			}
 			else
-				sldGClamp.Value = (int) Global.var.all_hold;
+				sldGClamp.Value = Math.Max(sldGClamp.Minimum, Math.Min(Global.var.all_hold, sldGClamp.Maximum));
 
 
 		}
@@ -918,7 +918,7 @@ namespace CameraControlApp
 				UpdateClamp_H(eventSender, eventArgs);
 			}
 			else
-				sldHClamp.Value = (int) Global.var.all_hold;
+				sldHClamp.Value = Math.Max(sldHClamp.Minimum, Math.Min(Global.var.all_hold, sldHClamp.Maximum));
 
 
 		}
@@ -948,7 +948,7 @@ namespace CameraControlApp
 				txtADO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldADO.Value = (int) Global.var.all_hold;
+				sldADO.Value = Math.Max(sldADO.Minimum, Math.Min(Global.var.all_hold, sldADO.Maximum));
 
 
 
@@ -975,7 +975,7 @@ namespace CameraControlApp
 				txtBDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldBDO.Value = (int) Global.var.all_hold;
+				sldBDO.Value = Math.Max(sldBDO.Minimum, Math.Min(Global.var.all_hold, sldBDO.Maximum));
 
 		}
 
@@ -999,7 +999,7 @@ namespace CameraControlApp
 				txtCDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldCDO.Value = (int) Global.var.all_hold;
+				sldCDO.Value = Math.Max(sldCDO.Minimum, Math.Min(Global.var.all_hold, sldCDO.Maximum));
 
 		}
 
@@ -1024,7 +1024,7 @@ namespace CameraControlApp
 				txtDDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldDDO.Value = (int) Global.var.all_hold;
+				sldDDO.Value = Math.Max(sldDDO.Minimum, Math.Min(Global.var.all_hold, sldDDO.Maximum));
 
 		}
 
@@ -1048,7 +1048,7 @@ namespace CameraControlApp
 				txtEDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldEDO.Value = (int) Global.var.all_hold;
+				sldEDO.Value = Math.Max(sldEDO.Minimum, Math.Min(Global.var.all_hold, sldEDO.Maximum));
 
 		}
 
@@ -1072,7 +1072,7 @@ namespace CameraControlApp
 				txtFDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldFDO.Value = (int) Global.var.all_hold;
+				sldFDO.Value = Math.Max(sldFDO.Minimum, Math.Min(Global.var.all_hold, sldFDO.Maximum));
 
 		}
 
@@ -1099,7 +1099,7 @@ namespace CameraControlApp
 				txtGDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldGDO.Value = (int) Global.var.all_hold;
+				sldGDO.Value = Math.Max(sldGDO.Minimum, Math.Min(Global.var.all_hold, sldGDO.Maximum));
 
 		}
 
@@ -1126,7 +1126,7 @@ namespace CameraControlApp
 				txtHDO.Text = string.Format("{0}", lData);
 			}
 			else
-				sldHDO.Value = (int) Global.var.all_hold;
+				sldHDO.Value = Math.Max(sldHDO.Minimum, Math.Min(Global.var.all_hold, sldHDO.Maximum));
 
 		}
 
@@ -1153,7 +1153,7 @@ namespace CameraControlApp
 				txtAOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldAOffSet.Value = (int) Global.var.all_hold;
+				sldAOffSet.Value = Math.Max(sldAOffSet.Minimum, Math.Min(Global.var.all_hold, sldAOffSet.Maximum));
 
 		}
 
@@ -1180,7 +1180,7 @@ namespace CameraControlApp
 				txtBOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldBOffSet.Value = (int) Global.var.all_hold;
+				sldBOffSet.Value = Math.Max(sldBOffSet.Minimum, Math.Min(Global.var.all_hold, sldBOffSet.Maximum));
 
 		}
 
@@ -1206,7 +1206,7 @@ namespace CameraControlApp
 				txtCOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldCOffSet.Value = (int) Global.var.all_hold;
+				sldCOffSet.Value = Math.Max(sldCOffSet.Minimum, Math.Min(Global.var.all_hold, sldCOffSet.Maximum));
 
 		}
 
@@ -1231,7 +1231,7 @@ namespace CameraControlApp
 				txtDOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldDOffSet.Value = (int) Global.var.all_hold;
+				sldDOffSet.Value = Math.Max(sldDOffSet.Minimum, Math.Min(Global.var.all_hold, sldDOffSet.Maximum));
 
 		}
 
@@ -1257,7 +1257,7 @@ namespace CameraControlApp
 				txtEOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldEOffSet.Value = (int) Global.var.all_hold;
+				sldEOffSet.Value = Math.Max(sldEOffSet.Minimum, Math.Min(Global.var.all_hold, sldEOffSet.Maximum));
 
 		}
 
@@ -1283,7 +1283,7 @@ namespace CameraControlApp
 				txtFOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldFOffSet.Value = (int) Global.var.all_hold;
+				sldFOffSet.Value = Math.Max(sldFOffSet.Minimum, Math.Min(Global.var.all_hold, sldFOffSet.Maximum));
 
 		}
 
@@ -1308,7 +1308,7 @@ namespace CameraControlApp
 				txtGOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldGOffSet.Value = (int) Global.var.all_hold;
+				sldGOffSet.Value = Math.Max(sldGOffSet.Minimum, Math.Min(Global.var.all_hold, sldGOffSet.Maximum));
 
 		}
 
@@ -1335,7 +1335,7 @@ namespace CameraControlApp
 				txtHOffset.Text = string.Format("{0}", lData);
 			}
 			else
-				sldHOffSet.Value = (int) Global.var.all_hold;
+				sldHOffSet.Value = Math.Max(sldHOffSet.Minimum, Math.Min(Global.var.all_hold, sldHOffSet.Maximum));
 
 		}
 
