@@ -215,7 +215,7 @@ namespace CameraControlApp
 			{
 				// Restore branch: puts back the value saved by the last accepted write, so the
 				// slider keeps showing what the camera was last sent.
-				sldARGPE.Value = var.all_hold;
+				sldARGPE.Value = Math.Max(sldARGPE.Minimum, Math.Min(var.all_hold, sldARGPE.Maximum));
 			}
 		}
 		
@@ -244,7 +244,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldARGNE.Value = var.all_hold;
+				sldARGNE.Value = Math.Max(sldARGNE.Minimum, Math.Min(var.all_hold, sldARGNE.Maximum));
 			}
 		}
 		
@@ -273,7 +273,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldARGDrive.Value = var.all_hold;
+				sldARGDrive.Value = Math.Max(sldARGDrive.Minimum, Math.Min(var.all_hold, sldARGDrive.Maximum));
 			}
 		}
 		
@@ -305,7 +305,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAH1PE.Value = var.all_hold;
+				sldAH1PE.Value = Math.Max(sldAH1PE.Minimum, Math.Min(var.all_hold, sldAH1PE.Maximum));
 			}
 		}
 		
@@ -334,7 +334,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAH1NE.Value = var.all_hold;
+				sldAH1NE.Value = Math.Max(sldAH1NE.Minimum, Math.Min(var.all_hold, sldAH1NE.Maximum));
 			}
 		}
 		
@@ -390,7 +390,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAH2PE.Value = var.all_hold;
+				sldAH2PE.Value = Math.Max(sldAH2PE.Minimum, Math.Min(var.all_hold, sldAH2PE.Maximum));
 			}
 		}
 		
@@ -419,7 +419,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAH2NE.Value = var.all_hold;
+				sldAH2NE.Value = Math.Max(sldAH2NE.Minimum, Math.Min(var.all_hold, sldAH2NE.Maximum));
 			}
 			
 		}
@@ -481,7 +481,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAHLPE.Value = var.all_hold;
+				sldAHLPE.Value = Math.Max(sldAHLPE.Minimum, Math.Min(var.all_hold, sldAHLPE.Maximum));
 			}
 		}
 		
@@ -510,7 +510,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAHLNE.Value = var.all_hold;
+				sldAHLNE.Value = Math.Max(sldAHLNE.Minimum, Math.Min(var.all_hold, sldAHLNE.Maximum));
 			}
 		}
 		
@@ -539,7 +539,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAHLDrive.Value = var.all_hold;
+				sldAHLDrive.Value = Math.Max(sldAHLDrive.Minimum, Math.Min(var.all_hold, sldAHLDrive.Maximum));
 			}
 		}
 		
@@ -934,7 +934,7 @@ namespace CameraControlApp
 			else
 			{
 				// Restore branch: a scroll while pending is true is undone and nothing is written.
-				trackHCLKSample.Value = var.all_hold;
+				trackHCLKSample.Value = Math.Max(trackHCLKSample.Minimum, Math.Min(var.all_hold, trackHCLKSample.Maximum));
 			}
 		}
 		
@@ -999,7 +999,7 @@ namespace CameraControlApp
             }
 			else
 			{
-				trackHCLKClamp.Value = var.all_hold;
+				trackHCLKClamp.Value = Math.Max(trackHCLKClamp.Minimum, Math.Min(var.all_hold, trackHCLKClamp.Maximum));
 			}
 		}
 		
@@ -1063,7 +1063,7 @@ namespace CameraControlApp
             }
 			else
 			{
-				trackHCLKDout.Value = var.all_hold;
+				trackHCLKDout.Value = Math.Max(trackHCLKDout.Minimum, Math.Min(var.all_hold, trackHCLKDout.Maximum));
 			}
 		}
 		
