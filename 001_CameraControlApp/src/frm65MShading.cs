@@ -188,8 +188,13 @@ namespace CameraControlApp
 
         private void chkEnHotPixelCorr_CheckedChanged(object sender, EventArgs e)
         {
-            // This only reads back, so the box ends up showing the camera's stored status rather
-            // than the click.
+            // The click is written to the camera, then read back so the box shows the camera's
+            // stored status.
+            if (!FormLoadingFlag)
+            {
+                if (chkEnHotPixelCorr.Checked) SerialFunctions.strings.WriteCamera("04", "A0", "0001", "Enable Hot Pixel Corr");
+                else SerialFunctions.strings.WriteCamera("04", "A0", "0000", "Disable Hot Pixel Corr");
+            }
             getHotPixelStatus(sender, e);
             cmHotPixelRead_Click(sender, e);
         }
@@ -198,7 +203,7 @@ namespace CameraControlApp
         {
             if (!FormLoadingFlag)
             {
-                SerialFunctions.strings.WriteCamera("04", "A1", "0001", "Mono Hot Pixel Corr");
+                SerialFunctions.strings.WriteCamera("04", "A1", "0000", "Mono Hot Pixel Corr");
             }
         }
 
@@ -206,7 +211,7 @@ namespace CameraControlApp
         {
             if (!FormLoadingFlag)
             {
-                SerialFunctions.strings.WriteCamera("04", "A1", "0000", "Bayer Hot Pixel Corr");
+                SerialFunctions.strings.WriteCamera("04", "A1", "0001", "Bayer Hot Pixel Corr");
             }
         }
 
