@@ -9,7 +9,7 @@ namespace CameraControlApp
         /// <summary>
         /// While true, the checkbox and radio handlers leave the camera alone, so that code can set
         /// them from camera state or after a command without echoing a write back. The list box
-        /// handler does not check this flag.
+        /// handlers also check this flag.
         /// </summary>
         private bool FormLoadingFlag = false;
 
@@ -29,7 +29,7 @@ namespace CameraControlApp
 
             // This must run before cmdReadParameters_Click, which sets SelectedIndex from the
             // camera. On an empty list that throws. Setting index 0 here also fires the list box
-            // handler, which writes the active table even during load.
+            // handler, which leaves the camera alone during load.
             initPhotoListBox(sender, e);
 
             // The parameter and tool groups are still read from the camera below; non-expert users
@@ -161,7 +161,7 @@ namespace CameraControlApp
         #region hot pixel
         private void listBoxPhotos_SelectedIndexChanged(object sender, EventArgs e)
         {
-            setShadeTable(listBoxPhotos.SelectedIndex);
+            if (!FormLoadingFlag) setShadeTable(listBoxPhotos.SelectedIndex);
         }
 
         private void getHotPixelStatus(object sender, EventArgs e)
@@ -176,7 +176,7 @@ namespace CameraControlApp
 
             str = SerialFunctions.strings.ReadCamera("04", "A1", "0000", "Rd Hot Pixel Corr Type");
 
-            if (str == "0000")
+            if (str != "0000")
             {
                 radioMono.Checked = true;
                 radioBayer.Checked = false;
@@ -190,6 +190,11 @@ namespace CameraControlApp
 
         private void chkEnHotPixelCorr_CheckedChanged(object sender, EventArgs e)
         {
+            if (!FormLoadingFlag)
+            {
+                if (chkEnHotPixelCorr.Checked) SerialFunctions.strings.WriteCamera("04", "A0", "0001", "Enable Hot Pixel Corr");
+                else SerialFunctions.strings.WriteCamera("04", "A0", "0000", "Disable Hot Pixel Corr");
+            }
         }
 
         private void radioMono_CheckedChanged(object sender, EventArgs e)
@@ -255,7 +260,7 @@ namespace CameraControlApp
         #region Calibrate
         private void listBoxPhotos_SelectedIndexChanged_1(object sender, EventArgs e)
         {
-            setShadeTable(listBoxPhotos.SelectedIndex);
+            if (!FormLoadingFlag) setShadeTable(listBoxPhotos.SelectedIndex);
         }
         #endregion
 
@@ -343,8 +348,8 @@ namespace CameraControlApp
             txtSkipCount.Text = string.Format("{0}", long.Parse(str, NumberStyles.HexNumber));
 
             str = SerialFunctions.strings.ReadCamera(mpu, "00", "0000", "Rd Active Shading Table");
-            // The camera must report 0 to 7, or this throws. Setting the index also writes the
-            // table back through the list box handler.
+            // The camera must report 0 to 7, or this throws. Outside load, setting the index also
+            // writes the table back through the list box handler.
             listBoxPhotos.SelectedIndex = Int32.Parse(str, NumberStyles.HexNumber);
 
             str = SerialFunctions.strings.ReadCamera(mpu, "10", "0000", "Rd Start Column");
