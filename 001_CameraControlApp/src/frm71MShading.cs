@@ -465,7 +465,7 @@ namespace CameraControlApp
         {
             if (FormLoadingFlag == false)
             {
-                strings.WriteCamera("04", "A1", "0001", "Mono Hot Pixel Corr");
+                strings.WriteCamera("04", "A1", "0000", "Mono Hot Pixel Corr");
             }
         }
 
@@ -473,7 +473,7 @@ namespace CameraControlApp
         {
             if (FormLoadingFlag == false)
             {
-                strings.WriteCamera("04", "A1", "0000", "Bayer Hot Pixel Corr");
+                strings.WriteCamera("04", "A1", "0001", "Bayer Hot Pixel Corr");
             }
         }
 
@@ -531,15 +531,17 @@ namespace CameraControlApp
         private void cmHotPixelRead_Click_1(object sender, EventArgs e)
         {
             // getHotPixelStatus already reads the threshold, so the call below reads it again.
-            // FormLoadingFlag is false here, so setting the radio buttons fires their handlers and
-            // writes to the camera.
+            // FormLoadingFlag is set around the status read, so setting the radio buttons sends
+            // nothing to the camera.
+            FormLoadingFlag = true;
             getHotPixelStatus(sender, e);
+            FormLoadingFlag = false;
             cmHotPixelRead_Click(sender, e);
         }
 
         private void chkEnHotPixelCorr_CheckedChanged(object sender, EventArgs e)
         {
-
+            cmHotPixelWrite_Click(sender, e);
         }
 
         private void cmdResetParameters_Click(object sender, EventArgs e)
