@@ -300,9 +300,22 @@ namespace CameraControlApp
             string tempb;
 
 
-            // Every Parse below throws on empty or non-numeric text, and nothing here catches it.
-            // Words already sent stay written, so a bad entry part way down leaves the camera with
-            // a mix of new and old values.
+            // Every box is checked before the first word is sent, so an empty or non-numeric
+            // entry writes nothing.
+            float fchk;
+            long lchk;
+            if (!float.TryParse(txtNoiseLimit.Text, out fchk) || !float.TryParse(txtBlackLimit.Text, out fchk)
+                || !float.TryParse(txtBrightLimit.Text, out fchk) || !float.TryParse(txtLinearityLimit.Text, out fchk)
+                || !long.TryParse(txtTuneGain.Text, out lchk) || !long.TryParse(txtTuneOffset.Text, out lchk)
+                || !long.TryParse(txtExposureMax.Text, out lchk) || !long.TryParse(txtExposureMin.Text, out lchk)
+                || !long.TryParse(txtClampMin.Text, out lchk) || !long.TryParse(txtClampMax.Text, out lchk)
+                || !long.TryParse(txtSampleMin.Text, out lchk) || !long.TryParse(txtSampleMax.Text, out lchk)
+                || !long.TryParse(txtDoutMin.Text, out lchk) || !long.TryParse(txtDoutMax.Text, out lchk)
+                || !long.TryParse(txtIterations.Text, out lchk))
+            {
+                MessageBox.Show("Enter a number in every box before writing.", "Write EEPROM Tuning");
+                return;
+            }
             if (radio30Mhz.Checked)
                 off = 0x01A0;         //*** Base Address for 30Mhz tuning results
             else
@@ -586,7 +599,7 @@ namespace CameraControlApp
             if (chkTempStab.Checked)
                 temps = SerialFunctions.strings.Make_4(string.Format("{0:X}", (Convert.ToInt64(txtIterations.Text) + 16)));
             else
-                temps = SerialFunctions.strings.Make_4(txtIterations.Text);
+                temps = SerialFunctions.strings.Make_4(string.Format("{0:X}", Convert.ToInt64(txtIterations.Text)));
 
             // For a four-char string this rebuilds the same order, so unlike the parameter writes
             // the halves are not swapped.
