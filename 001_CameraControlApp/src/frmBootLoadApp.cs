@@ -75,6 +75,8 @@ namespace CameraControlApp
             if (FileName == null)
                 return;
 
+            this.cmdLoadMicro.Enabled = false;
+
             using (StreamReader stream = new StreamReader(FileName))
             {
                 this.labelCurrentStatus.Text = "Loading File " + openFileDialog1.FileName;
@@ -283,6 +285,7 @@ namespace CameraControlApp
             this.Text = "File Load Complete - took " + elapsed.Minutes.ToString() + " Minutes" + elapsed.Seconds.ToString() + " Seconds";
             this.UseWaitCursor = false;
             this.progressBar1.Value = 0;
+            this.cmdLoadMicro.Enabled = true;
 
             // Only a user-picked file ends with the repower prompt and the process exit. In
             // package mode the method returns with the form still open.
