@@ -315,6 +315,8 @@ namespace CameraControlApp
 			ResultStr = strings.ReadCamera("00", "06", "0000", "Rd Trig Pol");
 			if ((ResultStr == "0001"))
 				this.chkTrigActHigh.Checked = true;
+			else
+				this.chkTrigActHigh.Checked = false;
 		}
 
 		private void init_Strobe_Pol(object sender, System.EventArgs e)
