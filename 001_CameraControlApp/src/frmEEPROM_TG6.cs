@@ -208,8 +208,12 @@ namespace CameraControlApp
             
             
             richTextEEBox1.Text = "";
-            hexStart =  Int64.Parse(txtStartAdd1.Text, System.Globalization.NumberStyles.HexNumber);
-            hexEnd = Int64.Parse(txtEndAdd1.Text, System.Globalization.NumberStyles.HexNumber);
+            if (!Int64.TryParse(txtStartAdd1.Text, System.Globalization.NumberStyles.HexNumber, null, out hexStart) ||
+                !Int64.TryParse(txtEndAdd1.Text, System.Globalization.NumberStyles.HexNumber, null, out hexEnd))
+            {
+                richTextEEBox1.Text = "Invalid Address Start and Stop.  Not HEX.";
+                return;
+            }
             
             // A reversed range shows a message and reads nothing.
             if (hexEnd < hexStart)
@@ -288,8 +292,12 @@ namespace CameraControlApp
            
             
             richTextEEBox1.Text = "";
-            hexStart =  Int64.Parse(txtStartAdd1.Text, System.Globalization.NumberStyles.HexNumber);
-            hexEnd = Int64.Parse(txtEndAdd1.Text, System.Globalization.NumberStyles.HexNumber);
+            if (!Int64.TryParse(txtStartAdd1.Text, System.Globalization.NumberStyles.HexNumber, null, out hexStart) ||
+                !Int64.TryParse(txtEndAdd1.Text, System.Globalization.NumberStyles.HexNumber, null, out hexEnd))
+            {
+                richTextEEBox1.Text = "Invalid Address Start and Stop.  Not HEX.";
+                return;
+            }
             
             if (hexEnd < hexStart)
             {
@@ -371,7 +379,11 @@ namespace CameraControlApp
             // An empty address does nothing.
             if (txtAdd.Text != "")
             {
-                LocalVar2 = Int64.Parse(txtAdd.Text, System.Globalization.NumberStyles.HexNumber);
+                if (!Int64.TryParse(txtAdd.Text, System.Globalization.NumberStyles.HexNumber, null, out LocalVar2))
+                {
+                    txtAdd.Text = txtAdd.Text + "Not HEX";
+                    return;
+                }
                 eeHex = LocalVar2.ToString("X");
                 
 
