@@ -75,10 +75,10 @@ namespace CameraControlApp
                     }
                     else
                     {
-                        // Non-hex text makes long.Parse throw FormatException. Parsing and
-                        // reformatting gives uppercase hex without leading zeros, e.g. "0a5"
-                        // becomes 165 and then "A5", before Make_4 is applied again.
-                        l = long.Parse(m, NumberStyles.HexNumber);
+                        // Non-hex text is not sent. Parsing and reformatting gives uppercase hex
+                        // without leading zeros, e.g. "0a5" becomes 165 and then "A5", before
+                        // Make_4 is applied again.
+                        if (!long.TryParse(m, NumberStyles.HexNumber, CultureInfo.CurrentCulture, out l)) return;
                         m = l.ToString("X");
                         m = SerialFunctions.strings.Make_4(m);
                         // Assigning Text raises txtValueField_TextChanged, which sets
