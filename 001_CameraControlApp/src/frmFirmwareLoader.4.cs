@@ -73,6 +73,7 @@ namespace CameraControlApp
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 string targetdir = Path.GetDirectoryName(saveFileDialog1.FileName);
+                file_name_no_ext = Path.GetFileName(saveFileDialog1.FileName);
                 // The .fcb and .zip paths are built from the chosen folder, not from the name the
                 // user typed. Renaming the .fca file in the dialog therefore does not rename the
                 // other two.
@@ -410,7 +411,7 @@ namespace CameraControlApp
 
                 // Now Create the zip file
                 success = MyZip.NewZip(zipfilename);
-                // The zip looks for the .fca file under its default name in the chosen folder.
+                // The zip looks for the .fca file under the name chosen in the dialog.
                 // file_name_no_ext has no directory, so targetdir is prepended here.
                 success = MyZip.AppendOneFileOrDir(targetdir + Path.DirectorySeparatorChar + file_name_no_ext, false);
                 success = MyZip.AppendOneFileOrDir(fcbfilename, false);
@@ -490,6 +491,7 @@ namespace CameraControlApp
             {
                 // We'll use this as a working directory - save everything in one place.
                 string targetdir = Path.GetDirectoryName(saveFileDialog1.FileName);
+                file_name_no_ext = Path.GetFileName(saveFileDialog1.FileName);
                 fcbfilename = targetdir + Path.DirectorySeparatorChar + fcbfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".fcb";
                 zipfilename = targetdir + Path.DirectorySeparatorChar + zipfilename + " Fpga" + var.FPGARevison + " Micro" + var.MicroRevison + ".zip";
                 // Unlike the .fcb and .zip paths, the .fff name is kept without a directory.
@@ -982,8 +984,7 @@ namespace CameraControlApp
 
                     // Now Create the zip file
                     success = MyZip.NewZip(zipfilename);
-                    // The .fca file is found under its default name in targetdir, regardless of
-                    // what name the user typed in the dialog.
+                    // The .fca file is found in targetdir under the name chosen in the dialog.
                     success = MyZip.AppendOneFileOrDir(targetdir + Path.DirectorySeparatorChar + file_name_no_ext, false);
                     success = MyZip.AppendOneFileOrDir(fcbfilename, false);
                     // The .fff file is added only if it exists. This also covers the case where
