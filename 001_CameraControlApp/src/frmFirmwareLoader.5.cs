@@ -307,8 +307,8 @@ namespace CameraControlApp
                         start = 0;
                         // Each offset is a 16-bit word, so 16 bytes gives eight reads.
                         end = (long)8 * 2; // 8 offsets of 16 bit each
-                        // Eight words are read here, at 0x57000, 0x57002 and so on up to 0x5700E.
-                        add = 0x57000; // Defect Offsets
+                        // Eight words are read here, at 0x5700, 0x5702 and so on up to 0x570E.
+                        add = 0x5700; // Defect Offsets
                         SetProgressBar((int)start, (int)end);
                         for (long cnt = start;
                              cnt < end;
@@ -700,8 +700,8 @@ namespace CameraControlApp
                         start = 0;
                         // Each offset is a 16-bit word, so 16 bytes gives eight reads.
                         end = (long)8 * 2; // 8 offsets of 16 bit each
-                        // Eight words are read here, from 0x57000 to 0x5700E.
-                        add = 0x57000; // Defect Offsets
+                        // Eight words are read here, from 0x5700 to 0x570E.
+                        add = 0x5700; // Defect Offsets
                         SetProgressBar((int)start, (int)end);
                         for (long cnt = start;
                              cnt < end;
