@@ -533,10 +533,13 @@ namespace CameraControlApp
 
                                 PageNum = InitSector + FFT_Even;
 
-                                BuffLine = sr.ReadLine();
-                                values = BuffLine.Split(',');
+                                if (values[0] != "FFT Even")
+                                {
+                                    BuffLine = sr.ReadLine();
+                                    values = BuffLine.Split(',');
+                                }
 
-                                progressBar1.Maximum = 6000;
+                                progressBar1.Maximum = 6401;
                                 progressBar1.Value = 0;
                                 if (values[0] == "FFT Even")
                                 {
@@ -566,7 +569,8 @@ namespace CameraControlApp
                                         addr = (PageNum.ToString("X"));
 
 
-                                        SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "FFT Write Buff to Page");
+                                        if (!(values[0].Equals("End") && wordNum == 2))
+                                            SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "FFT Write Buff to Page");
 
                                         PageNum = PageNum + 1;
 
@@ -581,7 +585,7 @@ namespace CameraControlApp
 
                                 linesPassed++;
                                 txtFactoryLinesRemain.Text = (linesMax - linesPassed).ToString();
-                                progressBar1.Maximum = 6000;
+                                progressBar1.Maximum = 6401;
                                 progressBar1.Value = 0;
                                 if (values[0] == "FFT Odd")
                                 {
@@ -605,7 +609,8 @@ namespace CameraControlApp
                                         txtFactoryLinesRemain.Text = (linesMax - linesPassed).ToString();
 
                                            addr = PageNum.ToString("X");
-                                        SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "FFT Write Buff to Page");
+                                        if (!(values[0].Equals("End") && wordNum == 2))
+                                            SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "FFT Write Buff to Page");
 
                                         PageNum = PageNum + 1;
                                     } while (!(values[0] == "End"));
@@ -655,9 +660,10 @@ namespace CameraControlApp
                                         } while (!(values[0].Equals("End")) && (wordNum < 255));
 
                                         txtFactoryLinesRemain.Text = (linesMax - linesPassed).ToString();
-                                        // Every pass of this loop stores to the same page, the one
-                                        // given on the Offset Key Start line.
+                                        // The words are stored to the page given on the Offset Key
+                                        // Start line; the pass that reads only the End line stores nothing.
                                         addr = SerialFunctions.strings.Make_4(addr);                                      
+                                        if (!(values[0].Equals("End") && wordNum == 2))
                                            SerialFunctions.strings.WriteCamera("61", "08", addr, "FFT Write Buff to Page");
                                         PageNum = PageNum + 1;
 
@@ -671,7 +677,7 @@ namespace CameraControlApp
                                 BuffLine = sr.ReadLine();
                                 values = BuffLine.Split(',');
 
-                                progressBar1.Maximum = 6000;
+                                progressBar1.Maximum = 6401;
                                 progressBar1.Value = 0;
                                 if (values[0] == "Offset Even")
                                 {
@@ -695,7 +701,8 @@ namespace CameraControlApp
 
                                         txtFactoryLinesRemain.Text = (linesMax - linesPassed).ToString();
                                         addr = (PageNum.ToString("X"));
-                                        SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "Offset Write Buff to Page");
+                                        if (!(values[0].Equals("End") && wordNum == 2))
+                                            SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "Offset Write Buff to Page");
 
                                         PageNum = PageNum + 1;
 
@@ -710,7 +717,7 @@ namespace CameraControlApp
 
                                 linesPassed++;
                                 txtFactoryLinesRemain.Text = (linesMax - linesPassed).ToString();
-                                progressBar1.Maximum = 6000;
+                                progressBar1.Maximum = 6401;
                                 progressBar1.Value = 0;
                                 if (values[0] == "Offset Odd")
                                 {
@@ -734,7 +741,8 @@ namespace CameraControlApp
                                         txtFactoryLinesRemain.Text = (linesMax - linesPassed).ToString();
                                         addr = (PageNum.ToString("X"));
 
-                                        SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "Offset Write Buff to Page");
+                                        if (!(values[0].Equals("End") && wordNum == 2))
+                                            SerialFunctions.strings.WriteCamera("61", "08", SerialFunctions.strings.Make_4(addr), "Offset Write Buff to Page");
                                         PageNum = PageNum + 1;
                                     } while (!(values[0].Equals("End")));
                                 }
