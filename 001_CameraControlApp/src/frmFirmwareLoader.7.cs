@@ -439,6 +439,8 @@ namespace CameraControlApp {
 		    if (System.Windows.Forms.DialogResult.OK == save_file_dialog.ShowDialog()) {
 			     fileName = System.IO.Path.GetFileName(save_file_dialog.FileName.ToString());
 			    
+		    } else {
+			    return;
 		    }
 				
 		    path = System.IO.Path.GetDirectoryName(save_file_dialog.FileName);
