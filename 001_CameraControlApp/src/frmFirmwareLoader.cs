@@ -304,6 +304,7 @@ namespace CameraControlApp
 
             if (filename != null)
             {
+                cmdLoadMicro.Enabled = false;
                 using (StreamReader MystreamReader = new StreamReader(filename))
                 {
 
@@ -446,6 +447,7 @@ namespace CameraControlApp
 
                 // reset the progress bar
                 progressBar1.Value = 0;
+                cmdLoadMicro.Enabled = true;
                 // In zip mode the method returns without a prompt so the calling sequence can go
                 // on. In standalone mode both answers to the prompt end the process.
                 if ((Global.var.From_Zipload != true))
@@ -511,7 +513,7 @@ namespace CameraControlApp
                         // now we will get the string that contains cal info
                         // from the file name and save it to the camera eeprom
                         finam1 = OpenFileDialog1.FileName;
-                        limit = finam1.IndexOf(".zip");
+                        limit = finam1.IndexOf(".zip", StringComparison.OrdinalIgnoreCase);
                         // Takes the 9 characters just before ".zip", then keeps the first 2 and
                         // last 6, which drops the third. Example: "12x345678" gives "12345678", so
                         // intCALs is "1234" and decCALs is "5678".
