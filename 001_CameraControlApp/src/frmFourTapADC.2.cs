@@ -878,7 +878,7 @@ namespace CameraControlApp
 				// all_hold may have been stored by a different setter. Assigning it here throws if
 				// it lies outside this slider's range, for example an offset limit smaller than a
 				// held gain.
-				sldAGain.Value = Global.var.all_hold;
+				sldAGain.Value = Math.Max(sldAGain.Minimum, Math.Min(Global.var.all_hold, sldAGain.Maximum));
 			}
 		}
 		
@@ -900,7 +900,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldBGain.Value = Global.var.all_hold;
+				sldBGain.Value = Math.Max(sldBGain.Minimum, Math.Min(Global.var.all_hold, sldBGain.Maximum));
 			}
 		}
 		
@@ -922,7 +922,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldCGain.Value = Global.var.all_hold;
+				sldCGain.Value = Math.Max(sldCGain.Minimum, Math.Min(Global.var.all_hold, sldCGain.Maximum));
 			}
 		}
 		
@@ -944,7 +944,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldDGain.Value = Global.var.all_hold;
+				sldDGain.Value = Math.Max(sldDGain.Minimum, Math.Min(Global.var.all_hold, sldDGain.Maximum));
 			}
 		}
 		
@@ -1076,7 +1076,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldAOffset.Value = Global.var.all_hold;
+				sldAOffset.Value = Math.Max(sldAOffset.Minimum, Math.Min(Global.var.all_hold, sldAOffset.Maximum));
 			}
 		}
 		
@@ -1098,7 +1098,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldBOffset.Value = Global.var.all_hold;
+				sldBOffset.Value = Math.Max(sldBOffset.Minimum, Math.Min(Global.var.all_hold, sldBOffset.Maximum));
 			}
 		}
 		
@@ -1120,7 +1120,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldCOffset.Value = Global.var.all_hold;
+				sldCOffset.Value = Math.Max(sldCOffset.Minimum, Math.Min(Global.var.all_hold, sldCOffset.Maximum));
 			}
 		}
 		
@@ -1142,7 +1142,7 @@ namespace CameraControlApp
 			}
 			else
 			{
-				sldDOffset.Value = Global.var.all_hold;
+				sldDOffset.Value = Math.Max(sldDOffset.Minimum, Math.Min(Global.var.all_hold, sldDOffset.Maximum));
 			}
 		}
 		
