@@ -1423,7 +1423,7 @@ namespace CameraControlApp
 
 		private void chkBHLPol_CheckedChanged (object sender, System.EventArgs e)
 		{
-			if (chkCHLPol.Checked) {
+			if (chkBHLPol.Checked) {
 				SerialFunctions.strings.WriteCamera ("00", "3B", "0001", "Wr AFEB HL Neg");
 			} else {
 				SerialFunctions.strings.WriteCamera ("00", "3B", "0000", "Wr AFEB HL Pos");
