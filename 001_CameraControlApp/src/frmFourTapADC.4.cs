@@ -335,8 +335,10 @@ namespace CameraControlApp
             long value;
             string val;
 
-            // long.Parse throws on empty or non-numeric text, and nothing catches it here. A value
-            // above 0xFFFF makes a hex string longer than four digits.
+            // Both offsets must be whole numbers, or nothing is sent. Make_4 keeps the last four hex
+            // digits of each.
+            if (!long.TryParse(textXLoc.Text, out value) || !long.TryParse(textYLoc.Text, out value))
+                return;
             value = long.Parse(textXLoc.Text);
             val = value.ToString("X");
             val = SerialFunctions.strings.Make_4(val);
@@ -476,6 +478,11 @@ namespace CameraControlApp
             // button does nothing.
             if (Global.var.CameraType == "00EF")
                 {
+                // Every field is checked before anything is written, so the EEPROM is not left half updated.
+                if (!long.TryParse(txtSN.Text, out val_Long) || !long.TryParse(txtSensorSN.Text, out val_Long) ||
+                    !double.TryParse(txtSubstrate.Text, out val_Double) || !long.TryParse(txtModel.Text, out val_Long) ||
+                    txtHardwareRev.Text.Length < 2 || !double.TryParse(txtClock_Rate.Text, out val_Double))
+                    return;
                 val_Long = long.Parse(txtSN.Text);
                 val = val_Long.ToString("X");
                 val = SerialFunctions.strings.Make_4(val);
