@@ -14,9 +14,8 @@ namespace CameraControlApp
         /// <summary>
         /// Stores the form's timing values in camera non-volatile memory, using the address layout
         /// of the model in Global.var.CameraType. Only the listed type codes are handled; any other
-        /// type reads nothing and writes nothing. Every field goes through long.Parse, so an empty
-        /// or non-numeric box throws FormatException part way through, and the writes already sent
-        /// stay on the camera.
+        /// type reads nothing and writes nothing. Every box the type writes is checked before the
+        /// first write, so an empty or non-numeric box writes nothing.
         /// </summary>
         private void cmdEEWriteDual_Click(object sender, EventArgs e)
         {
@@ -26,6 +25,16 @@ namespace CameraControlApp
             // A read is done first, before any writes, and its result is then overwritten and
             // never checked.
             ret = CameraFunctions.Common.dummy_read();
+            if (!AllNumeric(txtLVAL_START_DT, txtLVAL_STOP_DT, txtFVAL_START_DT, txtFVAL_STOP_DT,
+                txt_TRO_LEFT_START_DT, txt_TRO_RIGHT_START_DT, txt_TRO_SIZE_DT,
+                txtLVAL_START_OS_DT, txtLVAL_STOP_OS_DT, txtFVAL_START_OS_DT, txtFVAL_STOP_OS_DT,
+                txtSNR_LEFT_DT, txtSNR_RIGHT_DT, txtPDM_H_OFFSET_DT, txtPDM_V_OFFSET_DT)
+                || ((Global.var.CameraType == "00EF" || Global.var.CameraType == "00F0" || Global.var.CameraType == "00F4")
+                    && !AllNumeric(txtInternalFVALLenDT, txtInternalLVALLenDT)))
+            {
+                MessageBox.Show("All timing values must be whole numbers.");
+                return;
+            }
             if (Global.var.CameraType == "00EF" || Global.var.CameraType == "00F0" || Global.var.CameraType == "00F4")
             {
                 // Write the EEPROM
@@ -422,6 +431,17 @@ namespace CameraControlApp
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 48, "Wr EE Dual PDM V Offset");
             }
+        }
+
+        private static bool AllNumeric(params TextBox[] boxes)
+        {
+            long tmp;
+            foreach (TextBox box in boxes)
+            {
+                if (!long.TryParse(box.Text, out tmp))
+                    return false;
+            }
+            return true;
         }
     }
 }
