@@ -567,12 +567,14 @@ namespace CameraControlApp
             nu = SerialFunctions.strings.Make_4(nu);
             SerialFunctions.strings.WriteCameraCounter(nu, 0x000f, "SNR Left");
 
-			// This box is parsed on every camera type, including when the read handler has left it
-			// empty.
+			// This box is skipped when the read handler has cleared and disabled it.
+			if (txtSNR_Right.Enabled)
+			{
 			val = long.Parse(txtSNR_Right.Text);
             nu = (val).ToString("X");
             nu = SerialFunctions.strings.Make_4(nu);
             SerialFunctions.strings.WriteCameraCounter(nu, 0x0010, "SNR Right");
+			}
 
 			val = long.Parse(txtSNR_Size.Text);
             nu = (val).ToString("X");
@@ -587,9 +589,8 @@ namespace CameraControlApp
             nu = SerialFunctions.strings.Make_4(nu);
             SerialFunctions.strings.WriteCameraCounter(nu, 0x0011, "Tap Crack L-R");
 
-			// 00F1 is absent here, so on 00F1 the FPGA values shown by the read handler are never
-			// written back.
-			if ((Global.var.CameraType=="00EF") || (Global.var.CameraType=="00F0") || (Global.var.CameraType=="00F4"))
+			// The FPGA values are written back for the same types the read handler reads them for.
+			if ((Global.var.CameraType=="00EF") || (Global.var.CameraType=="00F0") || (Global.var.CameraType=="00F1") || (Global.var.CameraType=="00F4"))
             {
 				// Only 00EF has a top-bottom tap crack counter, at index 0x12.
 				if (Global.var.CameraType == "00EF")
