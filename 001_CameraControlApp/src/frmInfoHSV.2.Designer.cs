@@ -246,9 +246,7 @@ namespace CameraControlApp
         if (chkSequencer.Checked)   variant_options |= temp_bit_3;
         if (chkShutter.Checked)     variant_options |= temp_bit_4;
 
-        variant_options <<= 8;
-
-        hsv_variant = variant_options | variant_output;
+        hsv_variant = (variant_options << 8) | variant_output;
         eeprom_variant = hsv_variant.ToString("X");
         SerialFunctions.strings.WriteCamera("03", "0C", SerialFunctions.strings.Make_4(eeprom_variant), "Set Variant Data");
         SerialFunctions.strings.WriteCamera("03", "0D", "03DA", "Write Variant Data");
