@@ -307,7 +307,7 @@ namespace CameraControlApp
             long version_temp = Convert.ToInt64(strValue, 16);
 
             // Below this revision the interrupt group is disabled and its status is never read.
-            if (version_temp >= 80)
+            if (version_temp >= 0x80)
             {
                 ReadInterruptStatus(sender, e);
             }
