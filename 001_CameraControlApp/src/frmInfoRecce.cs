@@ -379,19 +379,19 @@ namespace CameraControlApp
 			nTemp = Convert.ToInt64(txtFPGA_HCLK_DT.Text);
 			HexString = nTemp.ToString("X");
 			HexString = strings.Make_4(HexString);
-			strings.ReadCamera("FE","80", HexString,"Write PIO 0x80");
+			strings.WriteCamera("FE","80", HexString,"Write PIO 0x80");
 
 
 			nTemp = Convert.ToInt64(txtFPGA_HCLK_ST.Text);
 			HexString = nTemp.ToString("X");
 			HexString = strings.Make_4(HexString);
-			strings.ReadCamera("FE","82", HexString,"Write PIO 0x82");
+			strings.WriteCamera("FE","82", HexString,"Write PIO 0x82");
 
 
 			nTemp = Convert.ToInt64(txtFPGA_FVAL.Text);
 			HexString = nTemp.ToString("X");
 			HexString = strings.Make_4(HexString);
-			strings.ReadCamera("FE","84", HexString,"Write PIO 0x84");
+			strings.WriteCamera("FE","84", HexString,"Write PIO 0x84");
 
 
 			nTemp = Convert.ToInt64(txtHOffset.Text);
