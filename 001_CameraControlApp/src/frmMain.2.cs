@@ -151,7 +151,7 @@ namespace CameraControlApp
                     switch (Common.GetIniSettings("Stop_Bits", "Port"))
                     {
                         case "None":
-                            serialPort1.StopBits = StopBits.None;
+                            serialPort1.StopBits = StopBits.One;
                             break;
                         case "One":
                             serialPort1.StopBits = StopBits.One;
@@ -163,7 +163,7 @@ namespace CameraControlApp
                             serialPort1.StopBits = StopBits.Two;
                             break;
                         default:
-                            serialPort1.StopBits = StopBits.None;
+                            serialPort1.StopBits = StopBits.One;
                             break;
                     }
 
@@ -233,11 +233,14 @@ namespace CameraControlApp
                             {
                                 drive = folderBrowserDialog1.SelectedPath;
                                 // Only the drive letter of the chosen folder is kept, because the
-                                // spec directory is always placed at the drive root. If the dialog
-                                // is cancelled, drive stays empty and the key becomes
-                                // ":\CameraLink\Serial".
+                                // spec directory is always placed at the drive root. A cancelled
+                                // dialog writes no key, so the next start asks again.
                                 char d = drive[0];
                                 drive = d.ToString();
+                            }
+                            else
+                            {
+                                throw new OperationCanceledException("Drive selection cancelled.");
                             }
                             // Writing under HKLM needs administrator rights. Without them this
                             // throws UnauthorizedAccessException, which is handled below.
@@ -376,6 +379,10 @@ namespace CameraControlApp
                             drive = folderBrowserDialog1.SelectedPath;
                             char d = drive[0];
                             drive = d.ToString();
+                        }
+                        else
+                        {
+                            throw new OperationCanceledException("Drive selection cancelled.");
                         }
                         Microsoft.Win32.RegistryKey CLserial = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\CameraLink");
                         CLserial.SetValue("CLSERIALPATH", drive + @":\CameraLink\Serial");

@@ -38,7 +38,7 @@ namespace CameraControl.Tests
         }
 
         [Fact]
-        public void FirstRunWithoutTheRegistryKeyCreatesIt()
+        public void FirstRunWithTheDriveDialogCancelledWritesNoKeyAndStarts()
         {
             App.CloseAll();
             App.Seed("0047");
@@ -46,7 +46,7 @@ namespace CameraControl.Tests
             var.argsLength = 0;
             frmMain main = new frmMain();
             App.Answering(DialogResult.Cancel, () => main.Show());
-            Assert.NotNull(Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", null));
+            Assert.Null(Microsoft.Win32.Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\CameraLink", "CLSERIALPATH", null));
             Assert.Equal("0047", var.CameraType);
         }
 
