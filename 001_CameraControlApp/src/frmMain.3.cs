@@ -388,12 +388,17 @@ namespace CameraControlApp
 
             tempText = strings.Send("{r07000006fa}", true, "Read Clock Rate");
             double value;
+            long clockRaw;
             // The clock register is hex in hundredths. For example "2710" is 10000, which is shown
-            // as "100.00". A non-hex or empty reply throws FormatException and leaves the type
-            // label unset.
-            value = Int64.Parse(tempText, System.Globalization.NumberStyles.HexNumber);
-            value = value / 100;
-            lblClockRate.Text = string.Format("{0:0.00}", value);
+            // as "100.00". A non-hex or empty reply is shown on the label as Send returned it.
+            if (Int64.TryParse(tempText, System.Globalization.NumberStyles.HexNumber, System.Globalization.NumberFormatInfo.CurrentInfo, out clockRaw))
+            {
+                value = clockRaw;
+                value = value / 100;
+                lblClockRate.Text = string.Format("{0:0.00}", value);
+            }
+            else
+                lblClockRate.Text = tempText;
 
             // "XXXX" stays on the label for any type code without a case below.
             lblType.Text = "XXXX";
