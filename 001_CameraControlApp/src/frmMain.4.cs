@@ -209,7 +209,7 @@ namespace CameraControlApp
 
                                 strComment = "---";
                                 if (address <= 1407) strComment = "FACTORY PIO 1";
-                                else if (address <= 1407) strComment = "FACTORY PIO 2";
+                                else if (address <= 1535) strComment = "FACTORY PIO 2";
                                 else if (address <= 1536) { strComment = "UNUSED"; address = 1918; }
                                 else if (address >= 1920 && address <= 2303)
                                 {
