@@ -1121,12 +1121,13 @@ namespace CameraControlApp
 
 
 
-            // Only a notice; the answer is not checked, and the write continues whether OK or
-            // Cancel is pressed.
+            // On Cancel nothing is written; on OK the write continues with the trimmed list.
             if (ListSetLen > MAX_PDC_IN_CMV50)
             {
 
                 myRes = System.Windows.Forms.MessageBox.Show("Defect List is larger than camera capacity ( " + string.Format("{0}", ListSetLen) + " ). List will be trimmed to " + MAX_PDC_IN_CMV50, "", MessageBoxButtons.OKCancel);
+                if (myRes == DialogResult.Cancel)
+                    return;
             }
 
 
