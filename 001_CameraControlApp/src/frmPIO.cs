@@ -133,6 +133,8 @@ namespace CameraControlApp
         /// </summary>
         private string PreviousByte1 = "";
         private string PreviousByte2 = "";
+        private string PreviousAddr1 = "";
+        private string PreviousAddr2 = "";
 
         private System.ComponentModel.IContainer components = null;
 
@@ -178,7 +180,7 @@ namespace CameraControlApp
             txtPIOByte1Data.Text = ReadByte(sender, e, txtPIOByte1Addr.Text);
             // Each box whose state changes raises its CheckedChanged handler. That handler
             // reformats the text and calls CmdWriteByte1_Click, so a read can send a write when
-            // the reformatted text differs from PreviousByte1.
+            // the reformatted text or the address differs from the last write.
             SetByte1ChkBox(sender, e);
             // The trackbar range is 0 to 255. ReadByte's two hex characters parse to at most 0xFF;
             // a value outside the range would throw ArgumentOutOfRangeException.
@@ -188,14 +190,15 @@ namespace CameraControlApp
         private void CmdWriteByte1_Click(object sender, EventArgs e)
         {
             // The test compares text, so "0F" and "F" count as different values and both get
-            // written. An equal text sends nothing, so pressing Write twice with the same value
-            // issues one write.
-            if (txtPIOByte1Data.Text != PreviousByte1)
+            // written. An equal text to the same address sends nothing, so pressing Write twice
+            // with the same value issues one write.
+            if (txtPIOByte1Data.Text != PreviousByte1 || txtPIOByte1Addr.Text != PreviousAddr1)
             {
                 // PreviousByte1 is updated before the write and before the checkbox refresh. The
                 // CheckedChanged handlers that SetByte1ChkBox sets off come back into this method,
                 // find the same text and return without a second write.
                 PreviousByte1 = txtPIOByte1Data.Text;
+                PreviousAddr1 = txtPIOByte1Addr.Text;
                 WriteByte(sender, e, txtPIOByte1Addr.Text, txtPIOByte1Data.Text);
                 SetByte1ChkBox(sender, e);
                 trackBarByte1.Value = int.Parse(txtPIOByte1Data.Text, System.Globalization.NumberStyles.HexNumber);
@@ -213,11 +216,12 @@ namespace CameraControlApp
 
         private void CmdWriteByte2_Click(object sender, EventArgs e)
         {
-            if ((txtPIOByte2Data.Text != PreviousByte2))
+            if ((txtPIOByte2Data.Text != PreviousByte2) || (txtPIOByte2Addr.Text != PreviousAddr2))
             {
                 // Set before the write for the same reason as PreviousByte1: nested calls from the
                 // checkbox handlers see equal text and stop.
                 PreviousByte2 = txtPIOByte2Data.Text;
+                PreviousAddr2 = txtPIOByte2Addr.Text;
                 WriteByte(sender, e, txtPIOByte2Addr.Text, txtPIOByte2Data.Text);
                 SetByte2ChkBox(sender, e);
                 trackBarByte2.Value = int.Parse(txtPIOByte2Data.Text, System.Globalization.NumberStyles.HexNumber);
@@ -341,7 +345,7 @@ namespace CameraControlApp
 
         /// <summary>
         /// Each bit handler edits one bit of the text, then goes through CmdWriteByte1_Click, so
-        /// the write is skipped when the new text equals PreviousByte1.
+        /// the write is skipped when the new text equals PreviousByte1 at the same address.
         /// </summary>
         private void chkByte1Bit7_CheckedChanged(object sender, EventArgs e)
         {
