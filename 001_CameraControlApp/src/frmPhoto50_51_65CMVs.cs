@@ -137,8 +137,8 @@ namespace CameraControlApp
             long res = long.Parse(result, System.Globalization.NumberStyles.HexNumber);
             long MsgPhotoTaking = 0x02; //Bit 1 tells whether device is taking Photo
 
-            // Polling continues while bit 1 is set, or until a poll has seen it set, so completion
-            // needs set and then clear.
+            // Polling continues while bit 1 is set, or on the first poll, so completion needs bit 1
+            // clear on a later poll.
             if (((res & MsgPhotoTaking) == MsgPhotoTaking)||(!photo_state_machine_active))
             {
                 //Reset for next check
@@ -158,8 +158,8 @@ namespace CameraControlApp
                 ButtonControl(true);
             }
 
-            // The flag is set after the branch so the tick that first sees bit 1 still re-arms.
-            if ((res & MsgPhotoTaking) == MsgPhotoTaking) photo_state_machine_active = true;
+            // The flag is set after the branch so the first tick always re-arms.
+            photo_state_machine_active = true;
             Global.var.timeout = save_timeout;
         }
         private void setShadeTable(int table)
