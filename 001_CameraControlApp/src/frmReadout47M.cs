@@ -890,7 +890,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
 	    reply = SerialFunctions.strings.ReadCamera("04", "30", "0000", "Read Com Dig Offset");
 	    lResult = long.Parse(reply, System.Globalization.NumberStyles.HexNumber);
 	    trackComOffset.SetRange(-0x0FFE, 0x0FFE);
-	    if(lResult < trackComOffset.Minimum) lResult = trackComOffset.Minimum;
+	    if((lResult & 0x8000) == 0x8000) { if((lResult & 0x7FFF) > -trackComOffset.Minimum) lResult = 0x8000 | -trackComOffset.Minimum; }
 	    else if(lResult > trackComOffset.Maximum) lResult = trackComOffset.Maximum;
 	    trackComOffset.TickFrequency = 0x0200;
 	    trackComOffset.LargeChange = 0x0190;
@@ -954,7 +954,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
 	        // master gain controls are disabled.
 	        trackHIval = long.Parse(reply, System.Globalization.NumberStyles.HexNumber);
 	        trackMOffset.SetRange(-0x0FFE, 0x0FFE);
-	        if (trackHIval < trackMOffset.Minimum) trackHIval = trackMOffset.Minimum;
+	        if ((trackHIval & 0x8000) == 0x8000) { if ((trackHIval & 0x7FFF) > -trackMOffset.Minimum) trackHIval = 0x8000 | -trackMOffset.Minimum; }
 	        else if(trackHIval > trackMOffset.Maximum) trackHIval = trackMOffset.Maximum;
 	        trackMOffset.TickFrequency = 0x0200;
 	        trackMOffset.LargeChange = 0x190;
