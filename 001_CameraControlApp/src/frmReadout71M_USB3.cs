@@ -132,6 +132,7 @@ namespace CameraControlApp
                 init_flag = 0;
                 radDF_8bits_20Mhz.Checked = true;
             } 
+            init_flag = 0;
         }
         //--------------------------------------------
 
@@ -252,6 +253,7 @@ namespace CameraControlApp
             // Raw values under 4096 are shown as 4096. Setting Value does not raise Scroll, so
             // nothing is written back here.
             if (trackComGain.Minimum > com_gain) com_gain = trackComGain.Minimum;
+            else if (trackComGain.Maximum < com_gain) com_gain = trackComGain.Maximum;
             trackComGain.TickFrequency = 4096;
             trackComGain.LargeChange = 1024; // 1/8 
             trackComGain.Value = (int)com_gain;
@@ -1250,9 +1252,9 @@ namespace CameraControlApp
             if (!read_grp_flag)
             {
                 if (chkDelayStrobeEn.Checked)
-                    SerialFunctions.strings.ReadCamera("02", "10", "0000", "Strobe Delay Enable");
+                    SerialFunctions.strings.WriteCamera("02", "10", "0001", "Strobe Delay Enable");
                 else
-                    SerialFunctions.strings.ReadCamera("02", "10", "0001", "Strobe Delay Disable");
+                    SerialFunctions.strings.WriteCamera("02", "10", "0000", "Strobe Delay Disable");
             }
         }
 
@@ -1261,9 +1263,9 @@ namespace CameraControlApp
             if (!read_grp_flag)
             {
                 if (chkShutterEn.Checked)
-                    SerialFunctions.strings.ReadCamera("02", "13", "0000", "Shutter Enable");
+                    SerialFunctions.strings.WriteCamera("02", "13", "0001", "Shutter Enable");
                 else
-                    SerialFunctions.strings.ReadCamera("02", "13", "0001", "Shutter Disable");
+                    SerialFunctions.strings.WriteCamera("02", "13", "0000", "Shutter Disable");
             }
         }
 
@@ -1272,9 +1274,9 @@ namespace CameraControlApp
             if (!read_grp_flag)
             {
                 if (chkShutterOC.Checked)
-                    SerialFunctions.strings.ReadCamera("02", "15", "0000", "Shutter Open-Close");
+                    SerialFunctions.strings.WriteCamera("02", "15", "0001", "Shutter Close-Open");
                 else
-                    SerialFunctions.strings.ReadCamera("02", "15", "0001", "Shutter Close-Open");
+                    SerialFunctions.strings.WriteCamera("02", "15", "0000", "Shutter Open-Close");
             }
         }
         //---------------------------------
@@ -1285,9 +1287,9 @@ namespace CameraControlApp
             if (!read_grp_flag)
             {       
                 if (chkManStrobeEn.Checked)
-                    SerialFunctions.strings.ReadCamera("02", "20", "0001", "Man Strobe En");
+                    SerialFunctions.strings.WriteCamera("02", "20", "0001", "Man Strobe En");
                 else
-                    SerialFunctions.strings.ReadCamera("02", "20", "0000", "Man Strobe Disable");
+                    SerialFunctions.strings.WriteCamera("02", "20", "0000", "Man Strobe Disable");
             }
         }
 
@@ -1296,9 +1298,9 @@ namespace CameraControlApp
             if (!read_grp_flag)
             {
                 if (chkManStrobeActive.Checked)
-                    SerialFunctions.strings.ReadCamera("02", "21", "0001", "Man Strobe Active");
+                    SerialFunctions.strings.WriteCamera("02", "21", "0001", "Man Strobe Active");
                 else
-                    SerialFunctions.strings.ReadCamera("02", "21", "0000", "Man Strobe Not Active");
+                    SerialFunctions.strings.WriteCamera("02", "21", "0000", "Man Strobe Not Active");
             }
         }
     }
