@@ -212,6 +212,11 @@ namespace CameraControlApp
 
 
 
+            long templ1 = Int64.Parse(txtSPISector.Text, System.Globalization.NumberStyles.HexNumber);
+            templ1 <<= 8;
+            long PageLo = Int64.Parse(txtSPIPage.Text, System.Globalization.NumberStyles.HexNumber);
+            templ = templ1 + PageLo;
+
             int old_timeout;
             old_timeout = var.timeout;
             // Here the 30 second timeout stays in force through the bypass, the buffer load and
@@ -222,11 +227,6 @@ namespace CameraControlApp
             strings.WriteCamera("61", "20", "0000", "Bypass FPGA Flash");        // Set Bypass in FPGA to Uc
             // Waits one second after the bypass command before the page is loaded.
             Thread.Sleep(1000);
-
-            long templ1 = Int64.Parse(txtSPISector.Text, System.Globalization.NumberStyles.HexNumber);
-            templ1 <<= 8;
-            long PageLo = Int64.Parse(txtSPIPage.Text, System.Globalization.NumberStyles.HexNumber);
-            templ = templ1 + PageLo;
 
             // Loads the addressed page into the camera's buffer, and the 62 reads below then fetch
             // it two bytes at a time by offset.
@@ -292,9 +292,6 @@ namespace CameraControlApp
             int count;
             int old_timeout;
 
-            old_timeout = var.timeout;
-            var.timeout = 30000;
-
             // Pads the sector and page entries and writes them back into the text boxes before
             // they are parsed.
             txtSPISector.Text = strings.Make_2(txtSPISector.Text);
@@ -304,6 +301,9 @@ namespace CameraControlApp
             templ <<= 8;
             long PageLo = Int64.Parse(txtSPIPage.Text, System.Globalization.NumberStyles.HexNumber);
             tempm = templ + PageLo;
+
+            old_timeout = var.timeout;
+            var.timeout = 30000;
 
            
             // 50 selects the page, then 51 with 0001 starts the block stream. The 51 with 0000
@@ -361,7 +361,7 @@ namespace CameraControlApp
                         mask = 0;
                         if (count != 0) richTextPDC.Text += Environment.NewLine;
                         readbackstr_3 = strings.Make_2(count.ToString("X"));
-                        richTextPDC.Text += strings.Make_2(readbackstr_3) + ": " + readbackstr_5 + readbackstr_2 + " ";
+                        richTextPDC.Text += strings.Make_2(readbackstr_3) + ": " + readbackstr_2 + readbackstr_5 + " ";
                     }
                     else
                     {
@@ -504,7 +504,7 @@ namespace CameraControlApp
             readbackstr = templ1.ToString("X");
             // readbackstr holds the address from here to the final write, where it is sent again
             // with 61 08 or 64 01.
-            if( comboBoxSelectFlash.SelectedIndex == 0 )
+            if( comboBoxSelectFlash.SelectedIndex != 1 )
                 strings.WriteCamera("61", "09", strings.Make_4(readbackstr), "Sector Page"); // set sector and page for write
 
             else
@@ -531,7 +531,7 @@ namespace CameraControlApp
             }
 
             //  Write Buf to Flash original flash is 1088x4 must limit to 256
-            if (comboBoxSelectFlash.SelectedIndex == 0)
+            if (comboBoxSelectFlash.SelectedIndex != 1)
                 strings.WriteCamera("61", "08", strings.Make_4(readbackstr), richTextPDC.Text);              // Write to PDC
             else
                 strings.WriteCamera("64", "01", strings.Make_4(readbackstr), richTextPDC.Text);              
@@ -573,12 +573,11 @@ namespace CameraControlApp
             long templ;
 
             int old_timeout;
-            old_timeout = var.timeout;
-            var.timeout = 30000;
-
             richTextPDC.Text = "SPI Sec " + txtSPISector.Text + " Page " + txtSPIPage.Text + Environment.NewLine;
 
             templ = Int64.Parse(txtSPISector.Text, System.Globalization.NumberStyles.HexNumber);
+            old_timeout = var.timeout;
+            var.timeout = 30000;
             // The page is dropped and only the sector, moved into the high byte, is sent. Sector
             // 1A erases at 1A00 whatever page is entered. The same 61 09 command carries sector
             // and page for a write in WriteConfigFlash_CMOS50.
@@ -597,14 +596,13 @@ namespace CameraControlApp
             string readbackstr;
 
             int old_timeout;
-            old_timeout = var.timeout;
-            var.timeout = 30000;
-
             richTextPDC.Text = "SPI Sec " + txtSPISector.Text + " Page " + txtSPIPage.Text + Environment.NewLine;
 
             // The sector is sent unshifted here, unlike the HSV erase, so sector 1A goes out as 1A
             // rather than 1A00.
             templ = Int64.Parse(txtSPISector.Text, System.Globalization.NumberStyles.HexNumber);
+            old_timeout = var.timeout;
+            var.timeout = 30000;
             readbackstr = templ.ToString("X");
             // This branches on whether the combo box has any items, not on which flash is
             // selected. Once it holds entries, the bypass erase with 64 20 runs even when Config
