@@ -54,8 +54,8 @@ namespace CameraControlApp
             }
             else if ((Global.var.CameraType == "0048"))
             {
-                response = (strings.ReadCamera("04", "39", "0000", "Read Variant"));
-                var variant = ushort.Parse(response, System.Globalization.NumberStyles.HexNumber);
+                var variantResponse = (strings.ReadCamera("04", "39", "0000", "Read Variant"));
+                var variant = ushort.Parse(variantResponse, System.Globalization.NumberStyles.HexNumber);
                 if (((variant == 7) || (variant == 8)))
                 {
                     VERTINCREMENT = 13;
@@ -66,8 +66,7 @@ namespace CameraControlApp
             label[0] = new Label();
             label[0].Size = new Size(62, 62);
             label[0].Location = new System.Drawing.Point(LEFT, j + TOPDISTANCE);
-            // For camera type 0048, response now holds the variant reply, not the sync register
-            // value.
+            // response holds the sync register value for every camera type.
             label[0].Text = response;
             label[0].Name = "labelRegister";
             label[0].AutoSize = true;
@@ -114,6 +113,15 @@ namespace CameraControlApp
 
         private void cmdRefresh_Click(object sender, EventArgs e)
         {
+            for (int n = groupBox1.Controls.Count - 1; n >= 0; n--)
+            {
+                if (groupBox1.Controls[n] is Label)
+                {
+                    var old = groupBox1.Controls[n];
+                    groupBox1.Controls.RemoveAt(n);
+                    old.Dispose();
+                }
+            }
             // Re-reads through the load handler, so the same camera-type check applies.
             frmStatusCMV50_Load(sender, e);
         }
