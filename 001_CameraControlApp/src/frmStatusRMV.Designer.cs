@@ -339,7 +339,6 @@ namespace CameraControlApp
             this.grpStatsReg5.Controls.Add(this.chkStatus5_0);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_1);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_2);
-            this.grpStatsReg5.Controls.Add(this.groupBox1);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_3);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_4);
             this.grpStatsReg5.Controls.Add(this.chkStatus5_5);
@@ -416,7 +415,7 @@ namespace CameraControlApp
             this.groupBox1.Controls.Add(this.chkStatus6_13);
             this.groupBox1.Controls.Add(this.chkStatus6_14);
             this.groupBox1.Controls.Add(this.chkStatus6_15);
-            this.groupBox1.Location = new System.Drawing.Point(184, 0);
+            this.groupBox1.Location = new System.Drawing.Point(585, 12);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(178, 425);
             this.groupBox1.TabIndex = 6;
@@ -1500,6 +1499,7 @@ namespace CameraControlApp
             this.Controls.Add(this.groupBox3);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.grpStatsReg5);
+            this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.grpStatusReg4);
             this.Controls.Add(this.grpStatusReg3);
             this.Controls.Add(this.grpStatusReg2);

@@ -549,8 +549,8 @@ namespace CameraControlApp
         }
 
         /// <summary>
-        /// Same bit layout as SetStatus1. These boxes sit in groupBox1, which is nested inside the
-        /// Status Register 5 group.
+        /// Same bit layout as SetStatus1. These boxes sit in groupBox1, to the right of the
+        /// Status Register 3 group.
         /// </summary>
         private void SetStatus6(string resp)
         {
