@@ -319,7 +319,8 @@ namespace CameraFunctions
         /// for the transfer and put back before a normal return. After a 400 ms pause, the loop
         /// polls every 4 ms until at least 11 bytes are waiting. If the byte count cannot be read,
         /// it returns an empty string. A failed write or read shows the cl error and ends the
-        /// process.
+        /// process. If the bytes do not arrive within the transfer timeout, it returns an empty
+        /// string.
         /// </summary>
         public static string GetSerialNumString()
         {
@@ -342,11 +343,18 @@ namespace CameraFunctions
             Thread.Sleep(400);
 
             int tmp = 0;
+            int waited = 0;
             do { 
             Thread.Sleep(4);
+            waited += 4;
             error = cl.belbetec_clSerialGetNumBytesAvail(ref var.serialRef, ref tmp);
             if (error != 0)
                 return "";
+            if (tmp < 11 && waited >= var.timeout)
+            {
+                var.timeout = old_timeout;
+                return "";
+            }
         } while (tmp < 11);
 
             error = cl.belbetec_clSerialRead(ref var.serialRef, var.receivestring, tmp, var.timeout*2);
@@ -403,12 +411,19 @@ namespace CameraFunctions
             Thread.Sleep(400);
 
             int tmp = 0;
+            int waited = 0;
             do
             {
                 Thread.Sleep(4);
+                waited += 4;
                 error = cl.belbetec_clSerialGetNumBytesAvail(ref var.serialRef, ref tmp);
                 if (error != 0)
                     return "";
+                if (tmp < 11 && waited >= var.timeout)
+                {
+                    var.timeout = old_timeout;
+                    return "";
+                }
             } while (tmp < 11);
 
             error = cl.belbetec_clSerialRead(ref var.serialRef, var.receivestring, tmp, var.timeout * 2);
