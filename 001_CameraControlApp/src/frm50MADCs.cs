@@ -60,7 +60,7 @@ namespace CameraControlApp
                 txtALGain.Text = string.Format("{0}", sldALGain.Value);
             }
             else
-                sldALGain.Value = Global.var.all_hold;
+                sldALGain.Value = Math.Max(sldALGain.Minimum, Math.Min(Global.var.all_hold, sldALGain.Maximum));
 
         }
         /// <summary>
@@ -646,7 +646,7 @@ namespace CameraControlApp
                 textbox.Text = slider.Value.ToString();
             }
             else
-                slider.Value = Global.var.all_hold;
+                slider.Value = Math.Max(slider.Minimum, Math.Min(Global.var.all_hold, slider.Maximum));
 
         }
 

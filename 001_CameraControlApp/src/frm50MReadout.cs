@@ -388,7 +388,7 @@ namespace CameraControlApp
 				txtHexGain.Text = hex.ToString("0.00");
 			}
 			else
-				sldGain.Value = Global.var.all_hold;
+				sldGain.Value = Math.Max(sldGain.Minimum, Math.Min(Global.var.all_hold, sldGain.Maximum));
 		}
 
 		private void sldOffset_Scroll(object sender, EventArgs e)
@@ -416,7 +416,7 @@ namespace CameraControlApp
 				SerialFunctions.strings.WriteCamera("04", "30", response, "Offset");
 			}
 			else
-				sldOffset.Value = Global.var.all_hold;
+				sldOffset.Value = Math.Max(sldOffset.Minimum, Math.Min(Global.var.all_hold, sldOffset.Maximum));
 		}
 
 		private void sldGain_ValueChanged(object sender, EventArgs e)
@@ -524,7 +524,7 @@ namespace CameraControlApp
 				textbox.Text = slider.Value.ToString();
 			}
 			else
-				slider.Value = Global.var.all_hold;
+				slider.Value = Math.Max(slider.Minimum, Math.Min(Global.var.all_hold, slider.Maximum));
 		}
 
 		private void sldTPE_Scroll(object sender, EventArgs e)
@@ -544,7 +544,7 @@ namespace CameraControlApp
 				SerialFunctions.strings.WriteCamera("02", "04", response, "write");
 			}
 			else
-				sldTPE.Value = Global.var.all_hold;
+				sldTPE.Value = Math.Max(sldTPE.Minimum, Math.Min(Global.var.all_hold, sldTPE.Maximum));
 		}
 
 		private void sldTPE_ValueChanged(object sender, EventArgs e)
@@ -613,7 +613,7 @@ namespace CameraControlApp
 				SerialFunctions.strings.WriteCamera("04", "29", response, "write H Bin");
 			}
 			else
-				sldHBin.Value = Global.var.all_hold;
+				sldHBin.Value = Math.Max(sldHBin.Minimum, Math.Min(Global.var.all_hold, sldHBin.Maximum));
 		}
 
 		private void sldVBin_Scroll(object sender, EventArgs e)
@@ -634,7 +634,7 @@ namespace CameraControlApp
 				SerialFunctions.strings.WriteCamera("04", "28", response, "write V Bin");
 			}
 			else
-				sldVBin.Value = Global.var.all_hold;
+				sldVBin.Value = Math.Max(sldVBin.Minimum, Math.Min(Global.var.all_hold, sldVBin.Maximum));
 		}
 
 		private void btnBin_CheckedChanged(object sender, EventArgs e)
@@ -728,7 +728,7 @@ namespace CameraControlApp
 				SerialFunctions.strings.WriteCamera("56", "05", resp, "Write Strobe Delay");
 			}
 			else
-				sldStrobeDelay.Value = Global.var.all_hold;
+				sldStrobeDelay.Value = Math.Max(sldStrobeDelay.Minimum, Math.Min(Global.var.all_hold, sldStrobeDelay.Maximum));
 		}
 
 		private void sldStrobeDelay_ValueChanged(object sender, EventArgs e)

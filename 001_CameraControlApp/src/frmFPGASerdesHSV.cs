@@ -560,7 +560,7 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCamera("7C", "01", writeStr, "Write TCLK Delay");
                 this.txtADO.Text = string.Format("{0}", val);
             }
-            else this.sldADO.Value = Global.var.all_hold;
+            else this.sldADO.Value = Math.Max(sldADO.Minimum, Math.Min(Global.var.all_hold, sldADO.Maximum));
         }
 
         private void sldBDO_Scroll(object sender, EventArgs e)
@@ -578,7 +578,7 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCamera("7C", "02", writeStr, "Write TCLK Delay");
                 this.txtBDO.Text = string.Format("{0}", val);
             }
-            else this.sldBDO.Value = Global.var.all_hold;
+            else this.sldBDO.Value = Math.Max(sldBDO.Minimum, Math.Min(Global.var.all_hold, sldBDO.Maximum));
         }
 
         private void sldCDO_Scroll(object sender, EventArgs e)
@@ -596,7 +596,7 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCamera("7C", "03", writeStr, "Write TCLK Delay");
                 this.txtCDO.Text = string.Format("{0}", val);
             }
-            else this.sldCDO.Value = Global.var.all_hold;
+            else this.sldCDO.Value = Math.Max(sldCDO.Minimum, Math.Min(Global.var.all_hold, sldCDO.Maximum));
         }
 
         private void sldDDO_Scroll(object sender, EventArgs e)
@@ -614,7 +614,7 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCamera("7C", "04", writeStr, "Write TCLK Delay");
                 this.txtDDO.Text = string.Format("{0}", val);
             }
-            else this.sldDDO.Value = Global.var.all_hold;
+            else this.sldDDO.Value = Math.Max(sldDDO.Minimum, Math.Min(Global.var.all_hold, sldDDO.Maximum));
         }
 
         private void cmdDoutLess_Click(object sender, EventArgs e)

@@ -163,7 +163,7 @@ namespace CameraControlApp
 			} else {
 				// all_hold holds whichever value the last successful setter stored, which may come
 				// from a different slider than this one.
-				sldASample.Value = (int)Global.var.all_hold;
+				sldASample.Value = Math.Max(sldASample.Minimum, Math.Min(Global.var.all_hold, sldASample.Maximum));
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace CameraControlApp
 
 				txtBSample.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBSample.Value = (int)Global.var.all_hold;
+				sldBSample.Value = Math.Max(sldBSample.Minimum, Math.Min(Global.var.all_hold, sldBSample.Maximum));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace CameraControlApp
 
 				txtCSample.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCSample.Value = (int)Global.var.all_hold;
+				sldCSample.Value = Math.Max(sldCSample.Minimum, Math.Min(Global.var.all_hold, sldCSample.Maximum));
 			}
 	}
 
@@ -247,7 +247,7 @@ namespace CameraControlApp
 
 				txtDSample.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldDSample.Value = (int)Global.var.all_hold;
+				sldDSample.Value = Math.Max(sldDSample.Minimum, Math.Min(Global.var.all_hold, sldDSample.Maximum));
 			}
 	}
 
@@ -415,7 +415,7 @@ namespace CameraControlApp
 
 				txtAClamp.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldAClamp.Value = (int)Global.var.all_hold;
+				sldAClamp.Value = Math.Max(sldAClamp.Minimum, Math.Min(Global.var.all_hold, sldAClamp.Maximum));
 			}
 		}
 
@@ -443,7 +443,7 @@ namespace CameraControlApp
 
 				txtBClamp.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBClamp.Value = (int)Global.var.all_hold;
+				sldBClamp.Value = Math.Max(sldBClamp.Minimum, Math.Min(Global.var.all_hold, sldBClamp.Maximum));
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace CameraControlApp
 
 				txtCClamp.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCClamp.Value = (int)Global.var.all_hold;
+				sldCClamp.Value = Math.Max(sldCClamp.Minimum, Math.Min(Global.var.all_hold, sldCClamp.Maximum));
 			}
 		}
 
@@ -499,7 +499,7 @@ namespace CameraControlApp
 
 				txtDClamp.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldDClamp.Value = (int)Global.var.all_hold;
+				sldDClamp.Value = Math.Max(sldDClamp.Minimum, Math.Min(Global.var.all_hold, sldDClamp.Maximum));
 			}
 		}
 
@@ -657,7 +657,7 @@ namespace CameraControlApp
 
 				txtADO.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldADO.Value = (int)Global.var.all_hold;
+				sldADO.Value = Math.Max(sldADO.Minimum, Math.Min(Global.var.all_hold, sldADO.Maximum));
 			}
 		}
 
@@ -682,7 +682,7 @@ namespace CameraControlApp
 
 				txtBDO.Text = string.Format ("{0}", CameraValue);
 			}
-			sldBDO.Value = (int)Global.var.all_hold;
+			sldBDO.Value = Math.Max(sldBDO.Minimum, Math.Min(Global.var.all_hold, sldBDO.Maximum));
 		}
 
 		/// <summary>
@@ -709,7 +709,7 @@ namespace CameraControlApp
 
 				txtCDO.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCDO.Value = (int)Global.var.all_hold;
+				sldCDO.Value = Math.Max(sldCDO.Minimum, Math.Min(Global.var.all_hold, sldCDO.Maximum));
 			}
 		}
 
@@ -737,7 +737,7 @@ namespace CameraControlApp
 
 				txtDDO.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldDDO.Value = (int)Global.var.all_hold;
+				sldDDO.Value = Math.Max(sldDDO.Minimum, Math.Min(Global.var.all_hold, sldDDO.Maximum));
 			}
 		}
 
@@ -899,7 +899,7 @@ namespace CameraControlApp
 				// does not change.
 				sldAH1PE.Value = (int)CameraValue;
 			} else {
-				sldAH1PE.Value = (int)Global.var.all_hold;
+				sldAH1PE.Value = Math.Max(sldAH1PE.Minimum, Math.Min(Global.var.all_hold, sldAH1PE.Maximum));
 			}
 		}
 
@@ -932,7 +932,7 @@ namespace CameraControlApp
 
 				txtAH1NE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldAH1NE.Value = (int)Global.var.all_hold;
+				sldAH1NE.Value = Math.Max(sldAH1NE.Minimum, Math.Min(Global.var.all_hold, sldAH1NE.Maximum));
 			}
 		}
 
@@ -996,7 +996,7 @@ namespace CameraControlApp
 
 				txtAH2PE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldAH2PE.Value = (int)Global.var.all_hold;
+				sldAH2PE.Value = Math.Max(sldAH2PE.Minimum, Math.Min(Global.var.all_hold, sldAH2PE.Maximum));
 			}
 		}
 
@@ -1029,7 +1029,7 @@ namespace CameraControlApp
 
 				txtAH2NE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldAH2NE.Value = (int)Global.var.all_hold;
+				sldAH2NE.Value = Math.Max(sldAH2NE.Minimum, Math.Min(Global.var.all_hold, sldAH2NE.Maximum));
 			}
 		}
 
@@ -1091,7 +1091,7 @@ namespace CameraControlApp
 
 				txtBRGPE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBRGPE.Value = (int)Global.var.all_hold;
+				sldBRGPE.Value = Math.Max(sldBRGPE.Minimum, Math.Min(Global.var.all_hold, sldBRGPE.Maximum));
 			}
 		}
 
@@ -1124,7 +1124,7 @@ namespace CameraControlApp
 
 				txtBRGNE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBRGNE.Value = (int)Global.var.all_hold;
+				sldBRGNE.Value = Math.Max(sldBRGNE.Minimum, Math.Min(Global.var.all_hold, sldBRGNE.Maximum));
 			}
 		}
 
@@ -1185,7 +1185,7 @@ namespace CameraControlApp
 
 				txtBH1PE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBH1PE.Value = (int)Global.var.all_hold;
+				sldBH1PE.Value = Math.Max(sldBH1PE.Minimum, Math.Min(Global.var.all_hold, sldBH1PE.Maximum));
 			}
 		}
 
@@ -1218,7 +1218,7 @@ namespace CameraControlApp
 
 				txtBH1NE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBH1NE.Value = (int)Global.var.all_hold;
+				sldBH1NE.Value = Math.Max(sldBH1NE.Minimum, Math.Min(Global.var.all_hold, sldBH1NE.Maximum));
 			}
 		}
 
@@ -1273,7 +1273,7 @@ namespace CameraControlApp
 
 				txtBH2PE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBH2PE.Value = (int)Global.var.all_hold;
+				sldBH2PE.Value = Math.Max(sldBH2PE.Minimum, Math.Min(Global.var.all_hold, sldBH2PE.Maximum));
 			}
 		}
 
@@ -1306,7 +1306,7 @@ namespace CameraControlApp
 
 				txtBH2NE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBH2NE.Value = (int)Global.var.all_hold;
+				sldBH2NE.Value = Math.Max(sldBH2NE.Minimum, Math.Min(Global.var.all_hold, sldBH2NE.Maximum));
 			}
 		}
 
@@ -1367,7 +1367,7 @@ namespace CameraControlApp
 
 				txtBHLPE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBHLPE.Value = (int)Global.var.all_hold;
+				sldBHLPE.Value = Math.Max(sldBHLPE.Minimum, Math.Min(Global.var.all_hold, sldBHLPE.Maximum));
 			}
 		}
 
@@ -1400,7 +1400,7 @@ namespace CameraControlApp
 
 				txtBHLNE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldBHLNE.Value = (int)Global.var.all_hold;
+				sldBHLNE.Value = Math.Max(sldBHLNE.Minimum, Math.Min(Global.var.all_hold, sldBHLNE.Maximum));
 			}
 	}
 
@@ -1459,7 +1459,7 @@ namespace CameraControlApp
 
 				txtCRGPE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCRGPE.Value = (int)Global.var.all_hold;
+				sldCRGPE.Value = Math.Max(sldCRGPE.Minimum, Math.Min(Global.var.all_hold, sldCRGPE.Maximum));
 			}
 		}
 
@@ -1492,7 +1492,7 @@ namespace CameraControlApp
 
 				txtCRGNE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCRGNE.Value = (int)Global.var.all_hold;
+				sldCRGNE.Value = Math.Max(sldCRGNE.Minimum, Math.Min(Global.var.all_hold, sldCRGNE.Maximum));
 			}
 		}
 
@@ -1554,7 +1554,7 @@ namespace CameraControlApp
 
 				txtCH1PE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCH1PE.Value = (int)Global.var.all_hold;
+				sldCH1PE.Value = Math.Max(sldCH1PE.Minimum, Math.Min(Global.var.all_hold, sldCH1PE.Maximum));
 			}
 	}
 
@@ -1587,7 +1587,7 @@ namespace CameraControlApp
 
 				txtCH1NE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCH1NE.Value = (int)Global.var.all_hold;
+				sldCH1NE.Value = Math.Max(sldCH1NE.Minimum, Math.Min(Global.var.all_hold, sldCH1NE.Maximum));
 			}
 		}
 
@@ -1648,7 +1648,7 @@ namespace CameraControlApp
 
 				txtCH2PE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCH2PE.Value = (int)Global.var.all_hold;
+				sldCH2PE.Value = Math.Max(sldCH2PE.Minimum, Math.Min(Global.var.all_hold, sldCH2PE.Maximum));
 			}
 		}
 
@@ -1681,7 +1681,7 @@ namespace CameraControlApp
 
 				txtCH2NE.Text = string.Format ("{0}", CameraValue);
 			} else {
-				sldCH2NE.Value = (int)Global.var.all_hold;
+				sldCH2NE.Value = Math.Max(sldCH2NE.Minimum, Math.Min(Global.var.all_hold, sldCH2NE.Maximum));
 			}
 		}
 

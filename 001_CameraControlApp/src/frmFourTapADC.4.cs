@@ -36,7 +36,7 @@ namespace CameraControlApp
                 // Assigning Value while the latch is set pins this slider to the value held when
                 // the latch was taken. That value may have come from another slider, since every
                 // Set handler shares all_hold.
-                sldCHLPE.Value=(int)Global.var.all_hold;
+                sldCHLPE.Value = Math.Max(sldCHLPE.Minimum, Math.Min(Global.var.all_hold, sldCHLPE.Maximum));
                 }
             #endregion
             }
@@ -62,7 +62,7 @@ namespace CameraControlApp
                 }
             else
                 {
-                sldCHLNE.Value = (int)Global.var.all_hold;
+                sldCHLNE.Value = Math.Max(sldCHLNE.Minimum, Math.Min(Global.var.all_hold, sldCHLNE.Maximum));
                 }
             #endregion
             }
@@ -109,7 +109,7 @@ namespace CameraControlApp
                 }
             else
                 {
-                sldDH1PE.Value = (int)Global.var.all_hold;
+                sldDH1PE.Value = Math.Max(sldDH1PE.Minimum, Math.Min(Global.var.all_hold, sldDH1PE.Maximum));
                 }
             #endregion
             }
@@ -133,7 +133,7 @@ namespace CameraControlApp
                 }
             else
                 {
-                sldDH1NE.Value = (int)Global.var.all_hold;
+                sldDH1NE.Value = Math.Max(sldDH1NE.Minimum, Math.Min(Global.var.all_hold, sldDH1NE.Maximum));
                 }
             #endregion
             }
@@ -177,7 +177,7 @@ namespace CameraControlApp
                 txtDH2PE.Text = String.Format("{0}", sldDH2PE.Value);
                 }
             else
-                sldDH2PE.Value = (int)Global.var.all_hold;
+                sldDH2PE.Value = Math.Max(sldDH2PE.Minimum, Math.Min(Global.var.all_hold, sldDH2PE.Maximum));
             #endregion
             }
 
@@ -200,7 +200,7 @@ namespace CameraControlApp
                 }
             else
                 {
-                sldDH2NE.Value=(int)Global.var.all_hold;
+                sldDH2NE.Value = Math.Max(sldDH2NE.Minimum, Math.Min(Global.var.all_hold, sldDH2NE.Maximum));
                 }
             #endregion
             }
@@ -788,7 +788,7 @@ private void SetsldAHLPE(object sender, EventArgs e)
         SerialFunctions.strings.WriteCamera("00", "1C", val, "Wr AFEA HL PE");
         txtAHLPE.Text = String.Format("{0}", sldAHLPE.Value);
         }
-    else sldAHLPE.Value = (int)Global.var.all_hold;
+    else sldAHLPE.Value = Math.Max(sldAHLPE.Minimum, Math.Min(Global.var.all_hold, sldAHLPE.Maximum));
     #endregion
     }
 
@@ -810,7 +810,7 @@ private void SetsldAHLNE(object sender, EventArgs e)
         SerialFunctions.strings.WriteCamera("00", "1D", val, "Wr AFEA HL NE");
         txtAHLNE.Text = String.Format("{0}", sldAHLNE.Value);
         }
-    else sldAHLNE.Value = (int)Global.var.all_hold;
+    else sldAHLNE.Value = Math.Max(sldAHLNE.Minimum, Math.Min(Global.var.all_hold, sldAHLNE.Maximum));
     #endregion
     }
 private void sldAHLNE_Scroll(object sender, EventArgs e)
@@ -863,7 +863,7 @@ private void SetsldARGPE(object sender, EventArgs e)
         }
     else
         {
-        sldARGPE.Value = (int)Global.var.all_hold;
+        sldARGPE.Value = Math.Max(sldARGPE.Minimum, Math.Min(Global.var.all_hold, sldARGPE.Maximum));
         }
     #endregion
     }
@@ -887,7 +887,7 @@ private void SetsldARGNE(object sender, EventArgs e)
         }
     else
         {
-        sldARGNE.Value = (int)Global.var.all_hold;
+        sldARGNE.Value = Math.Max(sldARGNE.Minimum, Math.Min(Global.var.all_hold, sldARGNE.Maximum));
         }
     #endregion
     }
@@ -918,7 +918,7 @@ private void SetsldDRGPE(object sender, EventArgs e)
         }
     else
         {
-        sldDRGPE.Value = (int)Global.var.all_hold;
+        sldDRGPE.Value = Math.Max(sldDRGPE.Minimum, Math.Min(Global.var.all_hold, sldDRGPE.Maximum));
         }
     #endregion
     }
@@ -943,7 +943,7 @@ private void SetsldDRGNE(object sender, EventArgs e)
         }
     else
         {
-        sldDRGNE.Value = (int)Global.var.all_hold;
+        sldDRGNE.Value = Math.Max(sldDRGNE.Minimum, Math.Min(Global.var.all_hold, sldDRGNE.Maximum));
         }
     #endregion
     }
@@ -988,7 +988,7 @@ private void SetsldDHLPE(object sender, EventArgs e)
         }
     else
         {
-        sldDHLPE.Value = (int)Global.var.all_hold;
+        sldDHLPE.Value = Math.Max(sldDHLPE.Minimum, Math.Min(Global.var.all_hold, sldDHLPE.Maximum));
         }
     #endregion
     }
@@ -1013,7 +1013,7 @@ private void SetsldDHLNE(object sender, EventArgs e)
         }
     else
         {
-        sldDHLNE.Value = (int)Global.var.all_hold;
+        sldDHLNE.Value = Math.Max(sldDHLNE.Minimum, Math.Min(Global.var.all_hold, sldDHLNE.Maximum));
         }
     #endregion
     }

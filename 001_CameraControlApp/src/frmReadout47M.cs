@@ -1000,7 +1000,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
 	            lvalue2 = (lvalue2 / 65535) * 16;
 	            txtComGain.Text = lvalue2.ToString("#.####");
 	            }
-	        else trackComGain.Value = Global.var.all_hold;
+	        else trackComGain.Value = Math.Max(trackComGain.Minimum, Math.Min(Global.var.all_hold, trackComGain.Maximum));
         }
 
     private void trackComOffset_Scroll(System.Object sender, System.EventArgs e)
@@ -1023,7 +1023,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
 	            SerialFunctions.strings.WriteCamera("04", "30", tempString, " Com Dig Offset");
 	            txtComOffset.Text = string.Format("{0:0}", trackComOffset.Value);
 	            }
-	        else trackComOffset.Value = Global.var.all_hold;
+	        else trackComOffset.Value = Math.Max(trackComOffset.Minimum, Math.Min(Global.var.all_hold, trackComOffset.Maximum));
         }
 
 	    private void ChkEnMDGO_CheckedChanged_1(System.Object sender, System.EventArgs e)
@@ -1051,7 +1051,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
 	            lvalue2 = (lvalue2 / 65535) * 16;
 	            txtMGain.Text = lvalue2.ToString("#.####");
 	            }
-	        else trackMGain.Value = Global.var.all_hold;
+	        else trackMGain.Value = Math.Max(trackMGain.Minimum, Math.Min(Global.var.all_hold, trackMGain.Maximum));
         }
 
     private void trackMOffset_Scroll(System.Object sender, System.EventArgs e)
@@ -1072,7 +1072,7 @@ private void initGainOffsetSection(System.Object sender, System.EventArgs e)
 	            SerialFunctions.strings.WriteCamera("04", "37", tempString, " Com Dig Offset");
 	            txtMOffset.Text = string.Format("{0:0}", trackMOffset.Value);
 	            }
-	        else trackMOffset.Value = Global.var.all_hold;
+	        else trackMOffset.Value = Math.Max(trackMOffset.Minimum, Math.Min(Global.var.all_hold, trackMOffset.Maximum));
         }
 
     private void cmdUnity_Click(System.Object sender, System.EventArgs e)
