@@ -90,11 +90,11 @@ namespace CameraControlApp
 				current_value = long.Parse(current_string_value, System.Globalization.NumberStyles.HexNumber);
 				if (current_value == 0)
 				{
-					chkBH2Pol.Checked = false;
+					chkBHLPol.Checked = false;
 				}
 				else
 				{
-					chkBH2Pol.Checked = true;
+					chkBHLPol.Checked = true;
 				}
 				current_string_value = SerialFunctions.strings.ReadCamera("00", "3c", "0000", "Read B HL Pos Edge");
 				current_value = long.Parse(current_string_value, System.Globalization.NumberStyles.HexNumber);
