@@ -711,10 +711,8 @@ namespace CameraControlApp
                 // Each Chilkat call's success flag is overwritten by the next one, so a failure is
                 // never reported. The completion message shows in every case.
                 success = MyZip.NewZip(@Zipfile);
-                // The archive looks for the .fca under the default name built above, in the chosen
-                // folder. An .fca saved under a different name in the dialog is not the file
-                // appended here.
-                success = MyZip.AppendOneFileOrDir(@foldername + Path.DirectorySeparatorChar + CRC, false);
+                // The archive takes the .fca under the name chosen in the dialog.
+                success = MyZip.AppendOneFileOrDir(saveFileDialog1.FileName, false);
                 success = MyZip.AppendOneFileOrDir(@Fcbfile, false);
                 success = MyZip.WriteZipAndClose();
                 MessageBox.Show("Setting file save is complete.", "Settings File", MessageBoxButtons.OK);
