@@ -8,9 +8,8 @@ namespace CameraControlApp
     {
         /// <summary>
         /// Stores the *_ST text boxes on the camera, with an address layout chosen by
-        /// Global.var.CameraType. A type not listed below writes nothing. Every write goes out as
-        /// soon as its field is parsed, so if a later box fails to parse, the earlier values are
-        /// already on the camera.
+        /// Global.var.CameraType. A type not listed below writes nothing. Every box the type writes
+        /// is checked before the first write, so an empty or non-numeric box writes nothing.
         /// </summary>
         private void cmdEEWriteSingle_Click(System.Object sender, System.EventArgs e)
         {
@@ -22,14 +21,20 @@ namespace CameraControlApp
             long nibble_s;
 
             temp = CameraFunctions.Common.dummy_read();
+            if (!AllNumeric(txtLVAL_START_ST, txtLVAL_STOP_ST, txtFVAL_START_ST, txtFVAL_STOP_ST,
+                txtLVAL_START_OS_ST, txtLVAL_STOP_OS_ST, txtFVAL_START_OS_ST, txtFVAL_STOP_OS_ST,
+                txt_SNR_ST, txtPDM_H_OFFSET_ST, txtPDM_V_OFFSET_ST)
+                || (Global.var.CameraType == "00EF" && !AllNumeric(txtInternalFVALLenST, txtInternalLVALLenST)))
+            {
+                MessageBox.Show("All timing values must be whole numbers.");
+                return;
+            }
 
             // 00EF stores words at offsets 0x80-0xA0 from base 0x9000. SNR is the single byte at
             // 0x9C, so the PDM H word starts at 0x9D.
             if(Global.var.CameraType == "00EF")
             {
-                // long.Parse throws FormatException on empty or non-numeric text and
-                // OverflowException past the long range. A negative entry formats as sixteen hex
-                // digits, not four.
+                // A negative entry formats as sixteen hex digits, not four.
                 val = long.Parse(txtLVAL_START_ST.Text);
                 nu = (val).ToString("X");
                 nu = SerialFunctions.strings.Make_4(nu);

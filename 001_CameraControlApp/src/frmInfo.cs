@@ -529,9 +529,17 @@ namespace CameraControlApp
         
             if(Global.var.CameraType == "00EF" || Global.var.CameraType == "00F0" || Global.var.CameraType == "00F4") // 1820 & 1820 non_cooled
 			{
-				// Each box must hold a decimal integer. Empty or non-numeric text throws, and
-				// fields earlier in the sequence stay written, leaving the camera with a mix of
-				// old and new values.
+				// Each box must hold a decimal integer; all are checked before the first write, so
+				// an empty or non-numeric box writes nothing.
+				if (!AllNumeric(txtLVAL_START_Q, txtLVAL_STOP_Q, txtFVAL_START_Q, txtFVAL_STOP_Q,
+					txt_TRO_LEFT_START_Q, txt_TRO_RIGHT_START_Q, txt_TRO_SIZE_Q,
+					txtLVAL_START_OS_Q, txtLVAL_STOP_OS_Q, txtFVAL_START_OS_Q, txtFVAL_STOP_OS_Q, txtInternalFVALLenQ,
+					txtSNR_LEFT_AFEA_Q, txtSNR_RIGHT_AFEB_Q, txtSNR_LEFT_AFEC_Q, txtSNR_RIGHT_AFED_Q,
+					txtPDM_H_OFFSET_Q, txtPDM_V_OFFSET_Q, txtInternalLVALLenQ))
+				{
+					MessageBox.Show("All timing values must be whole numbers.");
+					return;
+				}
 				intVal = Convert.ToInt64(txtLVAL_START_Q.Text);
 				strHexVal = intVal.ToString("X");
 				strHexVal = strings.Make_4(strHexVal);
