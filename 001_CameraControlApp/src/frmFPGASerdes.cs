@@ -119,10 +119,10 @@ namespace CameraControlApp
                         }
                         else
                         {
-                            // Parsing and re-formatting gives uppercase hex without leading zeros,
-                            // such as 0x00ab to "AB", which Make_4 then reshapes. The result is
-                            // written back so the box shows what is sent.
-                            bitTest = long.Parse(patternValue, System.Globalization.NumberStyles.HexNumber);
+                            // Non-hex text is not sent. Parsing and re-formatting gives uppercase
+                            // hex without leading zeros, such as 0x00ab to "AB", which Make_4 then
+                            // reshapes. The result is written back so the box shows what is sent.
+                            if (!long.TryParse(patternValue, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.CurrentCulture, out bitTest)) return;
                             patternValue = bitTest.ToString("X");
                             patternValue = SerialFunctions.strings.Make_4(patternValue);
                             txtValueField.Text = patternValue;
