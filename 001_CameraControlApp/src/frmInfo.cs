@@ -296,8 +296,8 @@ namespace CameraControlApp
         }
 
 		/// <summary>
-		/// Writes the Camera Information tab back to the camera in field order. A field that fails
-		/// to convert throws, and every field before it has already been written.
+		/// Writes the Camera Information tab back to the camera in field order. Every field is
+		/// checked before the first write, so a field that would not convert writes nothing.
 		/// </summary>
 		private void cmdWrite_Click(object sender, EventArgs e)
 		{
@@ -307,6 +307,11 @@ namespace CameraControlApp
 
             // The returned text is never used.
             strReadBack = CameraFunctions.Common.dummy_read();
+			int intCheck;
+			if (!double.TryParse(txtSubstrate.Text, out dblHexVal) || !int.TryParse(txtSN.Text, out intCheck) ||
+				!AllNumeric(txtSensorSN) || !int.TryParse(txtModel.Text, out intCheck) ||
+				txtHardwareRev.Text.Length < 2 || !double.TryParse(txtClock_Rate.Text, out dblHexVal))
+				return;
 
             this.Cursor = Cursors.WaitCursor;
 			// Substrate Voltage

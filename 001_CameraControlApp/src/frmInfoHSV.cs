@@ -564,8 +564,18 @@ namespace CameraControlApp
             long lValue = 0;
 
             value = CameraFunctions.Common.dummy_read();
-            // Each field is parsed as decimal. Empty or non-numeric text throws partway through,
-            // and registers already written keep their new values.
+            // Each field is parsed as decimal. All are checked before the first write, so empty
+            // or non-numeric text writes nothing.
+            foreach (Control ctlField in new Control[] { txtLVALStart, txtLVALStop, txtFVALStart, txtFVALStop,
+                txtWDStartSeq, txtWDLVALLow, txtWDLVALHigh, txtLinesPerFrm, txtFVALLowTime, txtReadoutStart })
+            {
+                if (!long.TryParse(ctlField.Text, out lValue))
+                {
+                    MessageBox.Show("Please enter a numeric value in every field.");
+                    ctlField.Focus();
+                    return;
+                }
+            }
             lValue = Convert.ToInt64(txtLVALStart.Text);
             wvalue = lValue.ToString("X");
             wvalue = SerialFunctions.strings.Make_4(wvalue);

@@ -166,8 +166,8 @@ namespace CameraControlApp
 			this.Text = this.Text + "  :   "+Global.var.CameraName + "    Micro " + Global.var.MicroRevison+ "  FPGA "+ Global.var.FPGARevison;
 		}
 				/// <summary>
-				/// Sends the substrate voltage first, then the identity fields, then the notes. A
-				/// bad entry in a later box leaves the earlier ones already written.
+				/// Sends the substrate voltage first, then the identity fields, then the notes. Every
+				/// box is checked before the first write, so a bad entry writes nothing.
 				/// </summary>
 				private void cmdWrite_Click(Object eventSender, System.EventArgs eventArgs)
 		{
@@ -178,6 +178,9 @@ namespace CameraControlApp
 			double Temp = 0;
 			
 			t = Common.dummy_read();
+			if (!double.TryParse(txtSubstrate.Text, out Temp) || !AllNumeric(txtSN, txtSensorSN, txtModel) ||
+				txtHardwareRev.Text.Length < 2 || !double.TryParse(txtClock_Rate.Text, out Temp))
+				return;
 			
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 			Temp = Convert.ToDouble(txtSubstrate.Text);
@@ -307,6 +310,13 @@ namespace CameraControlApp
 			
 			
 			t = Common.dummy_read();
+			if (!AllNumeric(txtLVALStart, txtLVALStop, txtFVALStart, txtFVALStop, txtTROLeftStart, txtTRORightStart, txtTROSize,
+				txtSNR_Left, txtSNR_Right, txtSNR_Size, txtL_R_CrackLoc, txtFPGA_HCLK_DT, txtFPGA_HCLK_ST, txtFPGA_FVAL,
+				txtHOffset, txtHWidth, txtVOffset, txtVWidth, txtBinningOffset))
+			{
+				MessageBox.Show("All values must be whole numbers.");
+				return;
+			}
 			
 			nTemp = Convert.ToInt64(txtLVALStart.Text);
 			HexString = nTemp.ToString("X");
@@ -530,6 +540,13 @@ namespace CameraControlApp
 			Int64 nTemp;
 			
 			t = Common.dummy_read();
+			if (!AllNumeric(txtLVAL_START_DT, txtLVAL_STOP_DT, txtFVAL_START_DT, txtFVAL_STOP_DT,
+				txt_TRO_LEFT_START_DT, txt_TRO_RIGHT_START_DT, txt_TRO_SIZE_DT, txtSNR_LEFT_DT, txtSNR_RIGHT_DT,
+				txtPDM_H_OFFSET_DT, txtPDM_V_OFFSET_DT, txtLVAL_START_OS_DT, txtLVAL_STOP_OS_DT, txtFVAL_START_OS_DT, txtFVAL_STOP_OS_DT))
+			{
+				MessageBox.Show("All timing values must be whole numbers.");
+				return;
+			}
 			
 			nTemp = Convert.ToInt64(txtLVAL_START_DT.Text);
 			HexString = nTemp.ToString("X");
@@ -731,6 +748,11 @@ namespace CameraControlApp
 				/// </summary>
 				private void cmdEEWriteSingle_Click(Object eventSender, System.EventArgs eventArgs)
 		{
+			if (!AllNumeric(txtLVAL_START_WIN, txtLVAL_STOP_WIN, txtFVAL_START_WIN, txtFVAL_STOP_WIN, txtPSStart, txtPSStop))
+			{
+				MessageBox.Show("All values must be whole numbers.");
+				return;
+			}
 			string HexString = Convert.ToInt64(txtLVAL_START_WIN.Text).ToString("X");
 			strings.WriteCameraEEPROM(strings.Make_4(HexString), 0x3ec, 0, "Wr EE Win LVAL Start");
 			
@@ -789,6 +811,17 @@ namespace CameraControlApp
 			t = strings.ReadCamera("5a", "e1", "0000", "Read PS Status");
 			nTemp = Convert.ToInt64(t, 16);
 
+		}
+
+		private static bool AllNumeric(params TextBox[] boxes)
+		{
+			long tmp;
+			foreach (TextBox box in boxes)
+			{
+				if (!long.TryParse(box.Text, out tmp))
+					return false;
+			}
+			return true;
 		}
 
 		protected override void Dispose(bool disposing)
