@@ -31,6 +31,13 @@ namespace CameraControl.Tests
             strings.WriteCamera("00", "12", "0021", "test write");
             App.Click(w, "cmdRefresh");
             Assert.Equal("33", App.Control<TextBox>(w, "txtAClamp").Text);
+            strings.WriteCamera("00", "3B", "0001", "test write");
+            App.Click(w, "cmdRefresh");
+            Assert.True(App.Control<CheckBox>(w, "chkBHLPol").Checked);
+            Assert.Equal("0000", App.Reg("00", "38"));
+            App.Control<CheckBox>(w, "chkCHLPol").Checked = true;
+            App.Control<CheckBox>(w, "chkBHLPol").Checked = false;
+            Assert.Equal("0000", App.Reg("00", "3B"));
         }
 
         [Fact]

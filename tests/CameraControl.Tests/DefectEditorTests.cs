@@ -54,6 +54,11 @@ namespace CameraControl.Tests
             App.Reg("64", "01", "0000");                 // page 0: column 100, row 20 (big-endian)
             Assert.Equal("6400", App.Reg("62", "00"));
             Assert.Equal("1400", App.Reg("62", "02"));
+            ((frmPDC_COL_HSV)w).MAX_PDC_IN_CMV50 = 2;
+            Enter(w, "radPixelType", 50, 5);
+            App.Answering(DialogResult.Cancel, () => App.Click(w, "cmdWriteToCamera"));
+            App.Reg("64", "01", "0000");                 // a list over capacity, cancelled: page 0 as it was
+            Assert.Equal("6400", App.Reg("62", "00"));
         }
 
         [Fact]

@@ -68,6 +68,8 @@ namespace CameraControl.Tests
             saved[k] = saved[k].Replace("FFFF", "1234");
             File.WriteAllLines(File_("ff.fff"), saved);
             Run(() => App.Click(loader, "cmd71MLoadFF"), File_("ff.fff"));
+            App.Reg("60", "04", "183C");                 // the page after table 0's FFT Even block
+            Assert.Equal("FFFF", App.Reg("62", "00"));
             Run(() => App.Click(loader, "cmdFFF"), File_("again.fff"));
             Assert.Equal(saved.Where(l => !l.StartsWith("// Date")), File.ReadAllLines(File_("again.fff")).Where(l => !l.StartsWith("// Date")));
         }

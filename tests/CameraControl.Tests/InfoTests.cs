@@ -38,6 +38,10 @@ namespace CameraControl.Tests
             Enter(w, "txtLVAL_START_DT", "300");
             App.Click(w, "cmdEEWriteDual");
             Assert.Equal("012C", App.Reg("03", "0d", "9002"));
+            Enter(w, "txtLVAL_START_DT", "400");
+            Enter(w, "txtPDM_V_OFFSET_DT", "");
+            App.Answering(DialogResult.OK, () => App.Click(w, "cmdEEWriteDual"));
+            Assert.Equal("012C", App.Reg("03", "0d", "9002"));
             Enter(w, "txtLVAL_START_DT", "");
             App.Click(w, "cmdEEReadDual");
             Assert.Equal("300", App.Control<TextBox>(w, "txtLVAL_START_DT").Text);
@@ -85,6 +89,9 @@ namespace CameraControl.Tests
             Enter(w, "richtxtNotesSD", "");
             App.Click(w, "cmdWrite");
             Assert.Equal("10E1", App.Reg("03", "0d", "0280"));
+            Enter(w, "txtFPGA_HCLK_DT", "100");
+            App.Click(w, "cmdSysWrite");
+            Assert.Equal("0064", App.Reg("FE", "80"));
         }
 
         [Fact]

@@ -47,6 +47,10 @@ namespace CameraControl.Tests
             App.Answering(DialogResult.OK, () => App.Call(w, "timer1_Tick"));
             Assert.True(App.Control<Button>(w, "cmdTakePhoto").Enabled);
             Assert.Equal("0001", App.Reg("6A", "20"));
+            App.Click(w, "cmdTakePhoto");                // done before the first poll sees it busy
+            App.Call(w, "timer1_Tick");
+            App.Answering(DialogResult.OK, () => App.Call(w, "timer1_Tick"));
+            Assert.True(App.Control<Button>(w, "cmdTakePhoto").Enabled);
         }
 
         [Fact]

@@ -29,6 +29,10 @@ namespace CameraControl.Tests
             Form ff = App.Window("frmFFTable");
             App.Control<CheckBox>(ff, "ChkEnShading").Checked = true;
             Assert.Equal("0001", App.Reg("5A", "04"));
+            App.Control<CheckBox>(w, "chkDelayStrobeEn").Checked = true;
+            Assert.Equal("0001", App.Reg("02", "10"));
+            App.Control<CheckBox>(w, "chkShutterOC").Checked = true;
+            Assert.Equal("0001", App.Reg("02", "15"));
         }
 
         [Fact]

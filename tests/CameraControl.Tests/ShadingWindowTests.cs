@@ -113,7 +113,11 @@ namespace CameraControl.Tests
         [Fact]
         public void DetectorOf00F0IsThe71MArtix7ShadingWindow()
         {
-            Form w = Open("00F0", "detectorToolStripMenuItem", "frmFFDetector", "expert");
+            App.Click(App.StartSeeded("00F0", new[] { "5A 00 0003", "04 A1 0001" }, "expert"), "detectorToolStripMenuItem");
+            Form w = App.Window("frmFFDetector");
+            Assert.Equal("0003", App.Reg("5A", "00"));
+            Assert.Equal(3, App.Control<ListBox>(w, "listBoxPhotos").SelectedIndex);
+            Assert.True(App.Control<RadioButton>(w, "radioMono").Checked);
             App.Control<ListBox>(w, "listBoxPhotos").SelectedIndex = 2;
             App.Control<CheckBox>(w, "ChkEnShading").Checked = true;
             Assert.Equal("0002", App.Reg("5A", "00"));

@@ -12,6 +12,15 @@ namespace CameraControl.Tests
     /// </summary>
     public class StatusModeTests
     {
+        /// <summary>Whether the control lies inside each of its parents, the window included.</summary>
+        static bool Shown(Control c)
+        {
+            for (; c.Parent != null; c = c.Parent)
+                if (!c.Parent.ClientRectangle.Contains(c.Bounds))
+                    return false;
+            return true;
+        }
+
         static void SetCamera(string target, string index, string value)
         {
             strings.WriteCamera(target, index, value, "test: the camera's register changes");
@@ -38,6 +47,7 @@ namespace CameraControl.Tests
         public void HsvStatusShowsClearsAndRunsIBIT()
         {
             Form w = OpensAndRefreshes("00F0", "statusRegistersToolStripMenuItem", "frmStatus", "textStatReg", "chkStatus_");
+            Assert.True(Shown(App.Control<TextBox>(w, "textStatReg6")));
             App.Click(w, "cmdClearStatus");
             Assert.Equal("0000", App.Control<TextBox>(w, "textStatReg1").Text);
             App.Click(w, "cmdIBIT");
@@ -47,13 +57,15 @@ namespace CameraControl.Tests
         [Fact]
         public void StatusRMV47MShowsTheStatusRegisters()
         {
-            OpensAndRefreshes("0047", "statusRegistersToolStripMenuItem", "frmStatusRMV47M", "textStatReg", "chkStatus_");
+            Form w = OpensAndRefreshes("0047", "statusRegistersToolStripMenuItem", "frmStatusRMV47M", "textStatReg", "chkStatus_");
+            Assert.True(Shown(App.Control<TextBox>(w, "textStatReg6")));
         }
 
         [Fact]
         public void StatusRMVShowsTheStatusRegistersAndItsIBITButtonWrites()
         {
             Form w = OpensAndRefreshes("00EF", "statusRegistersToolStripMenuItem", "frmStatusRMV", "textStatReg", "chkStatus_");
+            Assert.True(Shown(App.Control<TextBox>(w, "textStatReg6")));
             App.Click(w, "cmdIBIT");
             Assert.Equal("0002", App.Reg("04", "0C"));
         }
