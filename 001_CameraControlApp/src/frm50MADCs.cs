@@ -954,7 +954,7 @@ namespace CameraControlApp
 
             // correct for negative sign if present
             if (newval < 0)
-                newval = (newval + ((long)65535));
+                newval = (newval + 65535);
 
 
 
@@ -991,7 +991,7 @@ namespace CameraControlApp
 
             // correct for negative sign if present
             if (newval< 0)
-                newval = (newval + ((long) 65535));
+                newval = (newval + 65535);
 
 
 

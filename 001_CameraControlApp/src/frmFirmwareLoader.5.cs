@@ -159,7 +159,7 @@ namespace CameraControlApp
                              st += Strs_32)
                         {
                             start = 0;
-                            end = (long)512;
+                            end = 512;
                             // The first window starts at st. For st = 0x1000 it covers words
                             // 0x1000 to 0x11FE.
                             add = st + Str0_32;
@@ -199,7 +199,7 @@ namespace CameraControlApp
                             }
 
                             start = 0;
-                            end = (long)512;
+                            end = 512;
                             // The second window starts 1024 bytes after st. For st = 0x1000 it
                             // covers 0x1400 to 0x15FE.
                             add = st + Str0_32 + 1024;
@@ -233,7 +233,7 @@ namespace CameraControlApp
                             }
 
                             start = 0;
-                            end = (long)512;
+                            end = 512;
                             // The third window starts 1792 bytes after st. For st = 0x1000 it
                             // covers 0x1700 to 0x18FE, which leaves a gap from 0x1600 to 0x16FF
                             // that is not dumped.
@@ -270,7 +270,7 @@ namespace CameraControlApp
                             }
                         }
                         start = 0;
-                        end = (long)512;
+                        end = 512;
                         // 20480 is 0x5000. Its 256 words, 0x5000 to 0x51FE, go into the .fca file
                         // for this model.
                         add = 20480;
@@ -306,7 +306,7 @@ namespace CameraControlApp
                         // read defect offset values
                         start = 0;
                         // Each offset is a 16-bit word, so 16 bytes gives eight reads.
-                        end = (long)8 * 2; // 8 offsets of 16 bit each
+                        end = 8 * 2; // 8 offsets of 16 bit each
                         // Eight words are read here, at 0x5700, 0x5702 and so on up to 0x570E.
                         add = 0x5700; // Defect Offsets
                         SetProgressBar((int)start, (int)end);
@@ -591,7 +591,7 @@ namespace CameraControlApp
                              st += Strs_32)
                         {
                             start = 0;
-                            end = (long)512;
+                            end = 512;
                             // The first window starts at st. For st = 0x2000 it covers 0x2000 to
                             // 0x21FE.
                             add = st + Str0_32;
@@ -627,7 +627,7 @@ namespace CameraControlApp
                             }
 
                             start = 0;
-                            end = (long)512;
+                            end = 512;
                             // The second window starts at st + 1024. For st = 0x2000 it covers
                             // 0x2400 to 0x25FE.
                             add = st + Str0_32 + 1024;
@@ -661,7 +661,7 @@ namespace CameraControlApp
                             }
 
                             start = 0;
-                            end = (long)512;
+                            end = 512;
                             // The third window starts at st + 1792. For st = 0x2000 it covers
                             // 0x2700 to 0x28FE.
                             add = st + Str0_32 + 1024 + 768;
@@ -699,7 +699,7 @@ namespace CameraControlApp
                         // read defect offset values
                         start = 0;
                         // Each offset is a 16-bit word, so 16 bytes gives eight reads.
-                        end = (long)8 * 2; // 8 offsets of 16 bit each
+                        end = 8 * 2; // 8 offsets of 16 bit each
                         // Eight words are read here, from 0x5700 to 0x570E.
                         add = 0x5700; // Defect Offsets
                         SetProgressBar((int)start, (int)end);
@@ -812,7 +812,7 @@ namespace CameraControlApp
                         file.WriteLine("6000,FFFF,FACT");
                         start = 0;
                         // 1024 bytes is 512 words, twice the 0x5000 span the other model dumps.
-                        end = (long)1024;
+                        end = 1024;
                         // For this model the 20480 (0x5000) space goes into the .fcb file instead,
                         // and it is 1024 bytes long: 512 words from 0x5000 to 0x53FE.
                         add = 20480;

@@ -90,7 +90,7 @@ namespace CameraControlApp
                     RetStr = SerialFunctions.strings.ReadCamera("60", "20", addr, "Rd Flash Sector Loc");
                     s_PageNum = RetStr;
                     l_PageNum = long.Parse(s_PageNum, System.Globalization.NumberStyles.HexNumber);
-                    InitSector = l_PageNum * (long)256;
+                    InitSector = l_PageNum * 256;
 
 
                     // Pumps the message loop so the form repaints between the long blocking reads.
@@ -243,7 +243,7 @@ namespace CameraControlApp
                         l_PageNum = long.Parse(s_PageNum, System.Globalization.NumberStyles.HexNumber);
                         // InitSector now points at the offset sector. The offset blocks below are
                         // placed relative to it, not to the gain sector.
-                        InitSector = l_PageNum * (long)256;
+                        InitSector = l_PageNum * 256;
 
                         PageNum = InitSector;
 
@@ -448,7 +448,7 @@ namespace CameraControlApp
                         RetStr = SerialFunctions.strings.ReadCamera("60", "20", addr, "Rd Flash Sector Loc");
                         s_PageNum = RetStr;
                         l_PageNum = long.Parse(s_PageNum, System.Globalization.NumberStyles.HexNumber);
-                        InitSector = l_PageNum * (long)256;
+                        InitSector = l_PageNum * 256;
 
                         values = BuffLine.Split(',');
                         // Anything other than a "Sector Number" line at this point skips the whole
@@ -625,7 +625,7 @@ namespace CameraControlApp
                                 RetStr = SerialFunctions.strings.ReadCamera("60", "20", addr, "Rd Flash Sector Loc");
                                 s_PageNum = RetStr;
                                 l_PageNum = long.Parse(s_PageNum, System.Globalization.NumberStyles.HexNumber);
-                                InitSector = l_PageNum * (long)256;
+                                InitSector = l_PageNum * 256;
 
                                 PageNum = InitSector;
 
@@ -682,7 +682,7 @@ namespace CameraControlApp
                                 if (values[0] == "Offset Even")
                                 {
                                     addr = (values[1]);
-                                    PageNum = (long)long.Parse(addr, System.Globalization.NumberStyles.HexNumber);
+                                    PageNum = long.Parse(addr, System.Globalization.NumberStyles.HexNumber);
                                     do
                                     {
 
@@ -722,7 +722,7 @@ namespace CameraControlApp
                                 if (values[0] == "Offset Odd")
                                 {
                                     addr = (values[1]);
-                                    PageNum = (long)long.Parse(addr, System.Globalization.NumberStyles.HexNumber);
+                                    PageNum = long.Parse(addr, System.Globalization.NumberStyles.HexNumber);
                                     do
                                     {
                                         wordNum = 0;

@@ -317,14 +317,14 @@ namespace CameraControlApp
             {
                 long theVal2;
                 theVal = long.Parse(txtLVAL_START_DT.Text);                                 // Write Main Head
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 // This branch formats with lower-case "x" while the others use "X". The byte write
                 // receives a padded four-digit string.
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 103, "Wr EE Dual LVAL Start");
                 theVal = long.Parse(txtLVAL_STOP_DT.Text);                                  // Write Main Tail
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 104, "Wr EE Dual LVAL Stop");
@@ -340,12 +340,12 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 105, "Wr EE Dual  LVAL NIB");
 
                 theVal = long.Parse(txtFVAL_START_DT.Text);                                 // Write Main Head
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 106, "Wr EE Dual FVAL Start");
                 theVal = long.Parse(txtFVAL_STOP_DT.Text);                                  // Write Main Tail
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 107, "Wr EE Dual FVAL Stop");
@@ -356,12 +356,12 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 108, "Wr EE Dual FVAL NIB");
 
                 theVal = long.Parse(txtLVAL_START_OS_DT.Text);                              // Write Main Head
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 62, "Wr EE Dual LVAL Start OS");
                 theVal = long.Parse(txtLVAL_STOP_OS_DT.Text);                               // Write Main Tail
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 63, "Wr EE Dual LVAL Stop OS");
@@ -372,12 +372,12 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 64, "Wr EE Dual LVAL NIB OS");
 
                 theVal = long.Parse(txtFVAL_START_OS_DT.Text);                              // Write Main Head
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 65, "Wr EE Dual FVAL Start OS");
                 theVal = long.Parse(txtFVAL_STOP_OS_DT.Text);                               // Write Main Tail
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 66, "Wr EE Dual FVAL Stop OS");
@@ -404,12 +404,12 @@ namespace CameraControlApp
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 101, "Wr EE Dual TRO Size");
 
                 theVal = long.Parse(txtSNR_LEFT_DT.Text);                                   // SNR Left
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 94, "Wr EE Dual SNR LEFT");
                 theVal = long.Parse(txtSNR_RIGHT_DT.Text);                                  // SNR Right
-                theVal2 = (theVal & (long)0xff);
+                theVal2 = (theVal & 0xff);
                 theStr = theVal2.ToString("x");
                 theStr = SerialFunctions.strings.Make_4(theStr);
                 SerialFunctions.strings.WriteCameraEEPROM_BYTE(theStr, 896, 95, "Wr EE Dual SNR Right");
