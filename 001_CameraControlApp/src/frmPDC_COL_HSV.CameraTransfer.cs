@@ -9,7 +9,7 @@ namespace CameraControlApp
     {
         // The writers cmdWriteToCamera_Click picks. Pixel tables in SPI flash all go out as
         // cmdWriteToCamera_SPI_Pixel_CMV_50 writes them; lists in EEPROM are laid out as the .def
-        // loaders of frmMain.6.cs write them (column word, row word, defect byte: 5 bytes a record)
+        // loaders of frmMain.ToolWindows.cs write them (column word, row word, defect byte: 5 bytes a record)
         // in the spaces the reset routines clear.
 
         private void cmdWriteToCamera_SPI_Pixel_CMV_120(System.Object sender, System.EventArgs e)
