@@ -7,7 +7,7 @@
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
 type="${1:?usage: ./run.sh TYPE [switches...]}"; shift
-exe="$here/001_CameraControlApp/bin/Debug/net48/CameraControlApp.exe"
+exe="$here/CameraControlApp/bin/Debug/net48/CameraControlApp.exe"
 ini="$(dirname "$exe")/Serial Ini Files/belbetec_COMMC#.ini"
 [ -f "$exe" ] && [ -f "$here/stubs/clallserial/libclallserial.so" ] && [ -f "$ini" ] \
   && [ -f "$here/stubs/comcamera/libptymodem.so" ] || "$here/build.sh"
