@@ -433,7 +433,8 @@ namespace CameraControlApp
             }
         }
 
-        private static bool AllNumeric(params TextBox[] boxes)
+        /// <summary>True when every box holds a whole number.</summary>
+        internal static bool AllNumeric(params TextBox[] boxes)
         {
             long tmp;
             foreach (TextBox box in boxes)

@@ -153,19 +153,12 @@ namespace CameraControlApp
             string sWriteValue = "";
             long lValue = 0;
 
-            foreach (Control ctlField in new Control[] { txtStart_X, txtStop_X, txtStart_Y, txtStop_Y, TxtPGAGain,
+            if (!AllNumeric(txtStart_X, txtStop_X, txtStart_Y, txtStop_Y, TxtPGAGain,
                 txtOffset1, txtOffset2, txtOffset3, txtOffset4, txtOffset5, txtOffset6, txtOffset7, txtOffset8,
                 txtOffset1_Odd, txtOffset2_Odd, txtOffset3_Odd, txtOffset4_Odd, txtOffset5_Odd, txtOffset6_Odd, txtOffset7_Odd, txtOffset8_Odd,
                 txtOffsetWinLoc, TxtDACHigh, TxtDACLow, TxtRefVoltage, TxtClamp, TxtColDrivers, TxtColCDS, TxtColBus,
-                TxtColPrecharge, TxtOutputBuf, TxtOutputAmp })
-            {
-                if (!long.TryParse(ctlField.Text, out lValue))
-                {
-                    MessageBox.Show("Please enter a numeric value in every field.");
-                    ctlField.Focus();
-                    return;
-                }
-            }
+                TxtColPrecharge, TxtOutputBuf, TxtOutputAmp))
+                return;
 
             lValue = long.Parse(txtStart_X.Text);
             sWriteValue = lValue.ToString("X");

@@ -8,21 +8,13 @@ namespace CameraControlApp
    private void cmdWrCmosEeprom_Click(System.Object sender, System.EventArgs e)
    {
      string  eepromString;
-     long  lValue;
 
-            foreach (System.Windows.Forms.Control ctlField in new System.Windows.Forms.Control[] { txtStart_X_eeprom, txtStop_X_eeprom, txtStart_Y_eeprom, txtStop_Y_eeprom, TxtPGAGain_eeprom,
+            if (!AllNumeric(txtStart_X_eeprom, txtStop_X_eeprom, txtStart_Y_eeprom, txtStop_Y_eeprom, TxtPGAGain_eeprom,
                 txtOffset1_eeprom, txtOffset2_eeprom, txtOffset3_eeprom, txtOffset4_eeprom, txtOffset5_eeprom, txtOffset6_eeprom, txtOffset7_eeprom, txtOffset8_eeprom,
                 txtOffset1_eeprom_Odd, txtOffset2_eeprom_Odd, txtOffset3_eeprom_Odd, txtOffset4_eeprom_Odd, txtOffset5_eeprom_Odd, txtOffset6_eeprom_Odd, txtOffset7_eeprom_Odd, txtOffset8_eeprom_Odd,
                 TxtDACHigh_eeprom, TxtDACLow_eeprom, TxtRefVoltage_eeprom, TxtClamp_eeprom, TxtColDrivers_eeprom, TxtColCDS_eeprom, TxtColBus_eeprom,
-                TxtColPrecharge_eeprom, TxtOutputBuf_eeprom, TxtOutputAmp_eeprom })
-            {
-                if (!long.TryParse(ctlField.Text, out lValue))
-                {
-                    System.Windows.Forms.MessageBox.Show("Please enter a numeric value in every field.");
-                    ctlField.Focus();
-                    return;
-                }
-            }
+                TxtColPrecharge_eeprom, TxtOutputBuf_eeprom, TxtOutputAmp_eeprom))
+                return;
 
             eepromString = long.Parse(txtStart_X_eeprom.Text).ToString("X");
             eepromString = SerialFunctions.strings.Make_4(eepromString);

@@ -557,6 +557,25 @@ namespace CameraControlApp
             txtSPIxBF.Text = string.Format("{0}", lValue);
         }
 
+        /// <summary>
+        /// True when every field holds a whole number; otherwise shows a message, puts the focus on
+        /// the first field that does not, and answers false.
+        /// </summary>
+        private static bool AllNumeric(params Control[] fields)
+        {
+            long value;
+            foreach (Control ctlField in fields)
+            {
+                if (!long.TryParse(ctlField.Text, out value))
+                {
+                    MessageBox.Show("Please enter a numeric value in every field.");
+                    ctlField.Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
+
         private void cmdSysWrite_Click(object sender, EventArgs e)
         {
             string value = "";
@@ -566,16 +585,9 @@ namespace CameraControlApp
             value = CameraFunctions.Common.dummy_read();
             // Each field is parsed as decimal. All are checked before the first write, so empty
             // or non-numeric text writes nothing.
-            foreach (Control ctlField in new Control[] { txtLVALStart, txtLVALStop, txtFVALStart, txtFVALStop,
-                txtWDStartSeq, txtWDLVALLow, txtWDLVALHigh, txtLinesPerFrm, txtFVALLowTime, txtReadoutStart })
-            {
-                if (!long.TryParse(ctlField.Text, out lValue))
-                {
-                    MessageBox.Show("Please enter a numeric value in every field.");
-                    ctlField.Focus();
-                    return;
-                }
-            }
+            if (!AllNumeric(txtLVALStart, txtLVALStop, txtFVALStart, txtFVALStop,
+                txtWDStartSeq, txtWDLVALLow, txtWDLVALHigh, txtLinesPerFrm, txtFVALLowTime, txtReadoutStart))
+                return;
             lValue = Convert.ToInt64(txtLVALStart.Text);
             wvalue = lValue.ToString("X");
             wvalue = SerialFunctions.strings.Make_4(wvalue);

@@ -178,7 +178,7 @@ namespace CameraControlApp
 			double Temp = 0;
 			
 			t = Common.dummy_read();
-			if (!double.TryParse(txtSubstrate.Text, out Temp) || !AllNumeric(txtSN, txtSensorSN, txtModel) ||
+			if (!double.TryParse(txtSubstrate.Text, out Temp) || !frmInfo.AllNumeric(txtSN, txtSensorSN, txtModel) ||
 				txtHardwareRev.Text.Length < 2 || !double.TryParse(txtClock_Rate.Text, out Temp))
 				return;
 			
@@ -310,7 +310,7 @@ namespace CameraControlApp
 			
 			
 			t = Common.dummy_read();
-			if (!AllNumeric(txtLVALStart, txtLVALStop, txtFVALStart, txtFVALStop, txtTROLeftStart, txtTRORightStart, txtTROSize,
+			if (!frmInfo.AllNumeric(txtLVALStart, txtLVALStop, txtFVALStart, txtFVALStop, txtTROLeftStart, txtTRORightStart, txtTROSize,
 				txtSNR_Left, txtSNR_Right, txtSNR_Size, txtL_R_CrackLoc, txtFPGA_HCLK_DT, txtFPGA_HCLK_ST, txtFPGA_FVAL,
 				txtHOffset, txtHWidth, txtVOffset, txtVWidth, txtBinningOffset))
 			{
@@ -540,7 +540,7 @@ namespace CameraControlApp
 			Int64 nTemp;
 			
 			t = Common.dummy_read();
-			if (!AllNumeric(txtLVAL_START_DT, txtLVAL_STOP_DT, txtFVAL_START_DT, txtFVAL_STOP_DT,
+			if (!frmInfo.AllNumeric(txtLVAL_START_DT, txtLVAL_STOP_DT, txtFVAL_START_DT, txtFVAL_STOP_DT,
 				txt_TRO_LEFT_START_DT, txt_TRO_RIGHT_START_DT, txt_TRO_SIZE_DT, txtSNR_LEFT_DT, txtSNR_RIGHT_DT,
 				txtPDM_H_OFFSET_DT, txtPDM_V_OFFSET_DT, txtLVAL_START_OS_DT, txtLVAL_STOP_OS_DT, txtFVAL_START_OS_DT, txtFVAL_STOP_OS_DT))
 			{
@@ -748,7 +748,7 @@ namespace CameraControlApp
 				/// </summary>
 				private void cmdEEWriteSingle_Click(Object eventSender, System.EventArgs eventArgs)
 		{
-			if (!AllNumeric(txtLVAL_START_WIN, txtLVAL_STOP_WIN, txtFVAL_START_WIN, txtFVAL_STOP_WIN, txtPSStart, txtPSStop))
+			if (!frmInfo.AllNumeric(txtLVAL_START_WIN, txtLVAL_STOP_WIN, txtFVAL_START_WIN, txtFVAL_STOP_WIN, txtPSStart, txtPSStop))
 			{
 				MessageBox.Show("All values must be whole numbers.");
 				return;
@@ -811,17 +811,6 @@ namespace CameraControlApp
 			t = strings.ReadCamera("5a", "e1", "0000", "Read PS Status");
 			nTemp = Convert.ToInt64(t, 16);
 
-		}
-
-		private static bool AllNumeric(params TextBox[] boxes)
-		{
-			long tmp;
-			foreach (TextBox box in boxes)
-			{
-				if (!long.TryParse(box.Text, out tmp))
-					return false;
-			}
-			return true;
 		}
 
 		protected override void Dispose(bool disposing)
