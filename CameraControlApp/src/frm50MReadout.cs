@@ -313,7 +313,7 @@ namespace CameraControlApp
 		private void chkBottom8_CheckedChanged(object sender, EventArgs e)
 		{
 			if (chkBottom8.Checked)
-				SerialFunctions.strings.WriteCamera("04", "0d", "0004", "Bottom 8 Enable");
+				SerialFunctions.strings.WriteCamera("04", "0d", "0003", "Bottom 8 Enable");
 			else
 				SerialFunctions.strings.WriteCamera("04", "0d", "0004", "Bottom 8 Disable");       
 		}

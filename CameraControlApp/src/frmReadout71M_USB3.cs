@@ -866,9 +866,9 @@ namespace CameraControlApp
             // Send the new setpoint to the sensor if the last has been read back
             if (@var.pending == false)
             {
-                // While @var.pending is set, further scrolls are undone by restoring all_hold
-                // instead of sending another value. The gain and offset bars share both all_hold
-                // and pending.
+                // While @var.pending is set, further scrolls are undone by restoring all_hold, kept
+                // within the bar's range, instead of sending another value. The gain and offset
+                // bars share both all_hold and pending.
                 @var.pending = true;  
                 @var.all_hold = trackComGain.Value;
 
@@ -884,7 +884,7 @@ namespace CameraControlApp
                 txtComGain.Text = fm_com_gain.ToString("#.####");
             }
             else
-                trackComGain.Value = @var.all_hold;
+                trackComGain.Value = Math.Max(trackComGain.Minimum, Math.Min(@var.all_hold, trackComGain.Maximum));
         }
 
         private void trackComOffset_Scroll(object sender, EventArgs e)
@@ -912,7 +912,7 @@ namespace CameraControlApp
                 txtComOffset.Text = string.Format("{0:0}", trackComOffset.Value);
             }
             else
-                trackComOffset.Value = @var.all_hold;
+                trackComOffset.Value = Math.Max(trackComOffset.Minimum, Math.Min(@var.all_hold, trackComOffset.Maximum));
         }
 
         //-------------------------------

@@ -33,6 +33,12 @@ namespace CameraControl.Tests
             Assert.Equal("0001", App.Reg("02", "10"));
             App.Control<CheckBox>(w, "chkShutterOC").Checked = true;
             Assert.Equal("0001", App.Reg("02", "15"));
+            // A scroll of the offset bar while a gain write is in flight holds it, within its range.
+            var.all_hold = 4096;
+            var.pending = true;
+            App.Call(w, "trackComOffset_Scroll");
+            var.pending = false;
+            Assert.Equal(App.Control<TrackBar>(w, "trackComOffset").Maximum, App.Control<TrackBar>(w, "trackComOffset").Value);
         }
 
         [Fact]
@@ -69,6 +75,10 @@ namespace CameraControl.Tests
             Assert.Equal("0002", App.Reg("04", "29"));
             App.Control<CheckBox>(w, "chkFanEnabled").Checked = true;
             Assert.Equal("0001", App.Reg("56", "00"));
+            App.Control<CheckBox>(w, "chkBottom8").Checked = true;
+            Assert.Equal("0003", App.Reg("04", "0D"));
+            App.Control<CheckBox>(w, "chkBottom8").Checked = false;
+            Assert.Equal("0004", App.Reg("04", "0D"));
             App.Click(w, "btnAdvanced");
             Form adv = App.Window("frm50MAdv");
             App.Control<CheckBox>(adv, "ChkEnMDGO").Checked = true;
