@@ -192,18 +192,18 @@ namespace CameraControlApp
             //*** Clamp Min (0x12) - MSB
             temps = SerialFunctions.strings.right(returnPacket, 2);
             temp = Convert.ToInt64(temps, 16);
-            // Bytes above 128 are folded back as 254 minus the byte, so 0xFE reads as 0, 0xF0
-            // (240) as 14 and 129 as 125. Bytes of 128 and below show as stored. The same fold is
-            // applied to all six Clamp, Sample and Dout bytes below.
+            // Bytes above 128 show as negative (the byte minus 256), so 0xFE reads as -2 and 0xF0
+            // (240) as -16, and Write stores a negative value back as the same byte. Bytes of 128
+            // and below show as stored. The same applies to all six Clamp, Sample and Dout bytes below.
             if (temp > 128)
-                temp = 254 - temp;
+                temp = temp - 256;
             txtClampMin.Text = string.Format("{0}", temp);
 
             //*** Clamp Max (0x13) - LSB
             temps = SerialFunctions.strings.left(returnPacket, 2);
             temp = Convert.ToInt64(temps, 16);
             if (temp > 128)
-                temp = 254 - temp;
+                temp = temp - 256;
             txtClampMax.Text = string.Format("{0}", temp);
 
             //*** Sample Min and Max locations (0x14 and 0x15)
@@ -219,14 +219,14 @@ namespace CameraControlApp
             temps = SerialFunctions.strings.right(returnPacket, 2);
             temp = Convert.ToInt64(temps, 16);
             if (temp > 128)
-                temp = 254 - temp;
+                temp = temp - 256;
             txtSampleMin.Text = string.Format("{0}", temp);
 
             //*** Sample Max location (0x15) - LSB
             temps = SerialFunctions.strings.left(returnPacket, 2);
             temp = Convert.ToInt64(temps, 16);
             if (temp > 128)
-                temp = 254 - temp;
+                temp = temp - 256;
             txtSampleMax.Text = string.Format("{0}", temp);
 
 
@@ -243,14 +243,14 @@ namespace CameraControlApp
             temps = SerialFunctions.strings.right(returnPacket, 2);
             temp = Convert.ToInt64(temps, 16);
             if (temp > 128)
-                temp = 254 - temp;
+                temp = temp - 256;
             txtDoutMin.Text = string.Format("{0}", temp);
 
             //*** Dout Max location (0x17) - LSB
             temps = SerialFunctions.strings.left(returnPacket, 2);
             temp = Convert.ToInt64(temps, 16);
             if (temp > 128)
-                temp = 254 - temp;
+                temp = temp - 256;
             txtDoutMax.Text = string.Format("{0}", temp);
 
 

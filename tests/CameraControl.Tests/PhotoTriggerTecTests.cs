@@ -61,6 +61,10 @@ namespace CameraControl.Tests
             App.Control<TextBox>(w, "txtNoiseLimit").Text = "2.5";
             App.Click(w, "CmdWrite");
             Assert.Equal("0019", App.Reg("03", "0e", "01C0"));
+            strings.WriteCameraEEPROM("F00E", 0x1C0, 18, "test: a tuned clamp pair");
+            App.Click(w, "CmdRead");
+            App.Click(w, "CmdWrite");
+            Assert.Equal("F00E", App.Reg("03", "0d", "01D2"));
         }
 
         [Theory]
