@@ -390,7 +390,6 @@ namespace CameraControlApp
             // 
             this.groupBox9.Controls.Add(this.textModeReg6);
             this.groupBox9.Controls.Add(this.chkMode6_0);
-            this.groupBox9.Controls.Add(this.groupBox7);
             this.groupBox9.Controls.Add(this.chkMode6_1);
             this.groupBox9.Controls.Add(this.chkMode6_2);
             this.groupBox9.Controls.Add(this.chkMode6_3);
@@ -449,7 +448,7 @@ namespace CameraControlApp
             this.groupBox7.Controls.Add(this.chkMode7_13);
             this.groupBox7.Controls.Add(this.chkMode7_14);
             this.groupBox7.Controls.Add(this.chkMode7_15);
-            this.groupBox7.Location = new System.Drawing.Point(217, 89);
+            this.groupBox7.Location = new System.Drawing.Point(736, 12);
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Size = new System.Drawing.Size(222, 426);
             this.groupBox7.TabIndex = 17;
@@ -1742,9 +1741,10 @@ namespace CameraControlApp
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(742, 675);
+            this.ClientSize = new System.Drawing.Size(970, 675);
             this.Controls.Add(this.cmdRefresh);
             this.Controls.Add(this.groupBox8);
+            this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.groupBox9);
             this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.groupBox4);

@@ -93,13 +93,15 @@ namespace CameraControl.Tests
         [Fact]
         public void ModeRMV47MShowsTheModeRegisters()
         {
-            OpensAndRefreshes("0047", "modeRegistersToolStripMenuItem", "frmMode_RMV47M", "textModeReg", "chkMode1_");
+            Form w = OpensAndRefreshes("0047", "modeRegistersToolStripMenuItem", "frmMode_RMV47M", "textModeReg", "chkMode1_");
+            Assert.True(Shown(App.Control<TextBox>(w, "textModeReg7")));
         }
 
         [Fact]
         public void ModeRegShowsTheModeRegisters()
         {
-            OpensAndRefreshes("00EF", "modeRegistersToolStripMenuItem", "frmModeReg", "textModeReg", "chkMode1_");
+            Form w = OpensAndRefreshes("00EF", "modeRegistersToolStripMenuItem", "frmModeReg", "textModeReg", "chkMode1_");
+            Assert.True(Shown(App.Control<TextBox>(w, "textModeReg7")));
         }
 
         [Fact]
