@@ -843,8 +843,8 @@ namespace CameraControlApp
             string EE_page = "0d";
             stat_addr = 0x9200;
 
-            // This base differs from the one used in cmdWriteOffsets for type 0047 (0x9060 here,
-            // 0x9000 there).
+            // For type 0047 the words lie above the Camera Link parameters at 0x9000, whose quad
+            // SNR and PDM words take 0x9060 to 0x9064; cmdWriteOffsets uses the same base.
             if (Global.var.CameraType == "0047")
 
                 stat_addr = 0x9060;
@@ -906,7 +906,7 @@ namespace CameraControlApp
             stat_addr = 0x9200;
             if (Global.var.CameraType == "0047")
 
-                stat_addr = 0x9000;
+                stat_addr = 0x9060;
             else if (Global.var.CameraType == "0048")
 
                 stat_addr = 0x6FA0;

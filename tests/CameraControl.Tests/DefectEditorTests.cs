@@ -84,6 +84,18 @@ namespace CameraControl.Tests
         }
 
         [Fact]
+        public void OffsetsOfA0047AreReadBackWhereTheyWereWritten()
+        {
+            Form w = Open("0047", "frmPDC_COL_HSV");
+            foreach (string box in new[] { "txtHOffsetFull", "txtVOffsetFull", "txtColOffsetFull" })
+                App.Control<TextBox>(w, box).Text = "12";
+            App.Click(w, "cmdWriteOffsets");
+            App.Control<TextBox>(w, "txtHOffsetFull").Text = "";
+            App.Click(w, "cmdReadOffsets");
+            Assert.Equal("12", App.Control<TextBox>(w, "txtHOffsetFull").Text);
+        }
+
+        [Fact]
         public void TestDefFileIsWritten()
         {
             Form w = Open("00F0", "frmPDC_COL_HSV");
