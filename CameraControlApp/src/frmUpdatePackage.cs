@@ -98,9 +98,9 @@ namespace CameraControlApp
             // names, so they always agree.
             MFG_PN = make_PN_from_Time(assy_prefix);
             sw.WriteLine("level,item_category,item_number,revision,item_name,bom_notes,description,file_name,file_category,quantity");
-            // The file_name column must match the MFG zip name created below. Fields are not
-            // quoted, so a comma in the item name shifts the later columns.
-            sw.WriteLine("0,PART," + MFG_PN + ",A," + txtItemName.Text + ",," + ",MFG_" + MFG_PN + ".zip,Firmware,1");
+            // The file_name column must match the MFG zip name created below. The item name is
+            // quoted, its quotes doubled, so a comma in it does not shift the later columns.
+            sw.WriteLine("0,PART," + MFG_PN + ",A,\"" + txtItemName.Text.Replace("\"", "\"\"") + "\",," + ",MFG_" + MFG_PN + ".zip,Firmware,1");
             
 
             success = MyZip.NewZip("C:\\\\belbetec_compact\\MFG_" + MFG_PN + ".zip");
@@ -261,10 +261,11 @@ namespace CameraControlApp
             myfile.extension = ".hex";
             myfile.filetype = "Microcontroller";
 
+            choose_file(ref myfile);
+            // A cancelled dialog keeps the earlier choice and adds nothing.
+            if (myfile.filename == null) return;
             //if user already chose ans was going to select new file, delete one chosen previously
             if (txtMicroPN.Text != "") delete_file_in_list(ref myfile);
-
-            choose_file(ref myfile);
             txtMicroPN.Text = myfile.partno;
             txtMicrocontroller.Text = myfile.filename;
             // The category must be set before Add, because File_Package is a struct and Add stores
@@ -281,10 +282,11 @@ namespace CameraControlApp
             myfile.extension = ".bin";
             myfile.filetype = "FPGA";
 
+            choose_file(ref myfile);
+            // A cancelled dialog keeps the earlier choice and adds nothing.
+            if (myfile.filename == null) return;
             //if user already chose ans was going to select new file, delete one chosen previously
             if (txtFPGAPN.Text != "") delete_file_in_list(ref myfile);
-
-            choose_file(ref myfile);
             txtFPGAPN.Text = myfile.partno;
             txtFPGA.Text = myfile.filename;
             myfile.category = "M";
@@ -300,10 +302,11 @@ namespace CameraControlApp
             myfile.extension = ".zip";
             myfile.filetype = "Factory";
 
+            choose_file(ref myfile);
+            // A cancelled dialog keeps the earlier choice and adds nothing.
+            if (myfile.filename == null) return;
             //if user already chose ans was going to select new file, delete one chosen previously
             if (txtFactPN.Text != "") delete_file_in_list(ref myfile);
-
-            choose_file(ref myfile);
             txtFactPN.Text = myfile.partno;
             txtFact.Text = myfile.filename;
             myfile.category = "M";
@@ -318,10 +321,11 @@ namespace CameraControlApp
             myfile.extension = ".txt";
             myfile.filetype = "Readme";
 
+            choose_file(ref myfile);
+            // A cancelled dialog keeps the earlier choice and adds nothing.
+            if (myfile.filename == null) return;
             //if user already chose ans was going to select new file, delete one chosen previously
             if (txtReadmePN.Text != "") delete_file_in_list(ref myfile);
-
-            choose_file(ref myfile);
             txtReadmePN.Text = myfile.partno;
             txtReadme.Text = myfile.filename;
             myfile.category = "M";
@@ -336,10 +340,11 @@ namespace CameraControlApp
             myfile.extension = ".zip";
             myfile.filetype = "FPGA Source";
 
+            choose_file(ref myfile);
+            // A cancelled dialog keeps the earlier choice and adds nothing.
+            if (myfile.filename == null) return;
             //if user already chose ans was going to select new file, delete one chosen previously
             if (txtFPGASourcePN.Text != "") delete_file_in_list(ref myfile);
-
-            choose_file(ref myfile);
             txtFPGASourcePN.Text = myfile.partno;
             txtFPGASource.Text = myfile.filename;
             myfile.category = "S";
@@ -354,10 +359,11 @@ namespace CameraControlApp
             myfile.extension = ".zip";
             myfile.filetype = "Microcontroller Source";
 
+            choose_file(ref myfile);
+            // A cancelled dialog keeps the earlier choice and adds nothing.
+            if (myfile.filename == null) return;
             //if user already chose ans was going to select new file, delete one chosen previously
             if (txtMicroSourcePN.Text != "") delete_file_in_list(ref myfile);
-
-            choose_file(ref myfile);
             txtMicroSourcePN.Text = myfile.partno;
             txtMicroSource.Text = myfile.filename;
             myfile.category = "S";
@@ -385,6 +391,7 @@ namespace CameraControlApp
             {
                 case 1:
                     choose_file(ref file1);
+                    if (file1.filename == null) { additional_files--; break; }
                     txtAddPN.Text = file1.partno;
                     txtAdd.Text = file1.filename;
                     file1.category = "O";
@@ -394,6 +401,7 @@ namespace CameraControlApp
                     break;
                 case 2:
                     choose_file(ref file2);
+                    if (file2.filename == null) { additional_files--; break; }
                     txtAddPN.Text = file2.partno;
                     txtAdd.Text = file2.filename;
                     file2.category = "O";
@@ -403,6 +411,7 @@ namespace CameraControlApp
                     break;
                 case 3:
                     choose_file(ref file3);
+                    if (file3.filename == null) { additional_files--; break; }
                     txtAddPN.Text = file3.partno;
                     txtAdd.Text = file3.filename;
                     file3.category = "O";
@@ -412,6 +421,7 @@ namespace CameraControlApp
                     break;
                 case 4:
                     choose_file(ref file4);
+                    if (file4.filename == null) { additional_files--; break; }
                     txtAddPN.Text = file4.partno;
                     txtAdd.Text = file4.filename;
                     file4.category = "O";
@@ -421,6 +431,7 @@ namespace CameraControlApp
                     break;
                 case 5:
                     choose_file(ref file5);
+                    if (file5.filename == null) { additional_files--; break; }
                     txtAddPN.Text = file5.partno;
                     txtAdd.Text = file5.filename;
                     file5.category = "O";

@@ -77,12 +77,15 @@ namespace CameraControl.Tests
             string[] chosen = { "btnChooseHex:m.hex", "btnChooseBin:f.bin", "btnChooseCsv:fact.zip", "btnChooseTxt:readme.txt", "btnChooseMicroSource:src.zip" };
             foreach (string c in chosen)
                 Run(() => App.Click(package, c.Split(':')[0]), File_(c.Split(':')[1], "x"));
-            App.Control<TextBox>(package, "txtItemName").Text = "Camera";
+            App.Answering(DialogResult.Cancel, () => App.Click(package, "btnChooseHex"));
+            App.Control<TextBox>(package, "txtItemName").Text = "Camera, 5\" lens";
             Assert.Equal("Move", Run(() => App.Click(package, "btnPackage")).Single().Substring(0, 4));
             // Under Mono the program's C:\\belbetec_compact\ names are files of that name in the current folder.
             string mfg = Directory.GetFiles(dir, "*MFG_88-*.zip").Single();
             Assert.Equal(new[] { "f.bin", "fact.zip", "m.hex", "readme.txt" }, Entries(mfg));
             Assert.Equal(new[] { "import-index.csv", Path.GetFileName(mfg).Split('\\').Last() }, Entries(Directory.GetFiles(dir, "*ARENA_88-*.zip").Single()));
+            using (ZipArchive z = ZipFile.OpenRead(Directory.GetFiles(dir, "*ARENA_88-*.zip").Single()))
+                Assert.Contains(",A,\"Camera, 5\"\" lens\",,,MFG_", new StreamReader(z.GetEntry("import-index.csv").Open()).ReadToEnd());
             Assert.Equal(2, Entries(Directory.GetFiles(dir, "*SOURCE_88-*.zip").Single()).Length);
             App.Click(package, "btnArena");
             Assert.Equal(64, App.Control<PictureBox>(App.Window("frmArenaHelp"), "picArena").Image.Width);
