@@ -236,23 +236,25 @@ namespace SerialFunctions
             strings.echo_string(Global.@var.term, sendstring);
           
 
+            // This spins until the expected count is buffered, or for at most timeout ms when the
+            // reply stays short or does not come.
+            DateTime t1 = DateTime.Now;
             if (ack_command) // doing READ
             {
-                // This spins until the exact expected count is buffered, so a short or long reply
-                // keeps it waiting here.
-                while (Global.@var.myport.BytesToRead != 1)
+                while (Global.@var.myport.BytesToRead < 1 && (DateTime.Now - t1).TotalMilliseconds < Global.@var.timeout)
                 {
                 }
             }
             else
             {
-                while (Global.@var.myport.BytesToRead != 14)
+                while (Global.@var.myport.BytesToRead < 14 && (DateTime.Now - t1).TotalMilliseconds < Global.@var.timeout)
                 {              
                 }
             }
-            // Reads the count waited for above (1 for a write's ack, 14 for a read). The unused
-            // chars of the 15-char buffer stay '\0' inside the string built next.
-            Global.@var.myport.Read(receivestring, 0, ack_command ? 1 : 14);
+            // Reads the count waited for above (1 for a write's ack, 14 for a read), or what came
+            // before the timeout. The unused chars of the 15-char buffer stay '\0' inside the
+            // string built next, and no reply at all echoes "?".
+            Global.@var.myport.Read(receivestring, 0, Math.Min(ack_command ? 1 : 14, Global.@var.myport.BytesToRead));
             string cmdAck = new string(receivestring);
             
             if (ack_command)
@@ -791,7 +793,9 @@ namespace SerialFunctions
                     // if you have enough data then read it in
                     if (NumBytes >= grandTotal)
                     {
-                        // Reads everything available, which can be more than Length.
+                        // Reads everything available, which can be more than Length, so the buffer
+                        // is grown to hold it.
+                        Temp.EnsureCapacity(NumBytes);
                         readLength = CameraLinkSerial.belbetec_clSerialRead(ref Global.@var.serialRef, Temp, NumBytes, Global.@var.timeout);
                         if (readLength != 0)
                             return readLength;
