@@ -375,27 +375,26 @@ namespace CameraControlApp
 
         /// <summary>
         /// Each -1 raises ValueChanged, so up to four writes go out, each through the pending
-        /// check. A slider already at 0 throws ArgumentOutOfRangeException, and the sliders after
-        /// it are not stepped.
+        /// check. A slider already at 0 stays there, and the sliders after it are still stepped.
         /// </summary>
         private void btnGainDn_Click(object sender, EventArgs e)
         {
-            sldALGain.Value -= 1;
-            sldARGain.Value -= 1;
-            sldBLGain.Value -= 1;
-            sldBRGain.Value -= 1;
+            sldALGain.Value = Math.Max(sldALGain.Minimum, sldALGain.Value - 1);
+            sldARGain.Value = Math.Max(sldARGain.Minimum, sldARGain.Value - 1);
+            sldBLGain.Value = Math.Max(sldBLGain.Minimum, sldBLGain.Value - 1);
+            sldBRGain.Value = Math.Max(sldBRGain.Minimum, sldBRGain.Value - 1);
 
         }
 
         /// <summary>
-        /// Same as the step down. A gain slider already at 1023 throws.
+        /// Same as the step down. A gain slider already at 1023 stays there.
         /// </summary>
         private void btnGainUp_Click(object sender, EventArgs e)
         {
-            sldALGain.Value += 1;
-            sldARGain.Value += 1;
-            sldBLGain.Value += 1;
-            sldBRGain.Value += 1;
+            sldALGain.Value = Math.Min(sldALGain.Maximum, sldALGain.Value + 1);
+            sldARGain.Value = Math.Min(sldARGain.Maximum, sldARGain.Value + 1);
+            sldBLGain.Value = Math.Min(sldBLGain.Maximum, sldBLGain.Value + 1);
+            sldBRGain.Value = Math.Min(sldBRGain.Maximum, sldBRGain.Value + 1);
         }
 
         private void sldARGain_Scroll(object sender, EventArgs e)
@@ -430,19 +429,19 @@ namespace CameraControlApp
 
         private void btnOffsetDn_Click(object sender, EventArgs e)
         {
-            sldALOffset.Value -= 1;
-            sldAROffset.Value -= 1;
-            sldBLOffset.Value -= 1;
-            sldBROffset.Value -= 1;
+            sldALOffset.Value = Math.Max(sldALOffset.Minimum, sldALOffset.Value - 1);
+            sldAROffset.Value = Math.Max(sldAROffset.Minimum, sldAROffset.Value - 1);
+            sldBLOffset.Value = Math.Max(sldBLOffset.Minimum, sldBLOffset.Value - 1);
+            sldBROffset.Value = Math.Max(sldBROffset.Minimum, sldBROffset.Value - 1);
         }
 
 
         private void btnOffsetUp_Click(object sender, EventArgs e)
         {
-            sldALOffset.Value += 1;
-            sldAROffset.Value += 1;
-            sldBLOffset.Value += 1;
-            sldBROffset.Value += 1;
+            sldALOffset.Value = Math.Min(sldALOffset.Maximum, sldALOffset.Value + 1);
+            sldAROffset.Value = Math.Min(sldAROffset.Maximum, sldAROffset.Value + 1);
+            sldBLOffset.Value = Math.Min(sldBLOffset.Maximum, sldBLOffset.Value + 1);
+            sldBROffset.Value = Math.Min(sldBROffset.Maximum, sldBROffset.Value + 1);
         }
 
 
@@ -488,22 +487,22 @@ namespace CameraControlApp
 
         private void btnClampD_Click(object sender, EventArgs e)
         {
-            sldALClamp.Value -= 1;
-            sldARClamp.Value -= 1;
-            sldBLClamp.Value -= 1;
-            sldBRClamp.Value -= 1;
+            sldALClamp.Value = Math.Max(sldALClamp.Minimum, sldALClamp.Value - 1);
+            sldARClamp.Value = Math.Max(sldARClamp.Minimum, sldARClamp.Value - 1);
+            sldBLClamp.Value = Math.Max(sldBLClamp.Minimum, sldBLClamp.Value - 1);
+            sldBRClamp.Value = Math.Max(sldBRClamp.Minimum, sldBRClamp.Value - 1);
         }
 
         private void btnSampleD_Click(object sender, EventArgs e)
         {
-            sldALSample.Value -= 1;
-            sldARSample.Value -= 1;
-            sldBLSample.Value -= 1;
-            sldBRSample.Value -= 1;
+            sldALSample.Value = Math.Max(sldALSample.Minimum, sldALSample.Value - 1);
+            sldARSample.Value = Math.Max(sldARSample.Minimum, sldARSample.Value - 1);
+            sldBLSample.Value = Math.Max(sldBLSample.Minimum, sldBLSample.Value - 1);
+            sldBRSample.Value = Math.Max(sldBRSample.Minimum, sldBRSample.Value - 1);
         }
 
         /// <summary>
-        /// Steps clamp first, then sample. The same throw rule at 0 applies to each slider.
+        /// Steps clamp first, then sample. A slider already at 0 stays there.
         /// </summary>
         private void btnCSD_Click(object sender, EventArgs e)
         {
@@ -513,18 +512,18 @@ namespace CameraControlApp
 
         private void btnClampU_Click(object sender, EventArgs e)
         {
-            sldALClamp.Value += 1;
-            sldARClamp.Value += 1;
-            sldBLClamp.Value += 1;
-            sldBRClamp.Value += 1;
+            sldALClamp.Value = Math.Min(sldALClamp.Maximum, sldALClamp.Value + 1);
+            sldARClamp.Value = Math.Min(sldARClamp.Maximum, sldARClamp.Value + 1);
+            sldBLClamp.Value = Math.Min(sldBLClamp.Maximum, sldBLClamp.Value + 1);
+            sldBRClamp.Value = Math.Min(sldBRClamp.Maximum, sldBRClamp.Value + 1);
         }
 
         private void btnSampleU_Click(object sender, EventArgs e)
         {
-            sldALSample.Value += 1;
-            sldARSample.Value += 1;
-            sldBLSample.Value += 1;
-            sldBRSample.Value += 1;
+            sldALSample.Value = Math.Min(sldALSample.Maximum, sldALSample.Value + 1);
+            sldARSample.Value = Math.Min(sldARSample.Maximum, sldARSample.Value + 1);
+            sldBLSample.Value = Math.Min(sldBLSample.Maximum, sldBLSample.Value + 1);
+            sldBRSample.Value = Math.Min(sldBRSample.Maximum, sldBRSample.Value + 1);
         }
 
         private void btnCSU_Click(object sender, EventArgs e)
@@ -687,7 +686,7 @@ namespace CameraControlApp
         private void sldBRSample_Scroll(object sender, EventArgs e)
         {
 
-            write_slider_text_box(sldBRSample, txtBRSample, "01", "12", "Write BR Clamp");
+            write_slider_text_box(sldBRSample, txtBRSample, "01", "11", "Write BR Sample");
         }
 
         private void sldBLClamp_ValueChanged(object sender, EventArgs e)
@@ -712,18 +711,18 @@ namespace CameraControlApp
 
         private void btnDOUTD_Click(object sender, EventArgs e)
         {
-            sldALDOUT.Value -= 1;
-            sldARDOUT.Value -= 1;
-            sldBLDOUT.Value -= 1;
-            sldBRDOUT.Value -= 1;
+            sldALDOUT.Value = Math.Max(sldALDOUT.Minimum, sldALDOUT.Value - 1);
+            sldARDOUT.Value = Math.Max(sldARDOUT.Minimum, sldARDOUT.Value - 1);
+            sldBLDOUT.Value = Math.Max(sldBLDOUT.Minimum, sldBLDOUT.Value - 1);
+            sldBRDOUT.Value = Math.Max(sldBRDOUT.Minimum, sldBRDOUT.Value - 1);
         }
 
         private void btnDOUTU_Click(object sender, EventArgs e)
         {
-            sldALDOUT.Value += 1;
-            sldARDOUT.Value += 1;
-            sldBLDOUT.Value += 1;
-            sldBRDOUT.Value += 1;
+            sldALDOUT.Value = Math.Min(sldALDOUT.Maximum, sldALDOUT.Value + 1);
+            sldARDOUT.Value = Math.Min(sldARDOUT.Maximum, sldARDOUT.Value + 1);
+            sldBLDOUT.Value = Math.Min(sldBLDOUT.Maximum, sldBLDOUT.Value + 1);
+            sldBRDOUT.Value = Math.Min(sldBRDOUT.Maximum, sldBRDOUT.Value + 1);
         }
 
         /// <summary>

@@ -93,6 +93,12 @@ namespace CameraControl.Tests
             App.Control<TrackBar>(w, "sldARGain").Value = 0x40;
             Application.DoEvents();
             Assert.Equal("0040", App.Reg("00", "01"));
+            App.Control<TrackBar>(w, "sldBRSample").Value = 5;
+            Application.DoEvents();
+            Assert.Equal("0005", App.Reg("01", "11"));
+            App.Control<TrackBar>(w, "sldALGain").Value = 0;
+            App.Click(w, "btnGainDn");
+            Assert.Equal("003F", App.Reg("00", "01"));
             App.Control<TextBox>(w, "txtClock_Rate").Text = "80.25";
             App.Control<TextBox>(w, "txtModel").Text = "50";
             App.Click(w, "cmdWrite");
