@@ -604,11 +604,9 @@ namespace CameraControlApp
             old_timeout = var.timeout;
             var.timeout = 30000;
             readbackstr = templ.ToString("X");
-            // This branches on whether the combo box has any items, not on which flash is
-            // selected. Once it holds entries, the bypass erase with 64 20 runs even when Config
-            // Flash is chosen. The plain 61 09 erase runs only for 0048 cameras whose revision
-            // check left the box empty.
-            if (comboBoxSelectFlash.Items.Count == 0)
+            // The bypass erase with 64 20 runs for PDC Flash. Config Flash, or an empty box (an
+            // 0048 whose revision check added no entries), takes the plain 61 09 erase.
+            if (comboBoxSelectFlash.SelectedIndex != 1)
                 strings.WriteCamera("61", "09", strings.Make_4(readbackstr), "Erase Block " + txtSPISector.Text);    // Erase 64 K block
             else
             {

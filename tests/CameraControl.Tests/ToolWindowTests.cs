@@ -94,6 +94,11 @@ namespace CameraControl.Tests
             Assert.EndsWith("F8: 07 06 05 04 03 02 01 00 ", shown);
             App.Control<ComboBox>(w, "comboBoxSelectFlash").SelectedIndex = 1;
             App.Click(w, "cmdWritePage");
+            App.Control<ComboBox>(w, "comboBoxSelectFlash").SelectedIndex = 0;
+            App.Click(w, "cmdEraseBlock");
+            App.Control<ComboBox>(w, "comboBoxSelectFlash").SelectedIndex = 1;
+            App.Click(w, "cmdReadPage");
+            Assert.Contains("00: FF FE FD FC FB FA F9 F8 ", App.Control<RichTextBox>(w, "richTextPDC").Text);
             App.Click(w, "cmdEraseBlock");
             App.Click(w, "cmdReadPage");
             Assert.Contains("00: FF FF FF FF FF FF FF FF ", App.Control<RichTextBox>(w, "richTextPDC").Text);
