@@ -606,8 +606,7 @@ namespace CameraControlApp
 
             string target_form = "No FORM";
 
-            // An unrecognised camera type does not just fail to open here. It disables the FPGA
-            // Serdes menu item, and that blocks the other handlers gated on that item.
+            // A camera type without a readout window disables this item and opens nothing.
             switch (Global.var.CameraType)
             {
                 case "0016":
@@ -637,7 +636,7 @@ namespace CameraControlApp
                     target_form = "FrmReadoutCMV65";
                     break;
                 default:
-                    fPGASerdesToolStripMenuItem.Enabled = false;
+                    exposureReadoutToolStripMenuItem.Enabled = false;
                     break;
             }
 
@@ -650,8 +649,8 @@ namespace CameraControlApp
                     break;
                 }
             }
-            // The item is tested after the switch above may have disabled it, so an unknown type
-            // opens nothing and records nothing.
+            // The creation switch below has no case for a type without a readout window, so
+            // such a type opens nothing.
             if (formOpen == false && fPGASerdesToolStripMenuItem.Enabled == true)
             {
                 switch (Global.var.CameraType)
@@ -1253,7 +1252,7 @@ namespace CameraControlApp
                     target_form = "FrmCorrection_CMV50";
                     break;
                 default:
-                    fPGASerdesToolStripMenuItem.Enabled = false;
+                    defectEditorToolStripMenuItem.Enabled = false;
                     break;
             }
 

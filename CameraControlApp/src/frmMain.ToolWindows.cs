@@ -605,10 +605,9 @@ namespace CameraControlApp
 					form_name = "frm65MShading";
 					break;
 				default:
-					// For unknown camera types this disables the FPGA Serdes menu item, and that
-					// Enabled state is what gates opening a window below; once disabled it stays
-					// disabled for later types too.
-					fPGASerdesToolStripMenuItem.Enabled = false;
+					// A camera type without a shading window disables this item; the creation
+					// switch below has no case for it, so nothing opens.
+					shadingCorrectionToolStripMenuItem.Enabled = false;
 					break;
 			}
 
@@ -702,7 +701,7 @@ namespace CameraControlApp
 			}
 
 			// The gate is the FPGA Serdes item, not the photo item disabled above, so an unknown
-			// type here still depends on what the shading handler set.
+			// type here still depends on what the FPGA Serdes handler set.
 			if (framePreset == false && fPGASerdesToolStripMenuItem.Enabled == true)
 			{
 				switch (Global.var.CameraType)
@@ -862,7 +861,7 @@ namespace CameraControlApp
 					form_name = "frmDefault_CMV50";
 					break;
 				default:
-					photoToolStripMenuItem.Enabled = false;
+					powerUpSettingsToolStripMenuItem.Enabled = false;
 					break;
 			}
 

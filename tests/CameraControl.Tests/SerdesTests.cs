@@ -17,6 +17,19 @@ namespace CameraControl.Tests
         }
 
         [Theory]
+        [InlineData("00EF", "exposureReadoutToolStripMenuItem", "fPGASerdesToolStripMenuItem", "frmFPGASerdes")]
+        [InlineData("00EF", "shadingCorrectionToolStripMenuItem", "fPGASerdesToolStripMenuItem", "frmFPGASerdes")]
+        [InlineData("00FA", "defectEditorToolStripMenuItem", "fPGASerdesToolStripMenuItem", "frmFPGASerdesCMV250")]
+        [InlineData("00F4", "powerUpSettingsToolStripMenuItem", "photoToolStripMenuItem", "frmPhotoStudio")]
+        public void AnItemWithoutAWindowForTheTypeLeavesAnotherItemOpeningItsWindow(string type, string without, string item, string window)
+        {
+            frmMain main = App.Start(type, "expert", "mfg");
+            App.Click(main, without);
+            App.Click(main, item);
+            Assert.NotNull(App.Window(window));
+        }
+
+        [Theory]
         [InlineData("00EF", "frmFPGASerdes")]
         [InlineData("00C0", "frmFPGASerdesCMV120")]
         [InlineData("0048", "frmFPGASerdesCMV50")]
