@@ -986,8 +986,8 @@ namespace CameraControlApp
 			else
 				var--;
 			sldAGain.Value = var;
-			// Each setter runs right after its slider moves. Once the first write has set pending,
-			// the later channels are snapped back to all_hold and are not written.
+			// Each setter runs right after its slider moves. Send clears pending at the end of each
+			// write, so every channel is written in turn.
 			SetAGain(sender, e);
 			
 			var = sldBGain.Value;
