@@ -236,25 +236,16 @@ namespace SerialFunctions
             strings.echo_string(Global.@var.term, sendstring);
           
 
-            // This spins until the expected count is buffered, or for at most timeout ms when the
-            // reply stays short or does not come.
+            // A write's ack is 1 byte and a read's reply 14. This spins until that count is
+            // buffered, or for at most timeout ms when the reply stays short or does not come.
+            int expected = ack_command ? 1 : 14;
             DateTime t1 = DateTime.Now;
-            if (ack_command) // doing READ
+            while (Global.@var.myport.BytesToRead < expected && (DateTime.Now - t1).TotalMilliseconds < Global.@var.timeout)
             {
-                while (Global.@var.myport.BytesToRead < 1 && (DateTime.Now - t1).TotalMilliseconds < Global.@var.timeout)
-                {
-                }
             }
-            else
-            {
-                while (Global.@var.myport.BytesToRead < 14 && (DateTime.Now - t1).TotalMilliseconds < Global.@var.timeout)
-                {              
-                }
-            }
-            // Reads the count waited for above (1 for a write's ack, 14 for a read), or what came
-            // before the timeout. The unused chars of the 15-char buffer stay '\0' inside the
-            // string built next, and no reply at all echoes "?".
-            Global.@var.myport.Read(receivestring, 0, Math.Min(ack_command ? 1 : 14, Global.@var.myport.BytesToRead));
+            // Reads the count waited for, or what came before the timeout. The unused chars of the
+            // 15-char buffer stay '\0' inside the string built next, and no reply at all echoes "?".
+            Global.@var.myport.Read(receivestring, 0, Math.Min(expected, Global.@var.myport.BytesToRead));
             string cmdAck = new string(receivestring);
             
             if (ack_command)
